@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+using System.Reflection.Emit;
+using System.Runtime;
+using System.Security;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.CompilerServices;
+
+using Dravorix.Math;
+
+namespace Dravorix
+{
+	/// <summary>
+	/// Takes no arguments and returns nothing.
+	/// </summary>
+	internal delegate void ComponentMethod();
+}

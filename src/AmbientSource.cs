@@ -18,7 +18,7 @@ namespace Dravorix
 		/// </summary>
 		private static AmbientSource empty_class;
 		/// <summary>
-		/// Declared here but not set anywhere in this part of the class.
+		/// Set by DeleteNativeObject, so the native object is released only once.
 		/// </summary>
 		private bool disposed;
 
@@ -105,10 +105,16 @@ namespace Dravorix
 		public virtual bool IsDeleted { get { return AmbientSource_isDeletedPtr(self); } }
 		public virtual void DeleteForce() { AmbientSource_deleteForcePtr(self); }
 		/// <summary>
-		/// The finalizer releases the native side through DeleteNativeObject, which is defined in
-		/// another part of this partial class.
+		/// The finalizer releases the native side through DeleteNativeObject.
 		/// </summary>
 		~AmbientSource() { DeleteNativeObject(); }
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			AmbientSource_dtor(self);
+		}
 		/// <summary>
 		/// Casting to object forces reference comparison, so a null check here never reaches the
 		/// overloaded operator and never makes a native call.

@@ -422,6 +422,12 @@ namespace Dravorix
 		~Body() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Body_dtor(self);
+		}
 		
 		/// @cond HIDDEN
 		public static bool operator == (Body left, Body right)

@@ -395,6 +395,10 @@ namespace Dravorix
 		/// </value>
 		public BodyRigid BodyRigid { get { return InternalGetBodyRigid(); } }
 
+		protected BodyRigid InternalGetBodyRigid() {
+			return CreateUtils.GetBodyFromPtr(BodyFracture_getBodyRigid(self)) as BodyRigid;
+		}
+
 		protected void InternalSetMass(float mass) {
 			BodyFracture_setMass(self, mass);
 		}
@@ -758,6 +762,10 @@ namespace Dravorix
 		/// </summary>
 		protected void InternalSetMaterial(Dravorix.Material material) {
 			BodyFracture_setMaterial(self, Dravorix.Material.GetSelf(material));
+		}
+
+		protected Dravorix.Material InternalGetMaterial() {
+			return new Dravorix.Material(BodyFracture_getMaterial(self));
 		}
 
 		/// <summary>

@@ -147,6 +147,9 @@ namespace Dravorix {
 	
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr BodyPath_getPath(HandleRef self);
+		protected Path InternalGetPath() {
+			return new Path(BodyPath_getPath( self));
+		}
 		/// <summary>
 		/// Loop path object.
 		/// </summary>

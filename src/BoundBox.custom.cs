@@ -63,7 +63,7 @@ namespace Dravorix
 			// Starts from the empty state so that the first point sets both bounds; the points
 			// must lie within ±1E+9 to take effect.
 			minimum = (vec3)1E+9f;
-			maximum = (vec3)-1E+9f;
+			maximum = (vec3)(-1E+9f);
 			Expand(points);
 		}
 		public BoundBox(in BoundBox bb)
@@ -116,7 +116,7 @@ namespace Dravorix
 		public void Set(vec3[] points)
 		{
 			minimum = (vec3)1E+9f;
-			maximum = (vec3)-1E+9f;
+			maximum = (vec3)(-1E+9f);
 			Expand(points);
 		}
 
@@ -141,7 +141,7 @@ namespace Dravorix
 		public void Clear()
 		{
 			minimum = (vec3)1E+9f;
-			maximum = (vec3)-1E+9f;
+			maximum = (vec3)(-1E+9f);
 		}
 
 		public bool Equals(BoundBox other) { return MathLib.Equals(this, other, 1E-06f); }
@@ -163,6 +163,32 @@ namespace Dravorix
 
 		public void SetTransform(in BoundSphere bs, in dmat4 transform) { SetTransform(bs, (mat4)transform); }
 
+		/// <summary>
+		/// The box becomes the box of its eight transformed corners; an invalid box stays as it is.
+		/// </summary>
+		public void SetTransform(in mat4 transform)
+		{
+			if(!Valid) return;
+			vec3[] points = Points;
+			for(int i = 0; i < points.Length; i++) points[i] = MathLib.Mul(transform, points[i]);
+			Set(points);
+		}
+
+		/// <summary>
+		/// The box becomes the box around the sphere bs moved by transform.
+		/// </summary>
+		public void SetTransform(in BoundSphere bs, in mat4 transform)
+		{
+			BoundSphere s = new BoundSphere(bs, transform);
+			if(!s.Valid)
+			{
+				Clear();
+				return;
+			}
+			minimum = s.Center - (vec3)s.Radius;
+			maximum = s.Center + (vec3)s.Radius;
+		}
+
 		public void Expand(in vec3[] points)
 		{
 			// An invalid box is reset to the empty state so that stale inverted bounds cannot mix
@@ -170,7 +196,7 @@ namespace Dravorix
 			if(!Valid)
 			{
 				minimum = (vec3)1E+9f;
-				maximum = (vec3)-1E+9f;
+				maximum = (vec3)(-1E+9f);
 			}
 
 			foreach(vec3 p in points)
@@ -181,6 +207,21 @@ namespace Dravorix
 				if(maximum.y < p.y) maximum.y = p.y;
 				if(minimum.z > p.z) minimum.z = p.z;
 				if(maximum.z < p.z) maximum.z = p.z;
+			}
+		}
+
+		public void Expand(in vec3 point)
+		{
+			// Expanding an invalid box makes it the single point.
+			if(Valid)
+			{
+				minimum = MathLib.Min(minimum, point);
+				maximum = MathLib.Max(maximum, point);
+			}
+			else
+			{
+				minimum = point;
+				maximum = point;
 			}
 		}
 
@@ -380,6 +421,14 @@ namespace Dravorix
 		public bool IRayIntersectionValid(in vec3 point, in vec3 idirection)
 		{
 			return MathLib.IRayBoundBoxIntersection(point, idirection, minimum, maximum);
+		}
+
+		/// <summary>
+		/// The segment p0-p1 meets the box when the rays from each end toward the other both do.
+		/// </summary>
+		public bool GetIntersectionValid(in vec3 p0, in vec3 p1)
+		{
+			return RayIntersectionValid(p0, p1 - p0) && RayIntersectionValid(p1, p0 - p1);
 		}
 
 		//************************************

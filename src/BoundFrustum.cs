@@ -199,6 +199,16 @@ namespace Dravorix
 			SetTransform((mat4)transform);
 		}
 
+		public void SetTransform(in mat4 transform)
+		{
+			set_transform(transform, MathLib.Inverse(transform));
+		}
+
+		public void SetITransform(in mat4 itransform)
+		{
+			set_transform(MathLib.Inverse(itransform), itransform);
+		}
+
 		/// <summary>
 		/// The frustum is copied first, so the operand bf is left unchanged.
 		/// </summary>
@@ -544,12 +554,46 @@ namespace Dravorix
 			return false;
 		}
 
+		/// <summary>
+		/// The box corner furthest along the plane normal decides: when it is not on the inner
+		/// side, no point of the box is.
+		/// </summary>
+		static bool inside_plane(in vec4 plane, in vec3 p_min, in vec3 p_max)
+		{
+			vec3 p = new vec3(plane.x > 0 ? p_max.x : p_min.x, plane.y > 0 ? p_max.y : p_min.y, plane.z > 0 ? p_max.z : p_min.z);
+			return MathLib.Dot(plane, p) > 0;
+		}
+
 		static bool inside_plane(in vec4 plane, in BoundFrustum bf)
 		{
 			return MathLib.Dot(plane, bf.point_0) > 0 || MathLib.Dot(plane, bf.point_1) > 0 ||
 				MathLib.Dot(plane, bf.point_2) > 0 || MathLib.Dot(plane, bf.point_3) > 0 ||
 				MathLib.Dot(plane, bf.point_4) > 0 || MathLib.Dot(plane, bf.point_5) > 0 ||
 				MathLib.Dot(plane, bf.point_6) > 0 || MathLib.Dot(plane, bf.point_7) > 0;
+		}
+
+		/// <summary>
+		/// Points move by transform; the planes, as row vectors, by its inverse, so that
+		/// Dot(plane, point) keeps its value for every moved point.
+		/// </summary>
+		void set_transform(in mat4 transform, in mat4 itransform)
+		{
+			camera = MathLib.Mul(transform, camera);
+			point_0 = MathLib.Mul(transform, point_0);
+			point_1 = MathLib.Mul(transform, point_1);
+			point_2 = MathLib.Mul(transform, point_2);
+			point_3 = MathLib.Mul(transform, point_3);
+			point_4 = MathLib.Mul(transform, point_4);
+			point_5 = MathLib.Mul(transform, point_5);
+			point_6 = MathLib.Mul(transform, point_6);
+			point_7 = MathLib.Mul(transform, point_7);
+			plane_0 = MathLib.Mul(plane_0, itransform);
+			plane_1 = MathLib.Mul(plane_1, itransform);
+			plane_2 = MathLib.Mul(plane_2, itransform);
+			plane_3 = MathLib.Mul(plane_3, itransform);
+			plane_4 = MathLib.Mul(plane_4, itransform);
+			plane_5 = MathLib.Mul(plane_5, itransform);
+			update_bounds();
 		}
 
 		/// <summary>

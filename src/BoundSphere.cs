@@ -128,6 +128,18 @@ namespace Dravorix
 		/// </summary>
 		public void SetTransform(in dmat4 transform) { SetTransform((mat4)transform); }
 
+		/// <summary>
+		/// The center moves with the transform and the radius grows by the longest of the three
+		/// axis columns, so the sphere still holds all it held.
+		/// </summary>
+		public void SetTransform(in mat4 transform)
+		{
+			Center = MathLib.Mul(transform, Center);
+			float scale = MathLib.Max(new vec3(transform.m00, transform.m10, transform.m20).Length2, new vec3(transform.m01, transform.m11, transform.m21).Length2);
+			scale = MathLib.Max(scale, new vec3(transform.m02, transform.m12, transform.m22).Length2);
+			Radius *= MathLib.Sqrt(scale);
+		}
+
 		//************************************
 		//Tests
 		//************************************

@@ -29,6 +29,58 @@ namespace Dravorix
 			return (h.Length2 < (Radius * Radius));
 		}
 			
+		/// <summary>
+		/// Strict like the box test: a point on the surface is outside.
+		/// </summary>
+		public bool InsideValid(in vec3 point)
+		{
+			return (point - Center).Length2 < (Radius * Radius);
+		}
+
+		/// <summary>
+		/// The sphere (point, radius) overlaps this one when the centers are closer than the sum of
+		/// the radii.
+		/// </summary>
+		public bool InsideValid(in vec3 point, in float radius)
+		{
+			float r = Radius + radius;
+			return (point - Center).Length2 < (r * r);
+		}
+
+		/// <summary>
+		/// bs lies wholly inside when its center is closer than Radius - bs.Radius.
+		/// </summary>
+		public bool InsideAllValid(in BoundSphere bs)
+		{
+			float r = Radius - bs.Radius;
+			return r > 0.0f && (bs.Center - Center).Length2 < (r * r);
+		}
+
+		/// <summary>
+		/// The point of the ray nearest to the center, taken no further back than point, must be
+		/// inside.
+		/// </summary>
+		public bool RayIntersectionValid(in vec3 point, in vec3 direction)
+		{
+			float k = MathLib.Max(MathLib.Dot(Center - point, direction) / direction.Length2, 0.0f);
+			return InsideValid(point + direction * k);
+		}
+
+		/// <summary>
+		/// As RayIntersectionValid, with the nearest point kept between p0 and p1.
+		/// </summary>
+		public bool GetIntersectionValid(in vec3 p0, in vec3 p1)
+		{
+			vec3 direction = p1 - p0;
+			float k = MathLib.Clamp(MathLib.Dot(Center - p0, direction) / direction.Length2, 0.0f, 1.0f);
+			return InsideValid(p0 + direction * k);
+		}
+
+		/// <summary>
+		/// The signed distance from point to the surface, negative inside.
+		/// </summary>
+		public float DistanceValid(in vec3 point) { return (point - Center).Length - Radius; }
+
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public bool Inside(in BoundSphere bs)
 		{

@@ -108,6 +108,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Camera_dtor(self);
+		}
 		/// <summary>
 		/// The ReferenceEquals checks avoid recursing into this operator. Two nulls compare equal;
 		/// null against a non-null camera compares unequal without any native call.
@@ -180,25 +187,25 @@ namespace Dravorix
 		#endregion
 		#region Properties
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_setModelview(System.Runtime.InteropServices.HandleRef self, in Dravorix.Math.dmat4 modelview);
+		internal static extern void Camera_setModelview(System.Runtime.InteropServices.HandleRef self, in dmat4 modelview);
 		/// <summary>
 		/// Passing by in avoids copying the 4x4 double matrix on the managed side before
 		/// marshalling.
 		/// </summary>
-		protected void InternalSetModelview(in Dravorix.Math.dmat4 modelview){
+		protected void InternalSetModelview(in dmat4 modelview){
 			Camera_setModelview(self, in modelview);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getModelview(System.Runtime.InteropServices.HandleRef self, out Dravorix.Math.dmat4 ret);
-		protected Dravorix.Math.dmat4 InternalGetModelview(){
-			Dravorix.Math.dmat4 __ret;
+		internal static extern void Camera_getModelview(System.Runtime.InteropServices.HandleRef self, out dmat4 ret);
+		protected dmat4 InternalGetModelview(){
+			dmat4 __ret;
 			Camera_getModelview(self, out __ret);
 			return __ret;
 		}
 		/// <summary>
 		/// Modelview matrix.
 		/// </summary>
-				public Dravorix.Math.dmat4 Modelview{
+				public dmat4 Modelview{
 			get { return InternalGetModelview(); }
 			set { InternalSetModelview(in value); }
 		}
@@ -206,9 +213,9 @@ namespace Dravorix
 		/// Modelview inverse matrix.
 		/// </summary>
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getIModelview(System.Runtime.InteropServices.HandleRef self, out Dravorix.Math.dmat4 ret);
-		protected Dravorix.Math.dmat4 InternalGetIModelview(){
-			Dravorix.Math.dmat4 __ret;
+		internal static extern void Camera_getIModelview(System.Runtime.InteropServices.HandleRef self, out dmat4 ret);
+		protected dmat4 InternalGetIModelview(){
+			dmat4 __ret;
 			Camera_getIModelview(self, out __ret);
 			return __ret;
 		}
@@ -216,73 +223,73 @@ namespace Dravorix
 		/// Read-only. The inverse is produced by the native side, so it follows from Modelview or
 		/// Position rather than being set directly.
 		/// </summary>
-		public Dravorix.Math.dmat4 IModelview{
+		public dmat4 IModelview{
 			get { return InternalGetIModelview(); }
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_setPosition(System.Runtime.InteropServices.HandleRef self, in Dravorix.Math.dvec3 position);
-		protected void InternalSetPosition(in Dravorix.Math.dvec3 position){
+		internal static extern void Camera_setPosition(System.Runtime.InteropServices.HandleRef self, in dvec3 position);
+		protected void InternalSetPosition(in dvec3 position){
 			Camera_setPosition(self, in position);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getPosition(System.Runtime.InteropServices.HandleRef self, out Dravorix.Math.dvec3 ret);
-		protected Dravorix.Math.dvec3 InternalGetPosition(){
-			Dravorix.Math.dvec3 __ret;
+		internal static extern void Camera_getPosition(System.Runtime.InteropServices.HandleRef self, out dvec3 ret);
+		protected dvec3 InternalGetPosition(){
+			dvec3 __ret;
 			Camera_getPosition(self, out __ret);
 			return __ret;
 		}
 		/// <summary>
 		/// Camera position.
 		/// </summary>
-				public Dravorix.Math.dvec3 Position{
+				public dvec3 Position{
 			get { return InternalGetPosition(); }
 			set { InternalSetPosition(in value); }
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_setOffset(System.Runtime.InteropServices.HandleRef self, in Dravorix.Math.mat4 offset);
-		protected void InternalSetOffset(in Dravorix.Math.mat4 offset){
+		internal static extern void Camera_setOffset(System.Runtime.InteropServices.HandleRef self, in mat4 offset);
+		protected void InternalSetOffset(in mat4 offset){
 			Camera_setOffset(self, in offset);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getOffset(System.Runtime.InteropServices.HandleRef self, out Dravorix.Math.mat4 ret);
-		protected Dravorix.Math.mat4 InternalGetOffset(){
-			Dravorix.Math.mat4 __ret;
+		internal static extern void Camera_getOffset(System.Runtime.InteropServices.HandleRef self, out mat4 ret);
+		protected mat4 InternalGetOffset(){
+			mat4 __ret;
 			Camera_getOffset(self, out __ret);
 			return __ret;
 		}
 		/// <summary>
 		/// Projection matrix shift (offset for the current viewport should be adjusted to the whole frustum).
 		/// </summary>
-				public Dravorix.Math.mat4 Offset{
+				public mat4 Offset{
 			get { return InternalGetOffset(); }
 			set { InternalSetOffset(in value); }
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_setProjection(System.Runtime.InteropServices.HandleRef self, in Dravorix.Math.mat4 projection);
-		protected void InternalSetProjection(in Dravorix.Math.mat4 projection){
+		internal static extern void Camera_setProjection(System.Runtime.InteropServices.HandleRef self, in mat4 projection);
+		protected void InternalSetProjection(in mat4 projection){
 			Camera_setProjection(self, in projection);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getProjection(System.Runtime.InteropServices.HandleRef self, out Dravorix.Math.mat4 ret);
-		protected Dravorix.Math.mat4 InternalGetProjection(){
-			Dravorix.Math.mat4 __ret;
+		internal static extern void Camera_getProjection(System.Runtime.InteropServices.HandleRef self, out mat4 ret);
+		protected mat4 InternalGetProjection(){
+			mat4 __ret;
 			Camera_getProjection(self, out __ret);
 			return __ret;
 		}
 		/// <summary>
 		/// Projection matrix of the camera.
 		/// </summary>
-				public Dravorix.Math.mat4 Projection{
+				public mat4 Projection{
 			get { return InternalGetProjection(); }
 			set { InternalSetProjection(in value); }
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getAspectCorrectedProjection(System.Runtime.InteropServices.HandleRef self, float aspect, out Dravorix.Math.mat4 ret);
+		internal static extern void Camera_getAspectCorrectedProjection(System.Runtime.InteropServices.HandleRef self, float aspect, out mat4 ret);
 		/// <summary>
 		/// Returns the projection matrix to form the frustum of the camera, which is corrected to preserve the image aspect ratio.
 		/// </summary>
-		public Dravorix.Math.mat4 GetAspectCorrectedProjection(float aspect) {
-			Dravorix.Math.mat4 __ret;
+		public mat4 GetAspectCorrectedProjection(float aspect) {
+			mat4 __ret;
 			Camera_getAspectCorrectedProjection(self, aspect, out __ret);
 			return __ret;
 		}
@@ -408,40 +415,40 @@ namespace Dravorix
 			set { InternalSetZFar(value); }
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_setUp(System.Runtime.InteropServices.HandleRef self, in Dravorix.Math.vec3 up);
-		protected void InternalSetUp(in Dravorix.Math.vec3 up){
+		internal static extern void Camera_setUp(System.Runtime.InteropServices.HandleRef self, in vec3 up);
+		protected void InternalSetUp(in vec3 up){
 			Camera_setUp(self, in up);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getUp(System.Runtime.InteropServices.HandleRef self, out Dravorix.Math.vec3 ret);
-		protected Dravorix.Math.vec3 InternalGetUp(){
-			Dravorix.Math.vec3 __ret;
+		internal static extern void Camera_getUp(System.Runtime.InteropServices.HandleRef self, out vec3 ret);
+		protected vec3 InternalGetUp(){
+			vec3 __ret;
 			Camera_getUp(self, out __ret);
 			return __ret;
 		}
 		/// <summary>
 		/// Up vector of the camera.
 		/// </summary>
-				public Dravorix.Math.vec3 Up{
+				public vec3 Up{
 			get { return InternalGetUp(); }
 			set { InternalSetUp(in value); }
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_setObliqueFrustumPlane(System.Runtime.InteropServices.HandleRef self, in Dravorix.Math.dvec4 plane);
-		protected void InternalSetObliqueFrustumPlane(in Dravorix.Math.dvec4 plane){
+		internal static extern void Camera_setObliqueFrustumPlane(System.Runtime.InteropServices.HandleRef self, in dvec4 plane);
+		protected void InternalSetObliqueFrustumPlane(in dvec4 plane){
 			Camera_setObliqueFrustumPlane(self, in plane);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getObliqueFrustumPlane(System.Runtime.InteropServices.HandleRef self, out Dravorix.Math.dvec4 ret);
-		protected Dravorix.Math.dvec4 InternalGetObliqueFrustumPlane(){
-			Dravorix.Math.dvec4 __ret;
+		internal static extern void Camera_getObliqueFrustumPlane(System.Runtime.InteropServices.HandleRef self, out dvec4 ret);
+		protected dvec4 InternalGetObliqueFrustumPlane(){
+			dvec4 __ret;
 			Camera_getObliqueFrustumPlane(self, out __ret);
 			return __ret;
 		}
 		/// <summary>
 		/// Near clipping plane in oblique frustum.
 		/// </summary>
-				public Dravorix.Math.dvec4 ObliqueFrustumPlane{
+				public dvec4 ObliqueFrustumPlane{
 			get { return InternalGetObliqueFrustumPlane(); }
 			set { InternalSetObliqueFrustumPlane(in value); }
 		}
@@ -633,7 +640,7 @@ namespace Dravorix
 			return Camera_getScriptableMaterialEnabled(self, num);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getDirectionFromScreen(System.Runtime.InteropServices.HandleRef self, out Dravorix.Math.dvec3 p0, out Dravorix.Math.dvec3 p1, float screen_x, float screen_y, float aspect);
+		internal static extern void Camera_getDirectionFromScreen(System.Runtime.InteropServices.HandleRef self, out dvec3 p0, out dvec3 p1, float screen_x, float screen_y, float aspect);
 		/// <summary>
 		/// Returns two points defining the direction from camera position to specified point of the virtual screen.
 		/// <param name="p0"> First point of the direction. </param>
@@ -642,11 +649,11 @@ namespace Dravorix
 		/// <param name="screen_y"> Screen's Y coordinate in the range [-1, 1]. </param>
 		/// <param name="aspect"> Screen's aspect ratio. </param>
 		/// </summary>
-		public void GetDirectionFromScreen(out Dravorix.Math.dvec3 p0,out Dravorix.Math.dvec3 p1,float screen_x,float screen_y,float aspect) {
+		public void GetDirectionFromScreen(out dvec3 p0,out dvec3 p1,float screen_x,float screen_y,float aspect) {
 			Camera_getDirectionFromScreen(self, out p0, out p1, screen_x, screen_y, aspect);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getDirectionFromScreen_1(System.Runtime.InteropServices.HandleRef self, float screen_x, float screen_y, float aspect, out Dravorix.Math.vec3 ret);
+		internal static extern void Camera_getDirectionFromScreen_1(System.Runtime.InteropServices.HandleRef self, float screen_x, float screen_y, float aspect, out vec3 ret);
 		/// <summary>
 		/// Returns direction vector from camera position to specified point of the virtual screen.
 		/// <param name="screen_x"> Screen's X coordinate in the range [-1, 1]. </param>
@@ -654,13 +661,13 @@ namespace Dravorix
 		/// <param name="aspect"> Screen's aspect ratio. </param>
 		/// @return Normalized direction vector.
 		/// </summary>
-		public Dravorix.Math.vec3 GetDirectionFromScreen(float screen_x,float screen_y,float aspect) {
-			Dravorix.Math.vec3 __ret;
+		public vec3 GetDirectionFromScreen(float screen_x,float screen_y,float aspect) {
+			vec3 __ret;
 			Camera_getDirectionFromScreen_1(self, screen_x, screen_y, aspect, out __ret);
 			return __ret;
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern void Camera_getProjectionFromScreen(System.Runtime.InteropServices.HandleRef self, float screen_x0, float screen_y0, float screen_x1, float screen_y1, float aspect, out Dravorix.Math.mat4 ret);
+		internal static extern void Camera_getProjectionFromScreen(System.Runtime.InteropServices.HandleRef self, float screen_x0, float screen_y0, float screen_x1, float screen_y1, float aspect, out mat4 ret);
 		/// <summary>
 		/// Returns projection matrix of partial screen.
 		/// <param name="screen_x0"> Lower left screen's X coordinate in the range [-1, 1]. </param>
@@ -670,13 +677,13 @@ namespace Dravorix
 		/// <param name="aspect"> Screen's aspect ratio. </param>
 		/// @return Projection matrix.
 		/// </summary>
-		public Dravorix.Math.mat4 GetProjectionFromScreen(float screen_x0,float screen_y0,float screen_x1,float screen_y1,float aspect) {
-			Dravorix.Math.mat4 __ret;
+		public mat4 GetProjectionFromScreen(float screen_x0,float screen_y0,float screen_x1,float screen_y1,float aspect) {
+			mat4 __ret;
 			Camera_getProjectionFromScreen(self, screen_x0, screen_y0, screen_x1, screen_y1, aspect, out __ret);
 			return __ret;
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern int Camera_getScreenPosition(System.Runtime.InteropServices.HandleRef self, out float screen_x, out float screen_y, in Dravorix.Math.dvec3 point, float aspect);
+		internal static extern int Camera_getScreenPosition(System.Runtime.InteropServices.HandleRef self, out float screen_x, out float screen_y, in dvec3 point, float aspect);
 		/// <summary>
 		/// Returns virtual screen position for on-screen placement of user interface elements in 3D world.
 		/// <param name="screen_x"> Screen's X coordinate in the range [-1, 1]. </param>
@@ -685,7 +692,7 @@ namespace Dravorix
 		/// <param name="aspect"> Screen's aspect ratio. </param>
 		/// @return 1 if point is behind virtual screen, and 0 otherwise.
 		/// </summary>
-		public int GetScreenPosition(out float screen_x,out float screen_y,in Dravorix.Math.dvec3 point,float aspect) {
+		public int GetScreenPosition(out float screen_x,out float screen_y,in dvec3 point,float aspect) {
 			return Camera_getScreenPosition(self, out screen_x, out screen_y, in point, aspect);
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]

@@ -10,6 +10,12 @@ namespace Dravorix
 	/// </summary>
 	public class Config
 	{
+		// The parts of the native library's name that the imports of Decal, PathRouteIntersection,
+		// ObjectGuiMesh and OpenVR put together: "DravorixWrapper_double_x64".
+		internal const string Precision = "double";
+		internal const bool UseDouble = true;
+		internal const bool GoVR = false;
+
 		/// <summary>
 		/// MarshalType names the marshaler type by string, with '+' marking a nested class.
 		/// Renaming or moving Dravorix.Wrapper.UTF8Marshaler would not fail the build; it would

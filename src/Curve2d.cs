@@ -250,6 +250,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Curve2d_dtor(self);
+		}
+
 		public static bool operator==(Curve2d left, Curve2d right)
 		{
 			// The casts to object force reference comparison; using == on Curve2d here would call

@@ -46,6 +46,10 @@ public partial class DSPType {
 		get {return self.Handle == IntPtr.Zero;}
 	}
 	
+	public virtual bool IsValidPtr {
+		get {return self.Handle != IntPtr.Zero;}
+	}
+	
 	public static bool operator== (DSPType left,DSPType right) {
 		// Null-safe: two nulls compare equal, and otherwise the native pointers are compared.
 		if((object)left == null) return (object)right == null;

@@ -231,6 +231,16 @@ namespace Dravorix
 			Decal_setMaterial(self, Dravorix.Material.GetSelf(material));
 		}
 
+		protected Material InternalGetMaterial()
+		{
+			return new Material(Decal_getMaterial(self));
+		}
+
+		protected Material InternalGetMaterialInherit()
+		{
+			return new Material(Decal_getMaterialInherit(self));
+		}
+
 		/// <summary>
 		/// Link to a material reference instance.
 		/// </summary>

@@ -156,6 +156,12 @@ namespace Dravorix {
 			// last chance to free the native object.
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Dir_dtor(self);
+		}
 		
 		// equals object
 		public static bool operator == (Dir left, Dir right) {

@@ -82,29 +82,29 @@ namespace Dravorix {
 		public static int Num => InternalGetNum();
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "Displays_getPosition")]
-		internal static extern void Displays_getPosition(int display_index, out Dravorix.Math.ivec2 ret);
+		internal static extern void Displays_getPosition(int display_index, out ivec2 ret);
 		/// <summary>
 		/// Gets a display position.
 		/// </summary>
 		/// <param name="display_index"> A display index.</param>
 		/// <returns></returns>
-		public static Dravorix.Math.ivec2 GetPosition(int display_index) {
+		public static ivec2 GetPosition(int display_index) {
 			// Left unassigned on purpose. The out parameter is what lets the compiler accept
 			// returning it after the call.
-			Dravorix.Math.ivec2 ret;
+			ivec2 ret;
 			Displays_getPosition(display_index, out ret);
 			return ret;
 		}
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "Displays_getResolution")]
-		internal static extern void Displays_getResolution(int display_index, out Dravorix.Math.ivec2 ret);
+		internal static extern void Displays_getResolution(int display_index, out ivec2 ret);
 		/// <summary>
 		/// Gets resolution (virtual or physical) for the specified display.
 		/// </summary>
 		/// <param name="display_index"> A display index.</param>
 		/// <returns></returns>
-		public static Dravorix.Math.ivec2 GetResolution(int display_index) {
-			Dravorix.Math.ivec2 ret;
+		public static ivec2 GetResolution(int display_index) {
+			ivec2 ret;
 			Displays_getResolution(display_index, out ret);
 			return ret;
 		}
@@ -242,15 +242,15 @@ namespace Dravorix {
 		}
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "Displays_getModeResolution")]
-		internal static extern void Displays_getModeResolution(int display_index, int mode_index, out Dravorix.Math.ivec2 ret);
+		internal static extern void Displays_getModeResolution(int display_index, int mode_index, out ivec2 ret);
 		/// <summary>
 		/// Gets a mode resolution for the specified display.
 		/// </summary>
 		/// <param name="display_index"> A display index.</param>
 		/// <param name="mode_index"> A mode index.</param>
 		/// <returns></returns>
-		public static Dravorix.Math.ivec2 GetModeResolution(int display_index, int mode_index) {
-			Dravorix.Math.ivec2 ret;
+		public static ivec2 GetModeResolution(int display_index, int mode_index) {
+			ivec2 ret;
 			Displays_getModeResolution(display_index, mode_index, out ret);
 			return ret;
 		}
@@ -268,14 +268,14 @@ namespace Dravorix {
 		}
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "Displays_findMode")]
-		internal static extern int Displays_findMode(int display_index, in Dravorix.Math.ivec2 resolution);
+		internal static extern int Displays_findMode(int display_index, in ivec2 resolution);
 		/// <summary>
 		/// Finds a mode index by specified resolution.
 		/// </summary>
 		/// <param name="display_index"> A display index.</param>
 		/// <param name="resolution"> Resolution.</param>
 		/// <returns></returns>
-		public static int FindMode(int display_index, in Dravorix.Math.ivec2 resolution) {
+		public static int FindMode(int display_index, in ivec2 resolution) {
 			return Displays_findMode(display_index, resolution);
 		}
 		
@@ -284,7 +284,7 @@ namespace Dravorix {
 		/// Displays_findMode so that both FindMode overloads can exist in C#.
 		/// </summary>
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "Displays_findMode_1")]
-		internal static extern int Displays_findMode_1(int display_index, in Dravorix.Math.ivec2 resolution, int refresh_rate);
+		internal static extern int Displays_findMode_1(int display_index, in ivec2 resolution, int refresh_rate);
 		/// <summary>
 		/// Finds a mode index by specified resolution and refresh rate.
 		/// </summary>
@@ -292,7 +292,7 @@ namespace Dravorix {
 		/// <param name="resolution"> Resolution.</param>
 		/// <param name="refresh_rate"> Monitor refresh rate, Hz.</param>
 		/// <returns></returns>
-		public static int FindMode(int display_index, in Dravorix.Math.ivec2 resolution, int refresh_rate) {
+		public static int FindMode(int display_index, in ivec2 resolution, int refresh_rate) {
 			return Displays_findMode_1(display_index, resolution, refresh_rate);
 		}
 		

@@ -230,6 +230,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Controls_dtor(self);
+		}
+
 		private bool disposed = false;
 
 		/// <summary>

@@ -325,6 +325,9 @@ namespace Dravorix
 			// cannot be finalized in the middle of the call.
 			ParticleModifierVector_setCurveX(self, Dravorix.Curve2d.GetSelf(curvex));
 		}
+		protected Dravorix.Curve2d InternalGetCurveX() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveX(self));
+		}
 		/// Curve control of X component of a vector.<br>
 		/// <br>
 		/// #include <DravorixParticles.h><br>
@@ -349,6 +352,9 @@ namespace Dravorix
 			// curve itself, not a copy of its keys, as far as this wrapper shows.
 			ParticleModifierVector_setCurveY(self, Dravorix.Curve2d.GetSelf(curvey));
 		}
+		protected Dravorix.Curve2d InternalGetCurveY() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveY(self));
+		}
 		/// Curve control of Y component of a vector.<br>
 		/// <br>
 		/// #include <DravorixParticles.h><br>
@@ -370,6 +376,9 @@ namespace Dravorix
 		protected void InternalSetCurveZ(Dravorix.Curve2d curvez) {
 			// The Z curve is handed over the same way as the X and Y curves.
 			ParticleModifierVector_setCurveZ(self, Dravorix.Curve2d.GetSelf(curvez));
+		}
+		protected Dravorix.Curve2d InternalGetCurveZ() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveZ(self));
 		}
 		/// Curve control of Z component of a vector.<br>
 		/// <br>
@@ -394,6 +403,9 @@ namespace Dravorix
 			// describe a random range per axis.
 			ParticleModifierVector_setCurveXMin(self, Dravorix.Curve2d.GetSelf(xmin));
 		}
+		protected Dravorix.Curve2d InternalGetCurveXMin() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveXMin(self));
+		}
 		/// Curve control of X minimum components of a vector.<br>
 		/// <br>
 		/// #include <DravorixParticles.h><br>
@@ -417,6 +429,9 @@ namespace Dravorix
 		protected void InternalSetCurveYMin(Dravorix.Curve2d ymin) {
 			ParticleModifierVector_setCurveYMin(self, Dravorix.Curve2d.GetSelf(ymin));
 		}
+		protected Dravorix.Curve2d InternalGetCurveYMin() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveYMin(self));
+		}
 		/// Curve control of Y minimum components of a vector.<br>
 		/// <br>
 		/// #include <DravorixParticles.h><br>
@@ -437,6 +452,9 @@ namespace Dravorix
 		/// <br>
 		protected void InternalSetCurveZMin(Dravorix.Curve2d zmin) {
 			ParticleModifierVector_setCurveZMin(self, Dravorix.Curve2d.GetSelf(zmin));
+		}
+		protected Dravorix.Curve2d InternalGetCurveZMin() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveZMin(self));
 		}
 		/// Curve control of Z minimum components of a vector.<br>
 		/// <br>
@@ -460,6 +478,9 @@ namespace Dravorix
 			// This sets the upper bound curve for X, the counterpart of CurveXMin.
 			ParticleModifierVector_setCurveXMax(self, Dravorix.Curve2d.GetSelf(xmax));
 		}
+		protected Dravorix.Curve2d InternalGetCurveXMax() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveXMax(self));
+		}
 		/// Curve control of X maximum components of a vector.<br>
 		/// <br>
 		/// #include <DravorixParticles.h><br>
@@ -481,6 +502,9 @@ namespace Dravorix
 		protected void InternalSetCurveYMax(Dravorix.Curve2d ymax) {
 			ParticleModifierVector_setCurveYMax(self, Dravorix.Curve2d.GetSelf(ymax));
 		}
+		protected Dravorix.Curve2d InternalGetCurveYMax() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveYMax(self));
+		}
 		/// Curve control of Y maximum components of a vector.<br>
 		/// <br>
 		/// #include <DravorixParticles.h><br>
@@ -501,6 +525,9 @@ namespace Dravorix
 		/// <br>
 		protected void InternalSetCurveZMax(Dravorix.Curve2d zmax) {
 			ParticleModifierVector_setCurveZMax(self, Dravorix.Curve2d.GetSelf(zmax));
+		}
+		protected Dravorix.Curve2d InternalGetCurveZMax() {
+			return new Dravorix.Curve2d(ParticleModifierVector_getCurveZMax(self));
 		}
 		/// Curve control of Z maximum components of a vector.<br>
 		/// <br>

@@ -247,14 +247,21 @@ namespace Dravorix
 			// object, but at a time chosen by the garbage collector rather than by the caller.
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			RenderTarget_dtor(self);
+		}
 		
 		public static bool operator == (RenderTarget left, RenderTarget right)
 		{
-			// Both operands are cast to Object so that the null checks compare references and do
+			// Both operands are cast to object so that the null checks compare references and do
 			// not call this operator again, which would recurse without end.
-			if((left as Object) == null)
+			if((left as object) == null)
 			{
-				if((right as Object) == null)
+				if((right as object) == null)
 					return true;
 				else
 					return false;

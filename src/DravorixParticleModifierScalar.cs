@@ -105,6 +105,12 @@ namespace Dravorix {
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ParticleModifier_dtor(self);
+		}
+
 		public static bool operator ==(ParticleModifier left, ParticleModifier right) {
 			// Both sides are cast to object so that the null checks do not call this operator
 			// again and recurse. Two nulls compare equal, and null against a non-null wrapper
@@ -462,6 +468,9 @@ namespace Dravorix {
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr ParticleModifierScalar_getCurve(System.Runtime.InteropServices.HandleRef self);
+		protected Dravorix.Curve2d InternalGetCurve() {
+			return new Dravorix.Curve2d(ParticleModifierScalar_getCurve(self));
+		}
 		/// <summary>
 		/// The curve used in CURVE mode.
 		/// </summary>
@@ -480,6 +489,9 @@ namespace Dravorix {
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr ParticleModifierScalar_getCurveMin(System.Runtime.InteropServices.HandleRef self);
+		protected Dravorix.Curve2d InternalGetCurveMin() {
+			return new Dravorix.Curve2d(ParticleModifierScalar_getCurveMin(self));
+		}
 		/// <summary>
 		/// Lower curve used in RANDOM_BETWEEN_TWO_CURVES mode.
 		/// </summary>
@@ -498,6 +510,9 @@ namespace Dravorix {
 		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr ParticleModifierScalar_getCurveMax(System.Runtime.InteropServices.HandleRef self);
+		protected Dravorix.Curve2d InternalGetCurveMax() {
+			return new Dravorix.Curve2d(ParticleModifierScalar_getCurveMax(self));
+		}
 		/// <summary>
 		/// Upper curve used in RANDOM_BETWEEN_TWO_CURVES mode.
 		/// </summary>

@@ -417,6 +417,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Shader_dtor(self);
+		}
+
 		/// <summary>
 		/// Two wrappers are equal when they point at the same native object, even when they are
 		/// different managed instances. Two nulls are equal; one null is not.

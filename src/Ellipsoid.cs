@@ -161,6 +161,12 @@ public partial class Ellipsoid : IDisposable {
 		DeleteNativeObject();
 	}
 
+	protected virtual void DeleteNativeObject() {
+		if (disposed) return;
+		disposed = true;
+		Ellipsoid_dtor(self);
+	}
+
 	public static bool operator ==(Ellipsoid left, Ellipsoid right) {
 		// Two null references compare equal. A null and a non-null reference never do, and Equals
 		// is never called on null.

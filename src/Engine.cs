@@ -31,7 +31,7 @@ namespace Dravorix
 		/// </summary>
 		internal static IntPtr ptr;
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_init(
 			int compilation_flags,
 			HandleRef system_proxy,
@@ -44,7 +44,7 @@ namespace Dravorix
 			[MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string project,
 			string password);
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_init_wchar(
 			int compilation_flags,
 			HandleRef system_proxy,
@@ -114,10 +114,10 @@ namespace Dravorix
 			Wrapper.Configure();
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_get();
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isInitialized();
 
 		/// <summary>
@@ -132,7 +132,7 @@ namespace Dravorix
 			get { return Engine_isInitialized() != 0; }
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_shutdown();
 
 		/// <summary>
@@ -188,7 +188,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getNumArgs(IntPtr ptr);
 
 		/// <summary>
@@ -203,7 +203,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getArg(IntPtr ptr, int num);
 
@@ -219,7 +219,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getArgi(IntPtr ptr, int num);
 
 		/// <summary>
@@ -234,7 +234,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getArgf(IntPtr ptr, int num);
 
 		/// <summary>
@@ -260,7 +260,7 @@ namespace Dravorix
 			VIDEO_CONTEXT_QUAD_BUFFER_CONTEXT = 1 << 3,
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getVideoContextFlags(IntPtr ptr);
 
 		/// <summary>
@@ -289,7 +289,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getNumPlugins(IntPtr ptr);
 
 		/// <summary>
@@ -305,7 +305,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_findPlugin(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
 		/// <summary>
@@ -320,7 +320,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getPluginName(IntPtr ptr, int num);
 
@@ -336,7 +336,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getPluginOrder(IntPtr ptr, int num);
 
 		/// <summary>
@@ -351,7 +351,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_addPlugin_0(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
 		/// <summary>
@@ -368,7 +368,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_addPlugin_1(IntPtr ptr, HandleRef plugin);
 
 		/// <summary>
@@ -383,7 +383,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_removePlugin(IntPtr ptr, HandleRef plugin);
 
 		#endregion
@@ -400,7 +400,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getNumSystemLogics(IntPtr ptr);
 
 		/// <summary>
@@ -417,7 +417,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getSystemLogic(IntPtr ptr, int num);
 
 		/// <summary>
@@ -432,7 +432,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_addSystemLogic(IntPtr ptr, HandleRef logic);
 
 		/// <summary>
@@ -447,7 +447,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_removeSystemLogic(IntPtr ptr, HandleRef logic);
 
 		#endregion
@@ -462,7 +462,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getNumWorldLogics(IntPtr ptr);
 
 		/// <summary>
@@ -479,7 +479,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getWorldLogic(IntPtr ptr, int num);
 
 		/// <summary>
@@ -494,7 +494,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_addWorldLogic(IntPtr ptr, HandleRef logic);
 
 		/// <summary>
@@ -509,7 +509,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_removeWorldLogic(IntPtr ptr, HandleRef logic);
 
 		#endregion
@@ -526,7 +526,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getNumEditorLogics(IntPtr ptr);
 
 		/// <summary>
@@ -543,7 +543,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getEditorLogic(IntPtr ptr, int num);
 
 		/// <summary>
@@ -558,7 +558,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_addEditorLogic(IntPtr ptr, HandleRef logic);
 
 		/// <summary>
@@ -573,7 +573,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_removeEditorLogic(IntPtr ptr, HandleRef logic);
 
 		#endregion
@@ -590,7 +590,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getAppPath(IntPtr ptr);
 
@@ -605,7 +605,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getDataPath(IntPtr ptr);
 
@@ -620,7 +620,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getHomePath(IntPtr ptr);
 
@@ -635,7 +635,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getSavePath(IntPtr ptr);
 
@@ -650,7 +650,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getCachePath(IntPtr ptr);
 
@@ -665,7 +665,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getLibraryModulePath(IntPtr ptr);
 
@@ -680,7 +680,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getNumPluginPaths(IntPtr ptr);
 		/// <summary>
 		/// Returns a path to a directory used to search plugins by its number.
@@ -694,7 +694,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getPluginPath(IntPtr ptr, int num);
 
@@ -709,7 +709,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getSystemScript(IntPtr ptr);
 
@@ -724,7 +724,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getEditorScript(IntPtr ptr);
 
@@ -739,7 +739,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getSystemCache(IntPtr ptr);
 
@@ -754,7 +754,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getEditorCache(IntPtr ptr);
 
@@ -769,7 +769,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getVideoApp(IntPtr ptr);
 
@@ -784,7 +784,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getSoundApp(IntPtr ptr);
 
@@ -799,7 +799,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getExternDefine(IntPtr ptr);
 
@@ -815,7 +815,7 @@ namespace Dravorix
 		/// <summary>
 		/// This is a static native call with no engine pointer, so it can run before Init.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getVersion();
 
@@ -844,7 +844,7 @@ namespace Dravorix
 		/// The native int is read directly as the enum, so an unknown code appears as an unnamed
 		/// enum value.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern BUILD_CONFIG Engine_getBuildConfiguration();
 
 		/// <summary>
@@ -857,7 +857,7 @@ namespace Dravorix
 			return Engine_getBuildConfiguration();
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern PRECISION Engine_getPrecision();
 
 		/// <summary>
@@ -880,7 +880,7 @@ namespace Dravorix
 			get { return Engine_getFeatures(); }
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string Engine_getFeatures();
 
@@ -899,10 +899,10 @@ namespace Dravorix
 			set { Engine_setBackgroundUpdate(ptr, value ? 1 : 0); }
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_setBackgroundUpdate(IntPtr ptr, int enabled);
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isBackgroundUpdate(IntPtr ptr);
 
 		/// <summary>
@@ -916,7 +916,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isActive(IntPtr ptr);
 
 		/// <summary>
@@ -930,7 +930,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isFocus(IntPtr ptr);
 
 		/// <summary>
@@ -944,14 +944,14 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isQuit(IntPtr ptr);
 
 
 		/// <summary>
 		/// Runs a single frame, unlike Engine_main, which runs the whole loop.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_iterate(IntPtr ptr);
 
 		/// <summary>
@@ -964,7 +964,7 @@ namespace Dravorix
 		/// <summary>
 		/// Takes the three logic objects as handles. Any of them may be null pointers.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_main(IntPtr ptr, HandleRef system, HandleRef world, HandleRef editor);
 
 		/// <summary>
@@ -984,7 +984,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_quit(IntPtr ptr);
 
 		/// <summary>
@@ -1006,7 +1006,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_stopFps(IntPtr ptr);
 
 		/// <summary>
@@ -1019,7 +1019,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_startFps(IntPtr ptr);
 
 		/// <summary>
@@ -1032,7 +1032,7 @@ namespace Dravorix
 			get { return Engine_getFps(ptr); }
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getFps(IntPtr ptr);
 
 		/// <summary>
@@ -1046,11 +1046,11 @@ namespace Dravorix
 			get { return Engine_getIFps(ptr); }
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getIFps(IntPtr ptr);
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getStatisticsFpsMin(IntPtr ptr);
 
 		/// <summary>
@@ -1064,7 +1064,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getStatisticsFpsMax(IntPtr ptr);
 
 		/// <summary>
@@ -1078,7 +1078,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getStatisticsFpsAvg(IntPtr ptr);
 
 		/// <summary>
@@ -1094,7 +1094,7 @@ namespace Dravorix
 		#endregion
 		#region Interpreter interface
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isSystemInterpreter(IntPtr ptr);
 
 		/// <summary>
@@ -1107,7 +1107,7 @@ namespace Dravorix
 			return Engine_isSystemInterpreter(ptr) != 0;
 		}
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getSystemInterpreter(IntPtr ptr);
 
 		/// <summary>
@@ -1121,7 +1121,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isSystemVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
 		/// <summary>
@@ -1136,7 +1136,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_setSystemVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, HandleRef v);
 
 		/// <summary>
@@ -1152,7 +1152,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getSystemVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
 		/// <summary>
@@ -1168,7 +1168,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isSystemFunction(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, int num_args);
 
 		/// <summary>
@@ -1184,7 +1184,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getSystemFunction(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, int num_args);
 
 		/// <summary>
@@ -1205,7 +1205,7 @@ namespace Dravorix
 		/// <summary>
 		/// By-name calls take the function name as a Variable, not a string.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_0(IntPtr ptr, HandleRef name);
 
 		/// <summary>
@@ -1221,7 +1221,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_1(IntPtr ptr, HandleRef name, HandleRef a0);
 
 		/// <summary>
@@ -1237,7 +1237,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_2(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1);
 
 		/// <summary>
@@ -1254,7 +1254,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_3(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2);
 
 		/// <summary>
@@ -1272,7 +1272,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_4(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3);
 
 		/// <summary>
@@ -1291,7 +1291,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_5(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4);
 
 		/// <summary>
@@ -1311,7 +1311,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_6(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5);
 
 		/// <summary>
@@ -1332,7 +1332,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_7(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6);
 
 		/// <summary>
@@ -1354,7 +1354,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_8(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6, HandleRef a7);
 
 		/// <summary>
@@ -1381,7 +1381,7 @@ namespace Dravorix
 		/// The overloads with native suffixes 9 to 17 take an id from GetSystemFunction instead of
 		/// a name. Suffix 9 takes no arguments and suffix 17 takes eight.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_9(IntPtr ptr, int id);
 
 		/// <summary>
@@ -1396,7 +1396,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_10(IntPtr ptr, int id, HandleRef a0);
 
 		/// <summary>
@@ -1412,7 +1412,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_11(IntPtr ptr, int id, HandleRef a0, HandleRef a1);
 
 		/// <summary>
@@ -1429,7 +1429,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_12(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2);
 
 		/// <summary>
@@ -1447,7 +1447,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_13(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3);
 
 		/// <summary>
@@ -1466,7 +1466,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_14(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4);
 
 		/// <summary>
@@ -1486,7 +1486,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_15(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5);
 
 		/// <summary>
@@ -1507,7 +1507,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_16(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6);
 
 		/// <summary>
@@ -1529,7 +1529,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runSystemFunction_17(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6, HandleRef a7);
 
 		/// <summary>
@@ -1552,7 +1552,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isWorldLoaded(IntPtr ptr);
 
 		/// <summary>
@@ -1566,7 +1566,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isWorldInterpreter(IntPtr ptr);
 
 		/// <summary>
@@ -1580,7 +1580,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getWorldInterpreter(IntPtr ptr);
 
 		/// <summary>
@@ -1594,7 +1594,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isWorldVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
 		/// <summary>
@@ -1609,7 +1609,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_setWorldVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, HandleRef v);
 
 		/// <summary>
@@ -1624,7 +1624,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getWorldVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
 		/// <summary>
@@ -1639,7 +1639,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isWorldFunction(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, int num_args);
 
 		/// <summary>
@@ -1655,7 +1655,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getWorldFunction(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, int num_args);
 
 		/// <summary>
@@ -1672,7 +1672,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_0(IntPtr ptr, HandleRef name);
 
 		/// <summary>
@@ -1687,7 +1687,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_1(IntPtr ptr, HandleRef name, HandleRef a0);
 
 		/// <summary>
@@ -1703,7 +1703,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_2(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1);
 
 		/// <summary>
@@ -1720,7 +1720,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_3(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2);
 
 		/// <summary>
@@ -1738,7 +1738,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_4(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3);
 
 		/// <summary>
@@ -1757,7 +1757,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_5(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4);
 
 		/// <summary>
@@ -1777,7 +1777,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_6(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5);
 
 		/// <summary>
@@ -1798,7 +1798,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_7(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6);
 
 		/// <summary>
@@ -1820,7 +1820,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_8(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6, HandleRef a7);
 
 		/// <summary>
@@ -1846,7 +1846,7 @@ namespace Dravorix
 		/// <summary>
 		/// Suffixes 9 to 17 are the id-based forms and take zero to eight arguments.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_9(IntPtr ptr, int id);
 
 		/// <summary>
@@ -1861,7 +1861,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_10(IntPtr ptr, int id, HandleRef a0);
 
 		/// <summary>
@@ -1877,7 +1877,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_11(IntPtr ptr, int id, HandleRef a0, HandleRef a1);
 
 		/// <summary>
@@ -1894,7 +1894,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_12(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2);
 
 		/// <summary>
@@ -1912,7 +1912,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_13(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3);
 
 		/// <summary>
@@ -1931,7 +1931,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_14(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4);
 
 		/// <summary>
@@ -1951,7 +1951,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_15(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5);
 
 		/// <summary>
@@ -1972,7 +1972,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_16(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6);
 
 		/// <summary>
@@ -1994,7 +1994,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runWorldFunction_17(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6, HandleRef a7);
 
 		/// <summary>
@@ -2017,7 +2017,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isEditorLoaded(IntPtr ptr);
 
 		/// <summary>
@@ -2031,7 +2031,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isEditorInterpreter(IntPtr ptr);
 
 		/// <summary>
@@ -2045,7 +2045,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getEditorInterpreter(IntPtr ptr);
 
 		/// <summary>
@@ -2059,7 +2059,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isEditorVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
 		/// <summary>
@@ -2074,7 +2074,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_setEditorVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, HandleRef v);
 
 		/// <summary>
@@ -2089,7 +2089,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_getEditorVariable(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name);
 
 		/// <summary>
@@ -2104,7 +2104,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isEditorFunction(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, int num_args);
 
 		/// <summary>
@@ -2120,7 +2120,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_getEditorFunction(IntPtr ptr, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, int num_args);
 
 		/// <summary>
@@ -2137,7 +2137,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_0(IntPtr ptr, HandleRef name);
 
 		/// <summary>
@@ -2152,7 +2152,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_1(IntPtr ptr, HandleRef name, HandleRef a0);
 
 		/// <summary>
@@ -2168,7 +2168,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_2(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1);
 
 		/// <summary>
@@ -2185,7 +2185,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_3(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2);
 
 		/// <summary>
@@ -2203,7 +2203,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_4(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3);
 
 		/// <summary>
@@ -2222,7 +2222,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_5(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4);
 
 		/// <summary>
@@ -2242,7 +2242,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_6(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5);
 
 		/// <summary>
@@ -2263,7 +2263,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_7(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6);
 
 		/// <summary>
@@ -2285,7 +2285,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_8(IntPtr ptr, HandleRef name, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6, HandleRef a7);
 
 		/// <summary>
@@ -2311,7 +2311,7 @@ namespace Dravorix
 		/// <summary>
 		/// Suffixes 9 to 17 are the id-based forms and take zero to eight arguments.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_9(IntPtr ptr, int id);
 
 		/// <summary>
@@ -2326,7 +2326,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_10(IntPtr ptr, int id, HandleRef a0);
 
 		/// <summary>
@@ -2342,7 +2342,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_11(IntPtr ptr, int id, HandleRef a0, HandleRef a1);
 
 		/// <summary>
@@ -2359,7 +2359,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_12(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2);
 
 		/// <summary>
@@ -2377,7 +2377,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_13(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3);
 
 		/// <summary>
@@ -2396,7 +2396,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_14(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4);
 
 		/// <summary>
@@ -2416,7 +2416,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_15(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5);
 
 		/// <summary>
@@ -2437,7 +2437,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_16(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6);
 
 		/// <summary>
@@ -2459,7 +2459,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_runEditorFunction_17(IntPtr ptr, int id, HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5, HandleRef a6, HandleRef a7);
 
 		/// <summary>
@@ -2495,7 +2495,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getTotalTime(IntPtr ptr);
 
 		/// <summary>
@@ -2509,7 +2509,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getTotalCPUTime(IntPtr ptr);
 
 		/// <summary>
@@ -2523,7 +2523,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getUpdateTime(IntPtr ptr);
 
 		/// <summary>
@@ -2537,7 +2537,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getRenderTime(IntPtr ptr);
 
 		/// <summary>
@@ -2551,7 +2551,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getPresentTime(IntPtr ptr);
 
 		/// <summary>
@@ -2565,7 +2565,7 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float Engine_getInterfaceTime(IntPtr ptr);
 
 		/// <summary>
@@ -2582,7 +2582,7 @@ namespace Dravorix
 		/// <summary>
 		/// The frame number is a 64-bit value on both sides.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern long Engine_getFrame(IntPtr ptr);
 
 		/// <summary>
@@ -2597,14 +2597,14 @@ namespace Dravorix
 		}
 
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isMainThread(IntPtr ptr);
 
 
 		/// <summary>
 		/// Like Version, this call takes no engine pointer.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Engine_isEvaluation();
 
 		/// <summary>
@@ -2722,7 +2722,7 @@ namespace Dravorix
 		[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 		public delegate void Callback0Delegate();
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Engine_addCallback(IntPtr ptr, CALLBACK_INDEX callback, IntPtr func, IntPtr handle);
 
 		/// <summary>
@@ -2757,7 +2757,7 @@ namespace Dravorix
 		/// The native function returns a one-byte boolean, so U1 is required. The default four-byte
 		/// BOOL marshaling would read extra bytes.
 		/// </summary>
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static extern bool Engine_removeCallback(IntPtr ptr, CALLBACK_INDEX callback, IntPtr id);
 
@@ -2767,7 +2767,7 @@ namespace Dravorix
 		/// </summary>
 		public static bool RemoveCallback(CALLBACK_INDEX callback, IntPtr id) { return Engine_removeCallback(ptr, callback, id); }
 
-		[DllImport(Wrapper.LibraryName, CallingConvention = CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Engine_clearCallbacks(IntPtr ptr, CALLBACK_INDEX callback);
 
 		/// <summary>

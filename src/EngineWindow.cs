@@ -487,6 +487,13 @@ namespace Dravorix {
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			EngineWindow_dtor(self);
+		}
+
 		/// <summary>
 		/// Two wrappers are equal when they point at the same native object, even if they are
 		/// different managed instances. Two nulls are equal, and null never equals a non-null
@@ -899,6 +906,11 @@ namespace Dravorix {
 			EngineWindow_setCamera(self, Camera.GetSelf(camera));
 		}
 
+		protected Camera InternalGetCamera()
+		{
+			return new Camera(EngineWindow_getCamera(self));
+		}
+
 		/// <summary>
 		/// Gets a camera associated with the window
 		/// </summary>
@@ -913,6 +925,11 @@ namespace Dravorix {
 		/// Returns a global Engine GUI
 		/// </summary>
 		public Gui Gui => InternalGetGui();
+
+		protected Gui InternalGetGui()
+		{
+			return new Gui(EngineWindow_getGui(self));
+		}
 
 		/// <summary>
 		/// Returns a display index
@@ -1131,6 +1148,11 @@ namespace Dravorix {
 		/// Returns a GUI associated with the window
 		/// </summary>
 		public Gui SelfGui => InternalGetSelfGui();
+
+		protected Gui InternalGetSelfGui()
+		{
+			return new Gui(EngineWindow_getSelfGui(self));
+		}
 
 		/// <summary>
 		/// Sets a position of the window
@@ -1881,6 +1903,11 @@ namespace Dravorix {
 		/// <value>Parent window.</value>
 		public EngineWindow ModalParent => InternalGetModalParent();
 
+		protected EngineWindow InternalGetModalParent()
+		{
+			return new EngineWindow(EngineWindow_getModalParent(self));
+		}
+
 		/// <summary>
 		/// Adds a modal window.
 		/// </summary>
@@ -2150,11 +2177,21 @@ namespace Dravorix {
 		/// <value>Parent group of this nested window.</value>
 		public EngineWindow ParentGroup => InternalGetParentGroup();
 
+		protected EngineWindow InternalGetParentGroup()
+		{
+			return new EngineWindow(EngineWindow_getParentGroup(self));
+		}
+
 		/// <summary>
 		/// Gets a parent group of this nested window including all the possible tabs.
 		/// </summary>
 		/// <value>Parent group of this nested window including all the possible tabs.</value>
 		public EngineWindow GlobalParentGroup => InternalGetGlobalParentGroup();
+
+		protected EngineWindow InternalGetGlobalParentGroup()
+		{
+			return new EngineWindow(EngineWindow_getGlobalParentGroup(self));
+		}
 
 		/// <summary>
 		/// Checks whether a given window is a global parent one by means of one of its possible tabs.

@@ -45,6 +45,10 @@ public partial class FMODEnums {
 		get {return self.Handle == IntPtr.Zero;}
 	}
 	
+	public virtual bool IsValidPtr {
+		get {return self.Handle != IntPtr.Zero;}
+	}
+	
 	public static bool operator== (FMODEnums left,FMODEnums right) {
 		if((object)left == null) return (object)right == null;
 		return left.Equals(right);

@@ -300,6 +300,11 @@ namespace Dravorix
 			FieldHeight_setTexture(self, Dravorix.Texture.GetSelf(texture));
 		}
 		
+		protected Texture InternalGetTexture()
+		{
+			return new Texture(FieldHeight_getTexture(self));
+		}
+		
 		// property
 		public Texture Texture
 		{

@@ -135,6 +135,9 @@ namespace Dravorix {
 		protected void InternalSetTexture(Dravorix.Texture texture) { 
 			FieldShoreline_setTexture(this.self, Dravorix.Texture.GetSelf(texture)); 
 		}
+		protected Dravorix.Texture InternalGetTexture() { 
+			return new Dravorix.Texture(FieldShoreline_getTexture(this.self)); 
+		}
 		public Dravorix.Texture Texture { 
 			get { return InternalGetTexture(); } 
 			set { InternalSetTexture(value); } 

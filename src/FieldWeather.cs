@@ -228,6 +228,9 @@ namespace Dravorix {
 		protected void InternalSetTexture(Dravorix.Texture texture) { 
 			FieldWeather_setTexture(this.self, Dravorix.Texture.GetSelf(texture)); 
 		}
+		protected Dravorix.Texture InternalGetTexture() { 
+			return new Dravorix.Texture(FieldWeather_getTexture(this.self)); 
+		}
 		/// <summary>
 		/// Setting assigns the texture by its native handle.
 		/// </summary>

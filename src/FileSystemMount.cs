@@ -189,6 +189,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			FileSystemMount_dtor(self);
+		}
+
 		/// <summary>
 		/// The casts to object stop this operator from calling itself; two nulls are equal, and one
 		/// null never equals a live wrapper.

@@ -81,6 +81,14 @@ namespace Dravorix
 				}
 			}
 
+			public virtual bool IsValidPtr
+			{
+				get
+				{
+					return self.Handle != IntPtr.Zero;
+				}
+			}
+
 			/// <summary>
 			/// Compares by native pointer through Equals. Two distinct wrappers around the same
 			/// pointer are equal, and two nulls are equal.

@@ -105,6 +105,12 @@ public partial class GameIntersection : IDisposable {
 		DeleteNativeObject();
 	}
 
+	protected virtual void DeleteNativeObject() {
+		if (disposed) return;
+		disposed = true;
+		GameIntersection_dtor(self);
+	}
+
 	public static bool operator ==(GameIntersection left, GameIntersection right) {
 		if ((object)left == null) {
 			if ((object)right == null) return true;

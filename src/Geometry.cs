@@ -46,6 +46,10 @@ public partial class Geometry {
 		get {return self.Handle == IntPtr.Zero;}
 	}
 	
+	public virtual bool IsValidPtr {
+		get {return self.Handle != IntPtr.Zero;}
+	}
+	
 	public static bool operator== (Geometry left,Geometry right) {
 		// The casts to object avoid recursing into this operator when checking for null.
 		if((object)left == null) return (object)right == null;

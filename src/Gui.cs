@@ -209,6 +209,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Gui_dtor(self);
+		}
+
 		/// <summary>
 		/// Two nulls are equal, and null is never equal to a non-null wrapper. Otherwise equality
 		/// is decided by Equals, that is, by the native pointer.

@@ -109,6 +109,12 @@ namespace Dravorix
 		~Image() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Image_dtor(self);
+		}
 		/// <summary>
 		/// Two null references are equal. A null and a non-null reference are never equal.
 		/// Otherwise the native pointers are compared.

@@ -151,6 +151,12 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ImageConverter_dtor(self);
+		}
+
 		/// <summary>
 		/// Two wrappers are equal when they point to the same native object, even if they are
 		/// distinct managed instances.

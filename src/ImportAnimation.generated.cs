@@ -200,6 +200,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ImportAnimation_dtor(self);
+		}
+
 		public static bool operator ==(ImportAnimation left, ImportAnimation right)
 		{
 			// Two null references are equal. A null on only one side is unequal, and no native

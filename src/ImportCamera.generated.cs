@@ -166,6 +166,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ImportCamera_dtor(self);
+		}
+
 		public static bool operator ==(ImportCamera left, ImportCamera right)
 		{
 			// Two null references are equal. A null on only one side is unequal, and no native
@@ -231,6 +238,11 @@ namespace Dravorix
 		{
 			// Assigning null passes the shared empty node handle rather than a null handle.
 			ImportCamera_setNode(self, Dravorix.ImportNode.GetSelf(node));
+		}
+
+		protected Dravorix.ImportNode InternalGetNode()
+		{
+			return new Dravorix.ImportNode(ImportCamera_getNode(self));
 		}
 
 		public Dravorix.ImportNode Node

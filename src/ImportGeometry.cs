@@ -146,6 +146,12 @@ namespace Dravorix
 		~ImportGeometry() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ImportGeometry_dtor(self);
+		}
 		
 		public static bool operator ==(ImportGeometry left, ImportGeometry right)
 		{

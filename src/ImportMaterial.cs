@@ -101,6 +101,13 @@ namespace Dravorix
 		/// </summary>
 		~ImportMaterial() { DeleteNativeObject(); }
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ImportMaterial_dtor(self);
+		}
+
 		public static bool operator ==(ImportMaterial left, ImportMaterial right)
 		{
 			// Parsed as ((left?.Equals(right)) ?? (right is null)) ? true : false: two nulls are

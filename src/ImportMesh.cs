@@ -60,6 +60,12 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ImportMesh_dtor(self);
+		}
+
 		public static bool operator ==(ImportMesh left, ImportMesh right) { 
 			// ReferenceEquals is used instead of == so the check does not call this operator again
 			// and recurse. Two nulls are equal; null and non-null are not.

@@ -126,6 +126,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ImportNode_dtor(self);
+		}
+
 		/// <summary>
 		/// The casts to object avoid calling this operator again. Two nulls compare equal, and one
 		/// null compares unequal.
@@ -253,6 +260,10 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr ImportNode_getParent(HandleRef self);
+		protected ImportNode InternalGetParent()
+		{
+			return new ImportNode(ImportNode_getParent(self));
+		}
 
 		/// <summary>
 		/// A null node is passed as the empty handle. What native code does with that handle is up
@@ -304,6 +315,10 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr ImportNode_getMesh(HandleRef self);
+		protected ImportMesh InternalGetMesh()
+		{
+			return new ImportMesh(ImportNode_getMesh(self));
+		}
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ImportNode_setLight(HandleRef self, HandleRef light);
@@ -314,6 +329,10 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr ImportNode_getLight(HandleRef self);
+		protected ImportLight InternalGetLight()
+		{
+			return new ImportLight(ImportNode_getLight(self));
+		}
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ImportNode_setCamera(HandleRef self, HandleRef camera);
@@ -324,6 +343,10 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr ImportNode_getCamera(HandleRef self);
+		protected ImportCamera InternalGetCamera()
+		{
+			return new ImportCamera(ImportNode_getCamera(self));
+		}
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ImportNode_setTransform(HandleRef self, in dmat4 transform);

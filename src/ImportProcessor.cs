@@ -71,6 +71,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ImportProcessor_dtor(self);
+		}
 		public static bool operator ==(ImportProcessor left, ImportProcessor right)
 		{
 			// The casts to object avoid recursing into this operator; two nulls are equal, and
@@ -149,6 +156,10 @@ namespace Dravorix
 	
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr ImportProcessor_getImporter(HandleRef self);
+
+		protected Dravorix.Importer InternalGetImporter() {
+			return new Dravorix.Importer(ImportProcessor_getImporter(self));
+		}
 
 		public Dravorix.Importer Importer { set { InternalSetImporter(value); } get { return InternalGetImporter(); } }
 

@@ -109,6 +109,12 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ImportScene_dtor(self);
+		}
+
 		public static bool operator ==(ImportScene left, ImportScene right) {
 			// Both null is equal, exactly one null is unequal; a non-null left defers to Equals,
 			// which also returns false for a null right.

@@ -188,6 +188,12 @@ namespace Dravorix
 		~ImportSurface() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ImportSurface_dtor(self);
+		}
 		
 		/// <summary>
 		/// Null is handled here before calling Equals, so comparing a null left side does not
@@ -357,6 +363,9 @@ namespace Dravorix
 			// A null material is sent as the material type's own empty handle, not as a null
 			// pointer.
 			ImportSurface_setMaterial(self, ImportMaterial.GetSelf(material));
+		}
+		protected ImportMaterial InternalGetMaterial() {
+			return new ImportMaterial(ImportSurface_getMaterial(self));
 		}
 		public ImportMaterial Material
 		{

@@ -93,6 +93,13 @@ namespace Dravorix
 		/// </summary>
 		~ImportTexture() { DeleteNativeObject(); }
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ImportTexture_dtor(self);
+		}
+
 		public static bool operator ==(ImportTexture left, ImportTexture right)
 		{
 			// Parsed as ((left?.Equals(right)) ?? (right is null)) ? true : false, so two nulls

@@ -336,6 +336,12 @@ namespace Dravorix {
 		~Importer() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Importer_dtor(self);
+		}
 		
 		public static bool operator == (Importer left, Importer right) {
 			// The operands are cast to object so the null test uses reference comparison. Using

@@ -123,6 +123,12 @@ namespace Dravorix
 		~InputEvent() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			InputEvent_dtor(self);
+		}
 		
 		public static bool operator ==(InputEvent left, InputEvent right) {
 			if (left is null)

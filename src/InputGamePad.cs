@@ -164,6 +164,12 @@ namespace Dravorix
 		~InputGamePad() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			InputGamePad_dtor(self);
+		}
 		
 		/// <summary>
 		/// Checks for null first so that comparing a null reference never calls Equals on null; two

@@ -245,6 +245,12 @@ namespace Dravorix
 		/// </summary>
 		~Joint() { DeleteNativeObject(); }
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Joint_dtor(self);
+		}
+
 		
 		/// <summary>
 			/// <b>Left</b> operator. Checks whether two Joint objects refer to the same instance or  both objects are null.

@@ -736,6 +736,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Json_dtor(self);
+		}
+
 		public static bool operator ==(Json left, Json right)
 		{
 			// ReferenceEquals avoids recursing into this operator. Two nulls are equal, and null

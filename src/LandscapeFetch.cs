@@ -102,6 +102,12 @@ namespace Dravorix
 		~LandscapeFetch() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			LandscapeFetch_dtor(self);
+		}
 		
 		public static bool operator ==(LandscapeFetch left, LandscapeFetch right) {
 			// A null left side equals only a null right side. A null right side with a non-null

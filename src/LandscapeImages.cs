@@ -105,6 +105,12 @@ public partial class LandscapeImages : IDisposable {
 	/// tolerating being called outside the owning thread.
 	/// </summary>
 	~LandscapeImages() { DeleteNativeObject(); }
+
+	protected virtual void DeleteNativeObject() {
+		if (disposed) return;
+		disposed = true;
+		LandscapeImages_dtor(self);
+	}
 	#endregion
 	
 	#region #EqualityComparer implementation

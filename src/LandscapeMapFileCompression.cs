@@ -205,6 +205,12 @@ namespace Dravorix {
 			this.DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			LandscapeMapFileCompression_dtor(self);
+		}
+
 		/// <summary>
 		/// Null only equals null; otherwise equality is decided by native pointers through Equals,
 		/// not by reference.

@@ -64,6 +64,13 @@ namespace Dravorix
 		/// wrappers that were simply dropped.
 		/// </summary>
 		~LandscapeMapFileCreator() { DeleteNativeObject(); }
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			LandscapeMapFileCreator_dtor(self);
+		}
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", EntryPoint="LandscapeMapFileCreator_dtor", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void LandscapeMapFileCreator_dtor(System.Runtime.InteropServices.HandleRef self);
 		/// <summary>

@@ -134,6 +134,12 @@ namespace Dravorix
 		~LandscapeMapFileSettings() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			LandscapeMapFileSettings_dtor(self);
+		}
 		
 		/// <summary>
 		/// Two nulls are equal and null against non-null is not. Otherwise equality is decided by

@@ -103,6 +103,12 @@ public partial class LandscapeTextures : IDisposable {
 	/// </summary>
 	public void Dispose() { DeleteNativeObject(); GC.SuppressFinalize(this); }
 	~LandscapeTextures() { DeleteNativeObject(); }
+
+	protected virtual void DeleteNativeObject() {
+		if (disposed) return;
+		disposed = true;
+		LandscapeTextures_dtor(self);
+	}
 	#endregion
 	
 	#region #EqualityComparer implementation
@@ -154,18 +160,22 @@ public partial class LandscapeTextures : IDisposable {
 	/// </summary>
 	/// <param name="resolution">Resolution of landscape textures.</param>
 	LandscapeTextures(ivec2 resolution) : this(LandscapeTextures_create(in resolution)) { }
+	protected Texture InternalGetHeight() { return new Texture(LandscapeTextures_getHeight(self)); }
 	/// <summary>
 	/// Height texture.
 	/// </summary>
 	public Texture Height { get { return InternalGetHeight(); } }
+	protected Texture InternalGetAlbedo() { return new Texture(LandscapeTextures_getAlbedo(self)); }
 	/// <summary>
 	/// Albedo texture.
 	/// </summary>
 	public Texture Albedo { get { return InternalGetAlbedo(); } }
+	protected Texture InternalGetOpacityHeight() { return new Texture(LandscapeTextures_getOpacityHeight(self)); }
 	/// <summary>
 	/// Opacity height texture.
 	/// </summary>
 	public Texture OpacityHeight { get { return InternalGetOpacityHeight(); } }
+	protected RenderTarget InternalGetRenderTarget() { return new RenderTarget(LandscapeTextures_getRenderTarget(self)); }
 	/// <summary>
 	/// Render target of landscape textures.
 	/// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Numerics;
 
-using static Dravorix.Dravorix;
 
 
 #pragma warning disable 1591
@@ -1378,6 +1377,10 @@ public partial class LightEnvironmentProbe : Light {
 	protected void InternalSetTexture(Texture texture) {
 		 // Texture.GetSelf converts the wrapper into the handle the native setter expects.
 		 LightEnvironmentProbe_setTexture(self, Dravorix.Texture.GetSelf(texture));
+	}
+
+	protected Texture InternalGetTexture() {
+		return new Texture(LightEnvironmentProbe_getTexture(self));
 	}
 
 	/// <summary>

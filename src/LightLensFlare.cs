@@ -145,6 +145,12 @@ namespace Dravorix
 		~LightLensFlare() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			LightLensFlare_dtor(self);
+		}
 		
 		public static bool operator ==(LightLensFlare left, LightLensFlare right) {
 			// The casts to object compare references directly. Using == on LightLensFlare here

@@ -384,6 +384,11 @@ namespace Dravorix
 			LightOmni_setTexture(self, Dravorix.Texture.GetSelf(texture));
 		}
 
+		protected Texture InternalGetTexture()
+		{
+			return new Texture(LightOmni_getTexture(self));
+		}
+
 		public Texture Texture
 		{
 			get

@@ -357,6 +357,10 @@ namespace Dravorix {
 			LightProj_setTexture(self, Dravorix.Texture.GetSelf(texture));
 		}
 
+		protected Texture InternalGetTexture() {
+			return new Texture(LightProj_getTexture(self));
+		}
+
 		public Texture Texture {
 			get { return InternalGetTexture(); }
 			set { InternalSetTexture(value); }

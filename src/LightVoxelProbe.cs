@@ -1052,6 +1052,15 @@ public partial class LightVoxelProbe : Light {
 		}
 	}
 	
+	protected Texture InternalGetTexture() {
+		unsafe {
+			
+			Texture ret = new Texture(LightVoxelProbe_getTexture(self));
+			return ret;
+			
+		}
+	}
+	
 	/// <summary>
 	/// Texture for storing voxel probe's data.
 	/// </summary>

@@ -1178,6 +1178,10 @@ namespace Dravorix
 			Light_setDynamicDepthTexture(self, Texture.GetSelf(texture));
 		}
 		
+		protected Texture InternalGetDynamicDepthTexture() {
+			return new Texture(Light_getDynamicDepthTexture(self));
+		}
+		
 		/// <summary>
 		/// The getter calls InternalGetDynamicDepthTexture, which turns the native pointer into a
 		/// Texture wrapper.
@@ -1210,6 +1214,10 @@ namespace Dravorix
 		}
 		#endregion
 		#region BakedDepthTexture
+		protected Texture InternalGetBakedDepthTexture() {
+			return new Texture(Light_getBakedDepthTexture(self));
+		}
+		
 		/// <summary>
 		/// This is read-only. The texture is chosen through BakedDepthTexturePath and not assigned
 		/// directly.
@@ -1221,6 +1229,10 @@ namespace Dravorix
 		}
 		#endregion
 		#region ShadowColorTexture
+		protected Texture InternalGetShadowColorTexture() {
+			return new Texture(Light_getShadowColorTexture(self));
+		}
+		
 		public Texture ShadowColorTexture {
 			get {
 				return InternalGetShadowColorTexture();
@@ -1246,6 +1258,10 @@ namespace Dravorix
 		}
 		#endregion
 		#region DepthTexture
+		protected Texture InternalGetDepthTexture() {
+			return new Texture(Light_getDepthTexture(self));
+		}
+		
 		public Texture DepthTexture {
 			get {
 				return InternalGetDepthTexture();

@@ -733,6 +733,12 @@ namespace Dravorix
 		~Material() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Material_dtor(self);
+		}
 		
 		/// <summary>
 		/// Two null references compare equal. Otherwise equality is decided by Equals, which
@@ -804,9 +810,9 @@ namespace Dravorix
 		// @cond NEVER_SHOW_THIS_TEXT
 		protected Material InternalGetParent() {
 			IntPtr ptr = Material_getParent(self);
-			// A zero pointer means there is no parent, and null is returned. Otherwise the cached
-			// managed instance for that pointer is looked up and cast to Material.
-			return ptr == IntPtr.Zero ? null : (Material)Dravorix.Object.GetInstance(ptr);
+			// A zero pointer means there is no parent, and null is returned. Otherwise the pointer
+			// is wrapped in a Material.
+			return ptr == IntPtr.Zero ? null : new Material(ptr);
 		}
 		// @endcond
 
@@ -851,6 +857,13 @@ namespace Dravorix
 		}
 
 		// @cond NEVER_SHOW_THIS_TEXT
+		protected Material InternalGetBaseMaterial() {
+			IntPtr ptr = Material_getBaseMaterial(self);
+			return ptr == IntPtr.Zero ? null : new Material(ptr);
+		}
+		// @endcond
+
+		// @cond NEVER_SHOW_THIS_TEXT
 		protected int InternalGetNumChildren() {
 			return Material_getNumChildren(self);
 		}
@@ -878,7 +891,7 @@ namespace Dravorix
 		IntPtr ptr = Material_getChild(self,num);
 		// A zero pointer gives null, for example when num is outside the range 0 to NumChildren−1
 		// and native code returns zero. A non-zero pointer is mapped to its managed instance.
-		return ptr == IntPtr.Zero ? null : (Material)Dravorix.Object.GetInstance(ptr);
+		return ptr == IntPtr.Zero ? null : new Material(ptr);
 	}
 	
 	/**
@@ -891,7 +904,7 @@ namespace Dravorix
 		IntPtr ptr = Material_clone(self,in guid);
 		// A zero result from the native clone becomes null, so callers must check the result
 		// before using it.
-		return ptr == IntPtr.Zero ? null : (Material)Dravorix.Object.GetInstance(ptr);
+		return ptr == IntPtr.Zero ? null : new Material(ptr);
 	}
 	
 	/**
@@ -901,9 +914,8 @@ namespace Dravorix
 	 */
 	public Material Clone() {
 		IntPtr ptr = Material_clone_1(self);
-		// A zero result becomes null. Otherwise the existing managed instance for the new native
-		// object is returned.
-		return ptr == IntPtr.Zero ? null : (Material)Dravorix.Object.GetInstance(ptr);
+		// A zero result becomes null. Otherwise the new native object is wrapped in a Material.
+		return ptr == IntPtr.Zero ? null : new Material(ptr);
 	}
 	
 	/**
@@ -916,7 +928,7 @@ namespace Dravorix
 		IntPtr ptr = Material_inherit(self,in guid);
 		// A zero result becomes null. Otherwise the managed instance for the inheriting material
 		// is returned.
-		return ptr == IntPtr.Zero ? null : (Material)Dravorix.Object.GetInstance(ptr);
+		return ptr == IntPtr.Zero ? null : new Material(ptr);
 	}
 	
 	/**
@@ -928,7 +940,7 @@ namespace Dravorix
 		IntPtr ptr = Material_inherit_1(self);
 		// A zero result becomes null. Otherwise the managed instance for the inheriting material
 		// is returned.
-		return ptr == IntPtr.Zero ? null : (Material)Dravorix.Object.GetInstance(ptr);
+		return ptr == IntPtr.Zero ? null : new Material(ptr);
 	}
 
 	/**
@@ -2960,9 +2972,8 @@ namespace Dravorix
 	 */
 	public Texture GetTexture(int num) {
 		IntPtr ptr = Material_getTexture(self,num);
-		// A zero pointer becomes null. A non-zero one is cast to Texture from the cached managed
-		// instance.
-		return ptr == IntPtr.Zero ? null : (Texture)Dravorix.Object.GetInstance(ptr);
+		// A zero pointer becomes null. A non-zero one is wrapped in a Texture.
+		return ptr == IntPtr.Zero ? null : new Texture(ptr);
 	}
 	
 	/**
@@ -2975,7 +2986,7 @@ namespace Dravorix
 		IntPtr ptr = Material_getTexture_1(self,name);
 		// A zero pointer becomes null, for example for an unknown name if native code returns
 		// zero.
-		return ptr == IntPtr.Zero ? null : (Texture)Dravorix.Object.GetInstance(ptr);
+		return ptr == IntPtr.Zero ? null : new Texture(ptr);
 	}
 	
 	/**
@@ -3051,8 +3062,8 @@ namespace Dravorix
 	 */
 	public Texture GetTextureRamp(int num) {
 		IntPtr ptr = Material_getTextureRamp(self,num);
-		// A zero pointer becomes null. Otherwise the cached Texture instance is returned.
-		return ptr == IntPtr.Zero ? null : (Texture)Dravorix.Object.GetInstance(ptr);
+		// A zero pointer becomes null. Otherwise the pointer is wrapped in a Texture.
+		return ptr == IntPtr.Zero ? null : new Texture(ptr);
 	}
 	
 	/**
@@ -3065,7 +3076,7 @@ namespace Dravorix
 	public Texture GetTextureRampOverride(int num) {
 		IntPtr ptr = Material_getTextureRampOverride(self,num);
 		// An empty override comes back as a zero pointer and is returned as null.
-		return ptr == IntPtr.Zero ? null : (Texture)Dravorix.Object.GetInstance(ptr);
+		return ptr == IntPtr.Zero ? null : new Texture(ptr);
 	}
 
 		/**

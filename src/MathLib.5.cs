@@ -1628,8 +1628,8 @@ namespace Dravorix {
 		/// Interpolated transform matrix.
 		/// </returns>
 		public static mat4 Lerp(in mat4 m0, in mat4 m1, in float k) {
-			DecomposeTransform(m0, out var t0, out var r0, out var s0);
-			DecomposeTransform(m1, out var t1, out var r1, out var s1);
+			DecomposeTransform(m0, out vec3 t0, out var r0, out var s0);
+			DecomposeTransform(m1, out vec3 t1, out var r1, out var s1);
 		
 			t0 = Lerp(t0, t1, k);
 			r0 = Slerp(r0, r1, k);

@@ -636,6 +636,8 @@ public static partial class MathLib
 	public static Vector2 Mul(in Vector2 v0, in Vector2 v1) { return v0 * v1; }
 	public static Vector3 Mul(in Vector3 v0, in Vector3 v1) { return v0 * v1; }
 	public static Vector4 Mul(in Vector4 v0, in Vector4 v1) { return v0 * v1; }
+	public static vec3 Mul(in vec3 v0, in vec3 v1) { return v0.vec * v1.vec; }
+	public static dvec3 Mul(in dvec3 v0, in dvec3 v1) { return new dvec3(v0.x * v1.x, v0.y * v1.y, v0.z * v1.z); }
 
 	/// <summary>
 	/// Mul3 uses only the upper-left block and never adds translation, so a direction is rotated

@@ -325,6 +325,18 @@ namespace Dravorix
 			return result;
 		}
 
+		public static vec3 Div(in vec3 v0, in vec3 v1)
+		{
+			vec3 result = v0.vec / v1.vec;
+			return result;
+		}
+
+		public static dvec3 Div(in dvec3 v0, in dvec3 v1)
+		{
+			dvec3 result = new dvec3(v0.x / v1.x, v0.y / v1.y, v0.z / v1.z);
+			return result;
+		}
+
 		public static mat2 Add(in mat2 m0, in mat2 m1)
 		{
 			mat2 result;
@@ -508,6 +520,18 @@ namespace Dravorix
 		public static Vector4 Sub(in Vector4 v0, in Vector4 v1)
 		{
 			Vector4 result = v0 - v1;
+			return result;
+		}
+
+		public static vec3 Sub(in vec3 v0, in vec3 v1)
+		{
+			vec3 result = v0 - v1;
+			return result;
+		}
+
+		public static dvec3 Sub(in dvec3 v0, in dvec3 v1)
+		{
+			dvec3 result = v0 - v1;
 			return result;
 		}
 

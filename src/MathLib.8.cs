@@ -1022,6 +1022,47 @@ public static unsafe partial class MathLib
 	public static dmat4 Scale (in dvec3 v) => Scale(in v.x, in v.y, in v.z);
 
 	/// <summary>
+	/// The right-handed orthonormal basis of an object at position facing target: axis_forward
+	/// points at target (the N axes point away from it), and up fixes the roll; it stays in the
+	/// plane of the forward axis and local Y when forward is Z or NZ, local Z otherwise.
+	/// </summary>
+	static void calculate_basis(in vec3 position, in vec3 target, in vec3 up, in MathLib.AXIS axis_forward,
+		out vec3 axis_x, out vec3 axis_y, out vec3 axis_z)
+	{
+		vec3 forward = Normalize(target - position);
+		if (axis_forward >= MathLib.AXIS.NX) forward = forward * -1.0f;
+		switch (axis_forward)
+		{
+			case MathLib.AXIS.X:
+			case MathLib.AXIS.NX:
+				axis_x = forward;
+				axis_y = Normalize(Cross(up, axis_x));
+				axis_z = Cross(axis_x, axis_y);
+				break;
+			case MathLib.AXIS.Y:
+			case MathLib.AXIS.NY:
+				axis_y = forward;
+				axis_x = Normalize(Cross(axis_y, up));
+				axis_z = Cross(axis_x, axis_y);
+				break;
+			default:
+				axis_z = forward;
+				axis_x = Normalize(Cross(up, axis_z));
+				axis_y = Cross(axis_z, axis_x);
+				break;
+		}
+	}
+
+	/// <summary>
+	/// The direction to target is taken in double, then the basis in float.
+	/// </summary>
+	static void calculate_basis(in dvec3 position, in dvec3 target, in vec3 up, in MathLib.AXIS axis_forward,
+		out vec3 axis_x, out vec3 axis_y, out vec3 axis_z)
+	{
+		calculate_basis(vec3.ZERO, (vec3)(target - position), up, axis_forward, out axis_x, out axis_y, out axis_z);
+	}
+
+	/// <summary>
 	/// Returns a 4x4 transformation matrix, that specifies the position and orientation of an object in 3D space.
 	/// Forward axis can be specified for custom meshes.
 	/// </summary>

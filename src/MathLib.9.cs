@@ -295,6 +295,14 @@ public static partial class MathLib
 	
 	
 	/// <summary>
+	/// Unit normal of the triangle for counterclockwise winding: (v1 - v0) x (v2 - v0).
+	/// </summary>
+	public static vec3 TriangleNormal(in vec3 v0, in vec3 v1, in vec3 v2)
+	{
+		return Normalize(Cross(v1 - v0, v2 - v0));
+	}
+
+	/// <summary>
 	/// Each triangle has uniform tangent space
 	/// </summary>
 	public static vec4 TriangleTangent(in vec3 v0, in vec3 v1, in vec3 v2)
@@ -326,6 +334,24 @@ public static partial class MathLib
 		vec3 n = TriangleNormal(v0, v1, v2);
 		
 		return TriangleTangent(p0, p1, p2, u0, u1, u2, n);
+	}
+
+	/// <summary>
+	/// The tangent runs along increasing u and is made orthogonal to n; w holds the handedness of
+	/// the uv mapping, -1 when the bitangent points against n x tangent.
+	/// </summary>
+	public static vec4 TriangleTangent(in vec3 v0, in vec3 v1, in vec3 v2, in vec2 t0, in vec2 t1, in vec2 t2, in vec3 n)
+	{
+		vec3 e1 = v1 - v0;
+		vec3 e2 = v2 - v0;
+		vec2 d1 = t1 - t0;
+		vec2 d2 = t2 - t0;
+		float r = 1.0f / (d1.x * d2.y - d2.x * d1.y);
+		vec3 t = (e1 * d2.y - e2 * d1.y) * r;
+		vec3 b = (e2 * d1.x - e1 * d2.x) * r;
+		t = Normalize(t - n * Dot(n, t));
+		float h = Dot(Cross(n, t), b) < 0.0f ? -1.0f : 1.0f;
+		return new vec4(t, h);
 	}
 	
 	/// <summary>
@@ -678,6 +704,88 @@ public static partial class MathLib
 		dvec4 plane = new dvec4(plane_normal, p_space);
 		
 		return SegmentPlaneIntersection(p0, p1, plane, out ret);
+	}
+
+	/// <summary>
+	/// The line through p0 and p1 meets the plane (n, w) unless it runs parallel to it. ret is the
+	/// meeting point, or p0 when there is none.
+	/// </summary>
+	public static bool LinePlaneIntersection(in vec3 p0, in vec3 p1, in vec4 plane) => LinePlaneIntersection(p0, p1, plane, out _);
+
+	public static bool LinePlaneIntersection(in vec3 p0, in vec3 p1, in vec4 plane, out vec3 ret)
+	{
+		vec3 direction = p1 - p0;
+		float k_dir = Dot(direction, plane.xyz);
+		ret = p0;
+		if (Abs(k_dir) < EPSILON) return false;
+		ret = p0 + direction * (-Dot(plane, p0) / k_dir);
+		return true;
+	}
+
+	public static bool LinePlaneIntersection(in dvec3 p0, in dvec3 p1, in dvec4 plane) => LinePlaneIntersection(p0, p1, plane, out _);
+
+	public static bool LinePlaneIntersection(in dvec3 p0, in dvec3 p1, in dvec4 plane, out dvec3 ret)
+	{
+		dvec3 direction = p1 - p0;
+		double k_dir = Dot(direction, plane.xyz);
+		ret = p0;
+		if (Abs(k_dir) < EPSILON) return false;
+		ret = p0 + direction * (-Dot(plane, p0) / k_dir);
+		return true;
+	}
+
+	/// <summary>
+	/// As the three-argument RayPlaneIntersection; ret is the hit point, or point when there is
+	/// none.
+	/// </summary>
+	public static bool RayPlaneIntersection(in vec3 point, in vec3 direction, in vec4 plane, out vec3 ret)
+	{
+		float k_dir = Dot(direction, plane.xyz);
+		ret = point;
+		if (Abs(k_dir) < EPSILON) return false;
+		float dst = -Dot(plane, point) / k_dir;
+		if (dst < 0) return false;
+		ret = point + direction * dst;
+		return true;
+	}
+
+	public static bool RayPlaneIntersection(in dvec3 point, in dvec3 direction, in dvec4 plane, out dvec3 ret)
+	{
+		double k_dir = Dot(direction, plane.xyz);
+		ret = point;
+		if (Abs(k_dir) < EPSILON) return false;
+		double dst = -Dot(plane, point) / k_dir;
+		if (dst < 0) return false;
+		ret = point + direction * dst;
+		return true;
+	}
+
+	/// <summary>
+	/// The segment meets the plane when its ends lie on opposite sides or one lies on it; a
+	/// segment parallel to the plane returns false. ret is the meeting point, or p0.
+	/// </summary>
+	public static bool SegmentPlaneIntersection(in vec3 p0, in vec3 p1, in vec4 plane) => SegmentPlaneIntersection(p0, p1, plane, out _);
+
+	public static bool SegmentPlaneIntersection(in vec3 p0, in vec3 p1, in vec4 plane, out vec3 ret)
+	{
+		float d0 = Dot(plane, p0);
+		float d1 = Dot(plane, p1);
+		ret = p0;
+		if (Abs(d0 - d1) < EPSILON || d0 * d1 > 0.0f) return false;
+		ret = p0 + (p1 - p0) * (d0 / (d0 - d1));
+		return true;
+	}
+
+	public static bool SegmentPlaneIntersection(in dvec3 p0, in dvec3 p1, in dvec4 plane) => SegmentPlaneIntersection(p0, p1, plane, out _);
+
+	public static bool SegmentPlaneIntersection(in dvec3 p0, in dvec3 p1, in dvec4 plane, out dvec3 ret)
+	{
+		double d0 = Dot(plane, p0);
+		double d1 = Dot(plane, p1);
+		ret = p0;
+		if (Abs(d0 - d1) < EPSILON || d0 * d1 > 0.0) return false;
+		ret = p0 + (p1 - p0) * (d0 / (d0 - d1));
+		return true;
 	}
 
 	public static void TriangleRasterize(vec2 v0, vec2 v1, vec2 v2, int x0, int y0, int x1, int y1, in TriangleRasterizeShader shader ) {

@@ -178,6 +178,8 @@ namespace Dravorix
 		public static vec2 Normalize(in vec2 value) => (vec2)System.Numerics.Vector2.Normalize(value.vec);
 		public static vec3 Normalize(in vec3 value) => (vec3)System.Numerics.Vector3.Normalize(value.vec);
 		public static vec4 Normalize(in vec4 value) => (vec4)System.Numerics.Vector4.Normalize(value.vec);
+		public static dvec3 Normalize(in dvec3 value) => value * ILength(value);
+		public static quat Normalize(in quat value) => Mul(value, ILength(value));
 
 		// Project
 		public static System.Numerics.Vector2 Project(in System.Numerics.Vector2 vector, in System.Numerics.Vector2 on_normal) => on_normal * (Dot(vector, on_normal) / Length2(on_normal));
@@ -307,6 +309,24 @@ namespace Dravorix
 			var l = Length2(from) * Length2(to);
 			var clamped = Math.Clamp(d / Sqrt(l), -1.0, 1.0);
 			return Acos(clamped) * RAD2DEG;
+		}
+
+		/// <summary>
+		/// The angle of the rotation that takes q0 to q1, in degrees from 0 to 180.
+		/// </summary>
+		public static float Angle(in quat q0, in quat q1)
+		{
+			var clamped = Math.Clamp(Abs(Dot(q0, q1)), 0.0f, 1.0f);
+			return Acos(clamped) * (RAD2DEG * 2.0f);
+		}
+
+		/// <summary>
+		/// The signed angle, in degrees, of the part of the rotation q that turns about axis.
+		/// </summary>
+		public static float Angle(in quat q, in vec3 axis)
+		{
+			var d = Dot(new vec3(q.x, q.y, q.z), Normalize(axis));
+			return Atan2(d, q.w) * (RAD2DEG * 2.0f);
 		}
 
 		// Angle
@@ -969,6 +989,19 @@ namespace Dravorix
 		}
 
 		// SmoothDampVector
+		public static vec2 SmoothDamp(in vec2 current, in vec2 target, ref vec2 current_velocity, in float smooth_time, in float delta_time)
+		{
+			return new vec2(SmoothDamp(current.x, target.x, ref current_velocity.x, smooth_time, delta_time),
+				SmoothDamp(current.y, target.y, ref current_velocity.y, smooth_time, delta_time));
+		}
+
+		public static vec3 SmoothDamp(in vec3 current, in vec3 target, ref vec3 current_velocity, in float smooth_time, in float delta_time)
+		{
+			return new vec3(SmoothDamp(current.x, target.x, ref current_velocity.x, smooth_time, delta_time),
+				SmoothDamp(current.y, target.y, ref current_velocity.y, smooth_time, delta_time),
+				SmoothDamp(current.z, target.z, ref current_velocity.z, smooth_time, delta_time));
+		}
+
 		public static vec2 SmoothDamp(in vec2 current, in vec2 target, ref vec2 current_velocity, in float smooth_time)
 		{
 			return SmoothDamp(current, target, ref current_velocity, smooth_time, Game.IFps);

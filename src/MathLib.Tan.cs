@@ -1,3 +1,4 @@
+using System;
 using vec2 = Dravorix.vec2;
 using vec3 = Dravorix.vec3;
 using vec4 = Dravorix.vec4;

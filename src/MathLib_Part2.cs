@@ -249,6 +249,16 @@ namespace Dravorix
 			// be returned.
 			return from + ((double)UInt() / MAX_RANDOM) * (to - from);
 		}
+		/// <summary>
+		/// Generates a random vector, each component from its own range.
+		/// </summary>
+		public vec2 Vec2(in vec2 from, in vec2 to) { return new vec2(Float(from.x, to.x), Float(from.y, to.y)); }
+		public vec3 Vec3(in vec3 from, in vec3 to) { return new vec3(Float(from.x, to.x), Float(from.y, to.y), Float(from.z, to.z)); }
+		public vec4 Vec4(in vec4 from, in vec4 to) { return new vec4(Float(from.x, to.x), Float(from.y, to.y), Float(from.z, to.z), Float(from.w, to.w)); }
+		/// <summary>
+		/// Generates a random opaque color: red, green and blue in [0, 1), alpha 1.
+		/// </summary>
+		public vec4 Color() { return new vec4(Float(0.0f, 1.0f), Float(0.0f, 1.0f), Float(0.0f, 1.0f), 1.0f); }
 	}
 	/// <summary>
 	/// Bits array of 8 bits. Different types of bit information might be stored using this structure. This includes information about boolean values and flags.

@@ -449,6 +449,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Mesh_dtor(self);
+		}
+
 		public static bool operator ==(Mesh left, Mesh right)
 		{
 			// Both sides are cast to object so that this null test does not call operator == again

@@ -491,6 +491,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			MeshDynamic_dtor(self);
+		}
+
 		public static bool operator ==(MeshDynamic left, MeshDynamic right)
 		{
 			// ReferenceEquals is used rather than == because == here would call this operator

@@ -84,6 +84,12 @@ namespace Dravorix {
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			MeshStatic_dtor(self);
+		}
+
 		public static bool operator==(MeshStatic left, MeshStatic right) {
 			// Two null references are equal; a null left side never reaches Equals.
 			if (left is null)

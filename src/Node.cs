@@ -159,6 +159,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Node_dtor(self);
+		}
+
 		/// <summary>
 		/// Casting to object avoids re-entering this operator and recursing forever when checking
 		/// for null.
@@ -2365,6 +2372,10 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern System.IntPtr Node_getObjectBodyRigid(System.Runtime.InteropServices.HandleRef self);
+		protected BodyRigid InternalGetObjectBodyRigid()
+		{
+			return Dravorix.CreateUtils.GetBodyFromPtr(Node_getObjectBodyRigid(self)) as BodyRigid;
+		}
 		/// <summary>
 		/// Node object body rigid.
 		/// </summary>

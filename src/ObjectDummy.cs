@@ -16,10 +16,15 @@ namespace Dravorix
 		internal static extern IntPtr ObjectDummy_ctor(IntPtr self);
 		// Destructor
 		~ObjectDummy() {
-			// The finalizer releases the native object only while disposed is false; nothing shown
-			// sets it, so every finalized instance calls ObjectDummy_dtor with its current handle.
+			// The finalizer releases the native object only while disposed is false;
+			// DeleteNativeObject sets it, so the finalizer of Node that runs next releases nothing.
 			if (!disposed)
-				ObjectDummy_dtor(new HandleRef(this, swigCPtr.Handle));
+				DeleteNativeObject();
+		}
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ObjectDummy_dtor(self);
 		}
 		[DllImport("DravorixWrapper_double_x64", EntryPoint = "ObjectDummy_dtor", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectDummy_dtor(HandleRef self);

@@ -99,6 +99,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ObjectIntersection_dtor(self);
+		}
 		
 		/// <summary>
 		/// Compares the native pointers, not the references, so two wrappers around one native hit
@@ -132,7 +139,7 @@ namespace Dravorix
 			return ObjectIntersection_getPtr(self) == ObjectIntersection_getPtr(other.self);
 		}
 		
-		public override bool Equals(Object obj) { return Equals(obj as ObjectIntersection); }
+		public override bool Equals(object obj) { return Equals(obj as ObjectIntersection); }
 		
 		/// <summary>
 		/// Hashes the native pointer, which keeps the hash code in line with Equals.

@@ -670,6 +670,12 @@ namespace Dravorix {
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectParticles_applySyncData(HandleRef self, HandleRef stream);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ObjectParticles_dtor(self);
+		}
 		#endregion
 		
 		
@@ -1310,28 +1316,38 @@ namespace Dravorix {
 		/// Each access to these modifier properties goes through a getter that asks the native side
 		/// for the modifier again.
 		/// </summary>
+		protected ParticleModifierScalar InternalGetAngleOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getAngleOverTimeModifier(self)) as ParticleModifierScalar;
 		public ParticleModifierScalar AngleOverTimeModifier => InternalGetAngleOverTimeModifier();
 		
+		protected ParticleModifierScalar InternalGetRotationOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getRotationOverTimeModifier(self)) as ParticleModifierScalar;
 		public ParticleModifierScalar RotationOverTimeModifier => InternalGetRotationOverTimeModifier();
 		
+		protected ParticleModifierScalar InternalGetRadiusOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getRadiusOverTimeModifier(self)) as ParticleModifierScalar;
 		public ParticleModifierScalar RadiusOverTimeModifier => InternalGetRadiusOverTimeModifier();
 		
+		protected ParticleModifierScalar InternalGetGrowthOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getGrowthOverTimeModifier(self)) as ParticleModifierScalar;
 		public ParticleModifierScalar GrowthOverTimeModifier => InternalGetGrowthOverTimeModifier();
 		
+		protected ParticleModifierScalar InternalGetLengthStretchOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getLengthStretchOverTimeModifier(self)) as ParticleModifierScalar;
 		public ParticleModifierScalar LengthStretchOverTimeModifier => InternalGetLengthStretchOverTimeModifier();
 		
+		protected ParticleModifierScalar InternalGetLengthFlatteningOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getLengthFlatteningOverTimeModifier(self)) as ParticleModifierScalar;
 		public ParticleModifierScalar LengthFlatteningOverTimeModifier => InternalGetLengthFlatteningOverTimeModifier();
 		
+		protected ParticleModifierScalar InternalGetVelocityOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getVelocityOverTimeModifier(self)) as ParticleModifierScalar;
 		public ParticleModifierScalar VelocityOverTimeModifier => InternalGetVelocityOverTimeModifier();
 		
 		/// <summary>
 		/// The direction, position and gravity modifiers are vector modifiers. The modifiers above
 		/// them are scalar.
 		/// </summary>
+		protected ParticleModifierVector InternalGetDirectionOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getDirectionOverTimeModifier(self)) as ParticleModifierVector;
 		public ParticleModifierVector DirectionOverTimeModifier => InternalGetDirectionOverTimeModifier();
 		
+		protected ParticleModifierVector InternalGetPositionOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getPositionOverTimeModifier(self)) as ParticleModifierVector;
 		public ParticleModifierVector PositionOverTimeModifier => InternalGetPositionOverTimeModifier();
 		
+		protected ParticleModifierVector InternalGetGravityOverTimeModifier() => CreateUtils.GetParticleModifierFromPtr(ObjectParticles_getGravityOverTimeModifier(self)) as ParticleModifierVector;
 		public ParticleModifierVector GravityOverTimeModifier => InternalGetGravityOverTimeModifier();
 		
 		/// <summary>

@@ -103,6 +103,12 @@ namespace Dravorix {
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		internal static extern bool ObjectTerrainGlobal_isForceIntersection(System.Runtime.InteropServices.HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ObjectTerrainGlobal_dtor(self);
+		}
 		/// <summary>
 		/// Wraps an existing native pointer without creating anything; used by the public
 		/// constructor and by code that already holds an engine object.
@@ -357,6 +363,10 @@ namespace Dravorix {
 		/// </summary>
 		public Texture AlbedoTextureArray { get { return InternalGetAlbedoTextureArray(); } }
 		
+		protected Texture InternalGetAlbedoTextureArray() {
+			return new Texture(ObjectTerrainGlobal_getAlbedoTextureArray(self));
+		}
+		
 		protected void InternalSetNormalTextureArrayName(string name) {
 			ObjectTerrainGlobal_setNormalTextureArrayName(self, name);
 		}
@@ -376,6 +386,10 @@ namespace Dravorix {
 		/// </summary>
 		public Texture NormalTextureArray { get { return InternalGetNormalTextureArray(); } }
 		
+		protected Texture InternalGetNormalTextureArray() {
+			return new Texture(ObjectTerrainGlobal_getNormalTextureArray(self));
+		}
+		
 		protected void InternalSetHeightTextureArrayName(string name) {
 			ObjectTerrainGlobal_setHeightTextureArrayName(self, name);
 		}
@@ -394,6 +408,10 @@ namespace Dravorix {
 		/// TextureArray containing Heights for each LOD.
 		/// </summary>
 		public Texture HeightTextureArray { get { return InternalGetHeightTextureArray(); } }
+		
+		protected Texture InternalGetHeightTextureArray() {
+			return new Texture(ObjectTerrainGlobal_getHeightTextureArray(self));
+		}
 		
 		protected void InternalSetForceIntersection(bool intersection) {
 			ObjectTerrainGlobal_setForceIntersection(self, intersection);

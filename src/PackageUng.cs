@@ -130,6 +130,12 @@ namespace Dravorix {
 			// Reached only when Dispose was never called; it releases the same native object.
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			PackageUng_dtor(self);
+		}
 		public static bool operator == (PackageUng left, PackageUng right) {
 			// Reference checks are used here because calling == on PackageUng would recurse into
 			// this operator.

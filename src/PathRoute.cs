@@ -31,10 +31,14 @@ namespace Dravorix {
 		virtual public bool IsDeleted => PathRoute_isDeletedPtr(self);
 		virtual public void DeleteForce() => PathRoute_deleteForcePtr(self);
 		/// <summary>
-		/// DeleteNativeObject is not shown here, so which native call the finalizer ends up making
-		/// depends on another part of this partial class.
+		/// The finalizer releases the native object through PathRoute_dtor, once.
 		/// </summary>
 		~PathRoute() => DeleteNativeObject();
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			PathRoute_dtor(self);
+		}
 
 		public static bool operator == (PathRoute left, PathRoute right) {
 			// The casts to object avoid calling this operator again, which would otherwise recurse

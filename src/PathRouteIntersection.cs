@@ -157,6 +157,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			PathRouteIntersection_dtor(self);
+		}
+
 		/// <summary>
 		/// Equality compares native identity, not managed references. Two distinct wrappers around
 		/// the same native pointer compare equal.

@@ -159,6 +159,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			PhysicsIntersection_dtor(self);
+		}
+
 		/// <summary>
 		/// Two nulls are equal. Otherwise it compares native pointers through Equals, so separate
 		/// wrappers of one object are equal.

@@ -156,6 +156,13 @@ namespace Dravorix {
 		internal static extern IntPtr PlayerActor_getContactShape(HandleRef self, int num);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int PlayerActor_getContactSurface(HandleRef self, int contact);
+
+		protected override void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			PlayerActor_dtor(self);
+		}
 #region Constants
 		/// <summary>
 		/// These constants are indices passed as arg1 to GetState and GetStateTime. They are
@@ -421,6 +428,7 @@ namespace Dravorix {
 	public Body Body {
 		get { return InternalGetBody(); }
 	}
+	protected Shape InternalGetShape() { return CreateUtils.GetShapeFromPtr(PlayerActor_getShape(self)); }
 	/// <summary>
 	/// The "as" cast yields null rather than throwing when the shape is not a ShapeCapsule, so
 	/// callers must check the result for null before using it.

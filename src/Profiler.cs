@@ -158,6 +158,10 @@ namespace Dravorix
 			Profiler_setGui(Dravorix.Gui.GetSelf(gui));
 		}
 		
+		internal static Dravorix.Gui InternalGetGui() {
+			return new Dravorix.Gui(Profiler_getGui());
+		}
+		
 		public static Dravorix.Gui Gui {
 			get {
 				return InternalGetGui();

@@ -130,6 +130,11 @@ namespace Dravorix
 					get { return (self.Handle == IntPtr.Zero); }
 				}
 
+				public virtual bool IsValidPtr
+				{
+					get { return (self.Handle != IntPtr.Zero); }
+				}
+
 				public static bool operator==(Projections left, Projections right)
 				{
 					// A null left operand is checked by reference first, so that Equals is never

@@ -393,6 +393,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Property_dtor(self);
+		}
+
 		/// <summary>
 		/// Reference equality handles null on both sides first, so a null left operand never calls
 		/// a native function. Two non-null wrappers are equal when they share a native pointer.
@@ -640,6 +647,7 @@ namespace Dravorix
 		/// <param name="save_all_values">Save all values or only overriden values for inherited parameters.</param>
 		/// <param name="property">Property to set as the new parent. To remove a parent, you can pass NULL.</param>
 		public int SetParent(Property property, bool save_all_values = false) { return Property_setParent(self, GetSelf(property), save_all_values); }
+		protected Property InternalGetParent() { return new Property(Property_getParent(self)); }
 		/// <summary>
 		/// Parent.
 		/// </summary>
@@ -671,6 +679,7 @@ namespace Dravorix
 		/// <returns>1 if the property has overridden any parameters; otherwise, 0.</returns>
 		public bool HasOverrides() { return Property_hasOverrides(self); }
 
+		protected PropertyParameter InternalGetParameterPtr() { return new PropertyParameter(Property_getParameterPtr(self)); }
 		/// <summary>
 		/// Property pointer.
 		/// </summary>

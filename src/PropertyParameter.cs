@@ -24,8 +24,7 @@ namespace Dravorix
 		/// </summary>
 		private static PropertyParameter empty_class = null;
 		/// <summary>
-		/// Nothing in this part reads or sets this flag. Disposal state lives wherever
-		/// DeleteNativeObject is defined.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -486,6 +485,12 @@ namespace Dravorix
 		~@PropertyParameter() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			PropertyParameter_dtor(self);
+		}
 		
 		/// <summary>
 		/// A null left side is handled here so that left.Equals never runs on null. Two nulls are
@@ -546,9 +551,13 @@ namespace Dravorix
 			get { return InternalGetID();}
 		}
 		
+		protected Property InternalGetProperty() {
+			IntPtr ptr = PropertyParameter_getProperty(self);
+			return ptr == IntPtr.Zero ? null : new Property(ptr);
+		}
+		
 		/// <summary>
-		/// InternalGetProperty is defined elsewhere in the partial class. This getter only forwards
-		/// to it.
+		/// This getter only forwards to InternalGetProperty; a zero pointer gives null.
 		/// </summary>
 		public Property Property {
 			get { return InternalGetProperty();}
@@ -568,9 +577,13 @@ namespace Dravorix
 			get { return InternalGetPropertyGUID();}
 		}
 		
+		protected PropertyParameter InternalGetParent() {
+			IntPtr ptr = PropertyParameter_getParent(self);
+			return ptr == IntPtr.Zero ? null : new PropertyParameter(ptr);
+		}
+		
 		/// <summary>
-		/// InternalGetParent is defined elsewhere in the partial class. What it returns when there
-		/// is no parent is decided there.
+		/// Without a parent the native pointer is zero and null is returned.
 		/// </summary>
 		public PropertyParameter Parent {
 			get { return InternalGetParent();}
@@ -1186,9 +1199,13 @@ namespace Dravorix
 			PropertyParameter_setValueProperty(self, Property.GetSelf(property));
 		}
 		
+		protected Property InternalGetValueProperty() {
+			IntPtr ptr = PropertyParameter_getValueProperty(self);
+			return ptr == IntPtr.Zero ? null : new Property(ptr);
+		}
+		
 		/// <summary>
-		/// InternalGetValueProperty is defined elsewhere in the partial class. The setter turns
-		/// null into the empty handle.
+		/// The setter turns null into the empty handle.
 		/// </summary>
 		public Property ValueProperty {
 			get { return InternalGetValueProperty();}
@@ -1199,9 +1216,13 @@ namespace Dravorix
 			PropertyParameter_setValueMaterial(self, Material.GetSelf(material));
 		}
 		
+		protected Material InternalGetValueMaterial() {
+			IntPtr ptr = PropertyParameter_getValueMaterial(self);
+			return ptr == IntPtr.Zero ? null : new Material(ptr);
+		}
+		
 		/// <summary>
-		/// The getter for this value is defined elsewhere. The setter sends null as the empty
-		/// material handle.
+		/// The setter sends null as the empty material handle.
 		/// </summary>
 		public Material ValueMaterial {
 			get { return InternalGetValueMaterial();}
@@ -1306,9 +1327,11 @@ namespace Dravorix
 			PropertyParameter_setValueCurve2d(self, Curve2d.GetSelf(curve2d));
 		}
 		
-		/// <summary>
-		/// InternalGetValueCurve2d is defined elsewhere in the partial class.
-		/// </summary>
+		protected Curve2d InternalGetValueCurve2d() {
+			IntPtr ptr = PropertyParameter_getValueCurve2d(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
+		}
+		
 		public Curve2d ValueCurve2d {
 			get { return InternalGetValueCurve2d();}
 			set { InternalSetValueCurve2d(value);}
@@ -1518,9 +1541,13 @@ namespace Dravorix
 			return PropertyParameter_isValueFitFilter_3(self, in val);
 		}
 		
+		protected Curve2d InternalGetValueCurve2dOverride() {
+			IntPtr ptr = PropertyParameter_getValueCurve2dOverride(self);
+			return ptr == IntPtr.Zero ? null : new Curve2d(ptr);
+		}
+		
 		/// <summary>
-		/// This property is read-only. InternalGetValueCurve2dOverride is defined elsewhere in the
-		/// partial class.
+		/// This property is read-only.
 		/// </summary>
 		public Curve2d ValueCurve2dOverride {
 			get { return InternalGetValueCurve2dOverride();}

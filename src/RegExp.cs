@@ -15,7 +15,7 @@ namespace Dravorix {
 		private static RegExp empty_class = null;
 
 		/// <summary>
-		/// Not used in this file. Any tracking of disposal happens in DeleteNativeObject.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 
@@ -155,6 +155,12 @@ namespace Dravorix {
 
 		~RegExp() {
 			DeleteNativeObject();
+		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			RegExp_dtor(self);
 		}
 
 		/// <summary>

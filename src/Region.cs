@@ -200,6 +200,11 @@ namespace Dravorix
 					get { return self.Handle == System.IntPtr.Zero; }
 				}
 
+				public virtual bool IsValidPtr
+				{
+					get { return self.Handle != System.IntPtr.Zero; }
+				}
+
 				/// <summary>
 				/// Equality compares native handles, so wrappers created separately for one region
 				/// are equal.
@@ -286,6 +291,12 @@ namespace Dravorix
 					return IG_Region_removeLayer(self, layer_id);
 				}
 
+
+				// IG_WeatherLayer *IG_Region_getMainLayer()
+				protected WeatherLayer InternalGetMainLayer()
+				{
+					return WeatherLayer.Marshaler.FromPtr(IG_Region_getMainLayer(self));
+				}
 
 				/// <summary>
 				/// Main weather layer of the region.

@@ -6,10 +6,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
-using Dravorix.Math;
-using Dravorix.Containers;
 
-using Internal;
 
 #endregion
 
@@ -2012,15 +2009,15 @@ namespace Dravorix
 		/// calling convention or the stack will not be balanced.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAPreset(int preset);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getTAAPreset();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getTAAPresetNumNames();
 
 		/// <summary>
@@ -2030,7 +2027,7 @@ namespace Dravorix
 		/// accepts.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
 		private static extern string Render_getTAAPresetName(int num);
 
 		/// <summary>
@@ -2039,211 +2036,211 @@ namespace Dravorix
 		/// or return garbage in the upper bytes. This holds for every bool import below.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAFixFlicker(bool flicker);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isTAAFixFlicker();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAAntialiasingInMotion(bool motion);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isTAAAntialiasingInMotion();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAFramesByColor(bool color);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isTAAFramesByColor();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAFramesByVelocity(bool velocity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isTAAFramesByVelocity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAADiagonalNeighbors(bool neighbors);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isTAADiagonalNeighbors();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAPreserveDetails(float details);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getTAAPreserveDetails();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAFrameCount(float count);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getTAAFrameCount();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAFramesVelocityThreshold(float threshold);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getTAAFramesVelocityThreshold();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAMaxFramesByVelocity(float velocity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getTAAMaxFramesByVelocity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAMinFramesByVelocity(float velocity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getTAAMinFramesByVelocity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAAPixelOffset(float offset);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getTAAPixelOffset();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAACatmullResampling(bool resampling);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isTAACatmullResampling();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTAASamples(int samples);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getTAASamples();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setFXAA(bool fxaa);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isFXAA();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setFXAAIntensity(float intensity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getFXAAIntensity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSRAA(bool sraa);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSRAA();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSRAASamples(int samples);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSRAASamples();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSRAATemporal(bool temporal);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSRAATemporal();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSRAADebug(bool debug);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSRAADebug();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSRAADepthThreshold(float threshold);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSRAADepthThreshold();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSharpen(bool sharpen);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSharpen();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSharpenIntensity(float intensity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSharpenIntensity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setAlphaFade(bool fade);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isAlphaFade();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setAuxiliary(bool auxiliary);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isAuxiliary();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setDecals(bool decals);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isDecals();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setRefraction(bool refraction);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isRefraction();
 
 		/// <summary>
@@ -2251,7 +2248,7 @@ namespace Dravorix
 		/// function must not write through it and must lay out the struct exactly as vec3 does.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setRefractionDispersion(in vec3 dispersion);
 
 		/// <summary>
@@ -2259,59 +2256,59 @@ namespace Dravorix
 		/// the native side wrote it, with no default values set beforehand.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_getRefractionDispersion(out vec3 dispersion);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setRefractionWarpBackgroundTransparentSurfaces(int surfaces);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getRefractionWarpBackgroundTransparentSurfaces();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setTransparentBlur(bool blur);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isTransparentBlur();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setReflectionDynamic(bool dynamic);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isReflectionDynamic();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setReflectionLods(bool lods);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isReflectionLods();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setReflectionDynamicRoughnessOffset(bool offset);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isReflectionDynamicRoughnessOffset();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setGIPreset(int preset);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getGIPreset();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getGIPresetNumNames();
 
 		/// <summary>
@@ -2319,27 +2316,27 @@ namespace Dravorix
 		/// ANSI text and releases the native pointer afterwards.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
 		private static extern string Render_getGIPresetName(int num);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGI(bool ssrtgi);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSRTGI();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGIPreset(int preset);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSRTGIPreset();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSRTGIPresetNumNames();
 
 		/// <summary>
@@ -2347,299 +2344,299 @@ namespace Dravorix
 		/// into a managed string and then freed by the marshaler.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
 		private static extern string Render_getSSRTGIPresetName(int num);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGIFastTracing(bool tracing);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSRTGIFastTracing();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGIIncreasedAccuracy(bool accuracy);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSRTGIIncreasedAccuracy();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGIUpscaling(bool upscaling);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSRTGIUpscaling();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGIResolution(int resolution);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSRTGIResolution();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGIResolutionDepth(int depth);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSRTGIResolutionDepth();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGINumRays(int rays);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSRTGINumRays();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGINumSteps(int steps);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSRTGINumSteps();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGINoiseRay(float ray);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSRTGINoiseRay();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGINoiseStep(float step);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSRTGINoiseStep();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSRTGIStepSize(float size);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSRTGIStepSize();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAO(bool ssao);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSAO();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOPreset(int preset);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSAOPreset();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSAOPresetNumNames();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
 		private static extern string Render_getSSAOPresetName(int num);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOCavity(bool cavity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSAOCavity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAONoise(bool noise);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSAONoise();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAORayTracing(bool tracing);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSAORayTracing();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAORayTracingDenoise(bool denoise);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSAORayTracingDenoise();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOQuality(int quality);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSAOQuality();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAODenoiseQuality(int quality);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSAODenoiseQuality();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAODenoiseIntensity(float intensity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAODenoiseIntensity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAODenoiseGaussianSigma(float sigma);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAODenoiseGaussianSigma();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAODenoiseThreshold(float threshold);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAODenoiseThreshold();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAODenoiseRadius(int radius);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSAODenoiseRadius();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOResolution(int resolution);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSAOResolution();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOIntensity(float intensity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAOIntensity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOIntensityLightedSide(float side);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAOIntensityLightedSide();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOIntensityReflection(float reflection);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAOIntensityReflection();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAORayTracingThreshold(float threshold);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAORayTracingThreshold();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAORadius(float radius);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAORadius();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOCavityIntensity(float intensity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAOCavityIntensity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOCavityRadius(float radius);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAOCavityRadius();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOThreshold(float threshold);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAOThreshold();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOColorClampingIntensity(float intensity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAOColorClampingIntensity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSAOColorClampingVelocityThreshold(float threshold);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSAOColorClampingVelocityThreshold();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSGI(bool ssgi);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSGI();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSGIPreset(int preset);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSGIPreset();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSGIPresetNumNames();
 
 		/// <summary>
@@ -2647,48 +2644,3782 @@ namespace Dravorix
 		/// the marshaler after copying.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
 		private static extern string Render_getSSGIPresetName(int num);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSGIDenoise(bool denoise);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern bool Render_isSSGIDenoise();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSGIDenoiseQuality(int quality);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getSSGIDenoiseQuality();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSGIDenoiseIntensity(float intensity);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSGIDenoiseIntensity();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSGIDenoiseGaussianSigma(float sigma);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSGIDenoiseGaussianSigma();
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSGIDenoiseThreshold(float threshold);
 
 		[SuppressUnmanagedCodeSecurity]
-		[DllImport(Dravorix.Runtime, CallingConvention=CallingConvention.Cdecl)]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern float Render_getSSGIDenoiseThreshold();
+
+		// called by Render.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_createMipmapsCubeGGXImage(HandleRef image, float quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_createMipmapsCubeGGXTexture(HandleRef texture, float quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_createShorelineDistanceField(HandleRef image, HandleRef mask, int shoreline_radius, int blur_radius, int downsample_resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_compressTexture(HandleRef texture, HandleRef destination, int quality, int new_texture_format, int use_mip_maps);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_compressImage(HandleRef image, int quality, int new_image_format, int use_mip_maps);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderImage2D(HandleRef camera, HandleRef image, int skip_flags);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderImage2D_1(HandleRef camera, HandleRef image, int width, int height, int hdr, int skip_flags);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderImageCube(HandleRef camera, HandleRef image, int size, int hdr, int skip_flags, [MarshalAs(UnmanagedType.U1)] bool local_space);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderImageCube_1(HandleRef camera, HandleRef image, int skip_flags);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderNodeImage2D(HandleRef camera, HandleRef node, HandleRef image, int skip_flags, int light_usage, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string environment_texture_name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderNodeImage2D_1(HandleRef camera, HandleRef node, HandleRef image, int width, int height, int hdr, int skip_flags, int light_usage, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string environment_texture_name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderScreenMaterial([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string material_name, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string texture_name, HandleRef texture);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderScreenMaterial_1([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string material_name, HandleRef color_texture);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderScreenMaterial_2([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string material_name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderComputeMaterial(PASS pass, HandleRef material, int width, int height, int depth);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_renderTAA(HandleRef color_texture, HandleRef color_old_texture);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_convertColorSpecularToMetalness(out vec4 diffuse, out vec4 specular, out vec4 albedo, out vec4 shading);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_convertImageSpecularToMetalness(HandleRef diffuse, HandleRef specular, HandleRef albedo, HandleRef shading);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_beginDebugGroup([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_endDebugGroup();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getAPI();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isAPISupported(int api);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getGPUName();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getGPUMemory();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern uint Render_getMaxTextureBufferSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isFlipped();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumInstances();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMaxFieldSpacers();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMaxFieldAnimations();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMaxFieldHeights();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMaxFieldShorelines();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_isEnabled();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setEnabled(int arg1);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern IntPtr Render_addCallback(CALLBACK_INDEX callback, IntPtr func, IntPtr handle);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_removeCallback(CALLBACK_INDEX callback, IntPtr id);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_clearCallbacks(CALLBACK_INDEX callback);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setData([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string data);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getData();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFirstFrame([MarshalAs(UnmanagedType.U1)] bool frame);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isFirstFrame();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setClearBufferMask(int mask);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getClearBufferMask();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShaderDefines([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string defines);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getShaderDefines();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setViewport(HandleRef viewport);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern IntPtr Render_getViewport();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern IntPtr Render_getViewportMain();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isViewportModeStereo(VIEWPORT_MODE mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isViewportModePanorama(VIEWPORT_MODE mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCompositeMaterialGUID(in UGUID compositematerialguid);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getCompositeMaterialGUID(out UGUID result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDeferredMaterialGUID(in UGUID deferredmaterialguid);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getDeferredMaterialGUID(out UGUID result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_clearDebugMaterials();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumDebugMaterials();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDebugMaterial(int num, HandleRef material);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_insertDebugMaterial(int num, HandleRef material);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_findDebugMaterial(HandleRef material);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_addDebugMaterial(HandleRef material);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_removeDebugMaterial(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_swapDebugMaterials(int num_0, int num_1);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDebugMaterialEnabled(int num, [MarshalAs(UnmanagedType.U1)] bool enabled);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_getDebugMaterialEnabled(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_clearScriptableMaterials();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumScriptableMaterials();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setScriptableMaterial(int num, HandleRef material);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_insertScriptableMaterial(int num, HandleRef material);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_findScriptableMaterial(HandleRef material);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_addScriptableMaterial(HandleRef material);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_removeScriptableMaterial(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_swapScriptableMaterials(int num_0, int num_1);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setScriptableMaterialEnabled(int num, [MarshalAs(UnmanagedType.U1)] bool enabled);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_getScriptableMaterialEnabled(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBudget(float budget);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBudget();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBorder(in vec2 border);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getBorder(out vec2 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMaxFPS(int maxfps);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMaxFPS();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setVSync(VSYNC vsync);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern VSYNC Render_getVSync();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setVirtualResolution(in vec2 resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getVirtualResolution(out vec2 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDepthPrePass([MarshalAs(UnmanagedType.U1)] bool pass);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isDepthPrePass();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setGbufferLightmap([MarshalAs(UnmanagedType.U1)] bool lightmap);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isGbufferLightmap();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDebug([MarshalAs(UnmanagedType.U1)] bool debug);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isDebug();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLatency(int latency);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLatency();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTexturesQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getTexturesQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTexturesMaxResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getTexturesMaxResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTexturesMinResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getTexturesMinResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTexturesFilter(int filter);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getTexturesFilter();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTexturesAnisotropy(int anisotropy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getTexturesAnisotropy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingMode(int mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getStreamingMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingUseMemoryLimit([MarshalAs(UnmanagedType.U1)] bool limit);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isStreamingUseMemoryLimit();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingMaxThreads(int threads);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getStreamingMaxThreads();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingDestroyDuration(int duration);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getStreamingDestroyDuration();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingTexturesMemoryLimit(int limit);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getStreamingTexturesMemoryLimit();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingTexturesCacheResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getStreamingTexturesCacheResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingMeshesMemoryLimit(int limit);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getStreamingMeshesMemoryLimit();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingParticlesMemoryLimit(int limit);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getStreamingParticlesMemoryLimit();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStreamingUpdateLimit(float limit);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getStreamingUpdateLimit();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadersPreload([MarshalAs(UnmanagedType.U1)] bool preload);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShadersPreload();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDistanceOffset(float offset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDistanceOffset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDistanceScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDistanceScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFieldDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFieldDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLightDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDecalDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDecalDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setObjectDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getObjectDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setReflectionDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getReflectionDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowDistanceScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getShadowDistanceScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getShadowDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setAnimationStem(float stem);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getAnimationStem();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setAnimationLeaf(float leaf);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getAnimationLeaf();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setAnimationScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getAnimationScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setAnimationWind(in vec3 wind);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getAnimationWind(out vec3 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setAnimationTime(float time);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getAnimationTime();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getAnimationOldTime();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setVREmulation(int emulation);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getVREmulation();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setViewportMode(VIEWPORT_MODE mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern VIEWPORT_MODE Render_getViewportMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStereoDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getStereoDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStereoRadius(float radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getStereoRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStereoOffset(float offset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getStereoOffset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStereoHiddenArea(int area);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getStereoHiddenArea();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStereoHiddenAreaTransform(in vec4 transform);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getStereoHiddenAreaTransform(out vec4 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStereoHiddenAreaExposureTransform(in vec4 transform);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getStereoHiddenAreaExposureTransform(out vec4 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setPanoramaFisheyeFov(float fov);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getPanoramaFisheyeFov();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setAAPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getAAPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getAAPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getAAPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSupersampling(float supersampling);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSupersampling();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setStereoFocusSupersampling(float supersampling);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getStereoFocusSupersampling();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTAA([MarshalAs(UnmanagedType.U1)] bool taa);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTAA();
+
+		// called by Render.3.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAPixelOffset(float offset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSTAAPixelOffset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAACatmullResampling([MarshalAs(UnmanagedType.U1)] bool resampling);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSSTAACatmullResampling();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAASamples(int samples);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSSSSTAASamples();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTranslucentColor(in vec4 color);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getTranslucentColor(out vec4 __ret);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCameraEffectsThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCameraEffectsThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCameraEffectsTemporalFiltering([MarshalAs(UnmanagedType.U1)] bool filtering);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isCameraEffectsTemporalFiltering();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCameraEffectsTemporalFilteringColorClampingIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCameraEffectsTemporalFilteringColorClampingIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCameraEffectsTemporalFilteringMinVelocityClamping(float clamping);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCameraEffectsTemporalFilteringMinVelocityClamping();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCameraEffectsTemporalFilteringMaxVelocityClamping(float clamping);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCameraEffectsTemporalFilteringMaxVelocityClamping();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDirtScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDirtScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDirtTextureName([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getDirtTextureName();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCameraMode(int mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCameraMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setISO(float iso);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getISO();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShutterSpeed(float speed);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getShutterSpeed();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFStop(float fstop);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFStop();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setExposureMode(int mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getExposureMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setExposure(float exposure);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getExposure();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setExposureAdaptation(float adaptation);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getExposureAdaptation();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setExposureMinLuminance(float luminance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getExposureMinLuminance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setExposureMaxLuminance(float luminance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getExposureMaxLuminance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWhiteBalance([MarshalAs(UnmanagedType.U1)] bool balance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWhiteBalance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWhiteBalanceIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWhiteBalanceIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWhiteBalanceAdaptationTime(float time);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWhiteBalanceAdaptationTime();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlur([MarshalAs(UnmanagedType.U1)] bool blur);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isMotionBlur();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMotionBlurPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMotionBlurPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getMotionBlurPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurCameraVelocity([MarshalAs(UnmanagedType.U1)] bool velocity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isMotionBlurCameraVelocity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurVelocityScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getMotionBlurVelocityScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurMaxVelocity(float velocity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getMotionBlurMaxVelocity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurNoiseIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getMotionBlurNoiseIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurNumSteps(int steps);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMotionBlurNumSteps();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurVelocityBlurSamples(int samples);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getMotionBlurVelocityBlurSamples();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurVelocityBlurRadius(float radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getMotionBlurVelocityBlurRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurDepthThresholdNear(float val);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getMotionBlurDepthThresholdNear();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setMotionBlurDepthThresholdFar(float val);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getMotionBlurDepthThresholdFar();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOF([MarshalAs(UnmanagedType.U1)] bool dof);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isDOF();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getDOFPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getDOFPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getDOFPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFIncreasedAccuracy([MarshalAs(UnmanagedType.U1)] bool accuracy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isDOFIncreasedAccuracy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFFocusImprovement([MarshalAs(UnmanagedType.U1)] bool improvement);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isDOFFocusImprovement();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getDOFQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getDOFResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFBokehMode(int mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getDOFBokehMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFFocalDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDOFFocalDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFChromaticAberration(float aberration);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDOFChromaticAberration();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFBlur(float blur);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDOFBlur();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFFarDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDOFFarDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFFarFocalOffset(float offset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDOFFarFocalOffset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFNearDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDOFNearDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setDOFNearFocalOffset(float offset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getDOFNearFocalOffset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBloom([MarshalAs(UnmanagedType.U1)] bool bloom);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isBloom();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBloomResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getBloomResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBloomPasses(int passes);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getBloomPasses();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBloomScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBloomScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBloomPower(float power);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBloomPower();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTonemapper([MarshalAs(UnmanagedType.U1)] bool tonemapper);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTonemapper();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTonemapperMode(TONEMAPPER mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern TONEMAPPER Render_getTonemapperMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFilmicShoulderScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFilmicShoulderScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFilmicLinearScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFilmicLinearScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFilmicLinearAngle(float angle);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFilmicLinearAngle();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFilmicToeScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFilmicToeScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFilmicToeNumerator(float numerator);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFilmicToeNumerator();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFilmicToeDenominator(float denominator);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFilmicToeDenominator();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFilmicWhiteLevel(float level);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFilmicWhiteLevel();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFilmicSaturationRecovery(float recovery);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getFilmicSaturationRecovery();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setReinhardContribution(float contribution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getReinhardContribution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setReinhardLumaBasedContribution(float contribution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getReinhardLumaBasedContribution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESWithReinhardMix(float mix);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESWithReinhardMix();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESWhiteClip(float clip);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESWhiteClip();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESToe(float toe);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESToe();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESShoulderAngle(float angle);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESShoulderAngle();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESShoulderStrength(float strength);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESShoulderStrength();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESShoulderLength(float length);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESShoulderLength();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESWithReinhardWhiteClip(float clip);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESWithReinhardWhiteClip();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESWithReinhardToe(float toe);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESWithReinhardToe();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESWithReinhardShoulderAngle(float angle);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESWithReinhardShoulderAngle();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESWithReinhardShoulderStrength(float strength);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESWithReinhardShoulderStrength();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setACESWithReinhardShoulderLength(float length);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getACESWithReinhardShoulderLength();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setChromaticAberration([MarshalAs(UnmanagedType.U1)] bool aberration);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isChromaticAberration();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setChromaticAberrationIntensity(float intensity);
+
+		// called by Render.4.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern IntPtr Render_getColorCorrectionRamp();
+
+		// called by Render.5.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsInterleaved([MarshalAs(UnmanagedType.U1)] bool interleaved);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isLightsInterleaved();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsInterleavedCatmullResampling([MarshalAs(UnmanagedType.U1)] bool resampling);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isLightsInterleavedCatmullResampling();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsInterleavedColorClamping(int clamping);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLightsInterleavedColorClamping();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsInterleavedSamples(int samples);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLightsInterleavedSamples();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsForwardPerObjectWorld(int world);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLightsForwardPerObjectWorld();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsForwardPerObjectOmni(int omni);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLightsForwardPerObjectOmni();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsForwardPerObjectProj(int proj);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLightsForwardPerObjectProj();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsForwardPerObjectEnv(int env);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLightsForwardPerObjectEnv();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsForwardPerObjectPlanar(int planar);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLightsForwardPerObjectPlanar();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsForwardPerObjectVoxel(int voxel);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLightsForwardPerObjectVoxel();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightsLensFlares([MarshalAs(UnmanagedType.U1)] bool flares);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isLightsLensFlares();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLightmapColor(in vec4 color);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getLightmapColor(out vec4 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadows([MarshalAs(UnmanagedType.U1)] bool shadows);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShadows();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsTranslucentDepth(float depth);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getShadowsTranslucentDepth();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsWorldLerpCascades([MarshalAs(UnmanagedType.U1)] bool cascades);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShadowsWorldLerpCascades();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsWorldCascadesCullingClusters([MarshalAs(UnmanagedType.U1)] bool clusters);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShadowsWorldCascadesCullingClusters();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsAlphaTest([MarshalAs(UnmanagedType.U1)] bool test);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShadowsAlphaTest();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsScreenSpace([MarshalAs(UnmanagedType.U1)] bool space);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShadowsScreenSpace();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsPenumbraMode(int mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShadowsPenumbraMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsPenumbraNoise([MarshalAs(UnmanagedType.U1)] bool noise);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShadowsPenumbraNoise();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsFilterMode(int mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShadowsFilterMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShadowsFilterNoise([MarshalAs(UnmanagedType.U1)] bool noise);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShadowsFilterNoise();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setScreenPrecision([MarshalAs(UnmanagedType.U1)] bool precision);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isScreenPrecision();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSBevel([MarshalAs(UnmanagedType.U1)] bool bevel);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSBevel();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSBevelVertexNormal(int normal);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSBevelVertexNormal();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSBevelQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSBevelQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSBevelNoise([MarshalAs(UnmanagedType.U1)] bool noise);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSBevelNoise();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSBevelRadius(float radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSBevelRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirt([MarshalAs(UnmanagedType.U1)] bool dirt);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSDirt();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSDirtQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSDirtResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtRadius(float radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtAngleBias(float bias);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtAngleBias();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtPerspective(float perspective);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtPerspective();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtIncreaseAccuracy([MarshalAs(UnmanagedType.U1)] bool accuracy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSDirtIncreaseAccuracy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtCavityAlbedoTextureName([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getSSDirtCavityAlbedoTextureName();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtCavityShadingTextureName([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getSSDirtCavityShadingTextureName();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtConvexityAlbedoTextureName([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getSSDirtConvexityAlbedoTextureName();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtConvexityShadingTextureName([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string name);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getSSDirtConvexityShadingTextureName();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtCavityTextureSize(float size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtCavityTextureSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtCavityColor(in vec4 color);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getSSDirtCavityColor(out vec4 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtCavityExponent(float exponent);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtCavityExponent();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtCavityMetalness(float metalness);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtCavityMetalness();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtCavityMetalnessVisibility(float visibility);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtCavityMetalnessVisibility();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtConvexityTextureSize(float size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtConvexityTextureSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtConvexityColor(in vec4 color);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getSSDirtConvexityColor(out vec4 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtConvexityExponent(float exponent);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtConvexityExponent();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtConvexityMetalness(float metalness);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtConvexityMetalness();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSDirtConvexityMetalnessVisibility(float visibility);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSDirtConvexityMetalnessVisibility();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainGeometryPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainGeometryPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainGeometryPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getLandscapeTerrainGeometryPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainStreamingPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainStreamingPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainStreamingPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getLandscapeTerrainStreamingPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVisibleDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainVisibleDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainTexelSize(float size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainTexelSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTMemorySize(float size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainVTMemorySize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTTargetResolution(in vec2 resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getLandscapeTerrainVTTargetResolution(out vec2 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTDetailLevelByAngle(float angle);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainVTDetailLevelByAngle();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTFiltering(int filtering);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainVTFiltering();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTTilesUpdatePerFrame(int frame);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainVTTilesUpdatePerFrame();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTTilesLoadPerFrame(int frame);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainVTTilesLoadPerFrame();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTTilesReloadPerFrame(int frame);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainVTTilesReloadPerFrame();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTSamplerFeedbackScreenResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainVTSamplerFeedbackScreenResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTSamplerFeedbackBufferResolution(in vec2 resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getLandscapeTerrainVTSamplerFeedbackBufferResolution(out vec2 result);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTHashSize(int size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainVTHashSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainVTHashSizeNumberMistakes(int mistakes);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainVTHashSizeNumberMistakes();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainStreamingThreads(int threads);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainStreamingThreads();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainStreamingPerLods([MarshalAs(UnmanagedType.U1)] bool lods);
+
+		// called by Render.6.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isLandscapeTerrainStreamingPerLods();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainDetailResolutionAlbedo(int albedo);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainDetailResolutionAlbedo();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainDetailResolutionHeight(int height);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainDetailResolutionHeight();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainDetailResolutionAdditionalMask(int mask);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainDetailResolutionAdditionalMask();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainDetailCompression(int compression);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainDetailCompression();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainGeometryHoles([MarshalAs(UnmanagedType.U1)] bool holes);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isLandscapeTerrainGeometryHoles();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainGeometryPolygonSize(float size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainGeometryPolygonSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainGeometryProgression(float progression);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainGeometryProgression();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainGeometrySubpixelReduction(float reduction);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainGeometrySubpixelReduction();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainGeometryDetailMaxHeight(float height);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainGeometryDetailMaxHeight();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingFrustumAggressive([MarshalAs(UnmanagedType.U1)] bool aggressive);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isLandscapeTerrainCullingFrustumAggressive();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingObliqueFrustum(float frustum);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainCullingObliqueFrustum();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingByDepth([MarshalAs(UnmanagedType.U1)] bool depth);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isLandscapeTerrainCullingByDepth();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingDepthResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainCullingDepthResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingPatchResolutionGPU(int landscapeterraincullingpatchresolutiongpu);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainCullingPatchResolutionGPU();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingPatchResolutionCPU(int landscapeterraincullingpatchresolutioncpu);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainCullingPatchResolutionCPU();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingPatchBatching(int batching);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeTerrainCullingPatchBatching();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingPaddingTriangles(float triangles);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainCullingPaddingTriangles();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingPaddingPatchGPU(float landscapeterraincullingpaddingpatchgpu);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainCullingPaddingPatchGPU();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingPaddingPatchCPU(float landscapeterraincullingpaddingpatchcpu);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainCullingPaddingPatchCPU();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainCullingMap(float map);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainCullingMap();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeTerrainMaskDithering(float dithering);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getLandscapeTerrainMaskDithering();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeCacheCPUSize(int size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeCacheCPUSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeCacheGPUSize(int size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeCacheGPUSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeCacheGPULifeTime(int time);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeCacheGPULifeTime();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setLandscapeOperationsPerFrame(int frame);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getLandscapeOperationsPerFrame();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTerrainGlobalTriplanar([MarshalAs(UnmanagedType.U1)] bool triplanar);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTerrainGlobalTriplanar();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTerrainGlobalDisplacement([MarshalAs(UnmanagedType.U1)] bool displacement);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTerrainGlobalDisplacement();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTerrainGlobalDisplacementNormal([MarshalAs(UnmanagedType.U1)] bool normal);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTerrainGlobalDisplacementNormal();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTerrainGlobalAnisotropy(int anisotropy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getTerrainGlobalAnisotropy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTerrainGlobalHoles([MarshalAs(UnmanagedType.U1)] bool holes);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTerrainGlobalHoles();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterGeometryPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getWaterGeometryPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getWaterGeometryPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getWaterGeometryPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterVisibleDistance(float distance);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWaterVisibleDistance();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterGeometryPolygonSize(float size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWaterGeometryPolygonSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterGeometryProgression(float progression);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWaterGeometryProgression();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterGeometryFadeLods(float lods);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWaterGeometryFadeLods();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterGeometrySubpixelReduction(float reduction);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWaterGeometrySubpixelReduction();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterCullingAggressive([MarshalAs(UnmanagedType.U1)] bool aggressive);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterCullingAggressive();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterCullingFrustumPadding(float padding);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWaterCullingFrustumPadding();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterCullingObliqueFrustum(float frustum);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getWaterCullingObliqueFrustum();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterEnabled([MarshalAs(UnmanagedType.U1)] bool enabled);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterEnabled();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterSSR([MarshalAs(UnmanagedType.U1)] bool waterssr);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterSSR();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterSSRIncreasedAccuracy([MarshalAs(UnmanagedType.U1)] bool accuracy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterSSRIncreasedAccuracy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterShorelineWetness([MarshalAs(UnmanagedType.U1)] bool wetness);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterShorelineWetness();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterShafts([MarshalAs(UnmanagedType.U1)] bool shafts);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterShafts();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterOpacityDepth([MarshalAs(UnmanagedType.U1)] bool depth);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterOpacityDepth();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterEnvironmentProbes([MarshalAs(UnmanagedType.U1)] bool probes);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterEnvironmentProbes();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterPlanarProbes([MarshalAs(UnmanagedType.U1)] bool probes);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterPlanarProbes();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterVoxelProbes([MarshalAs(UnmanagedType.U1)] bool probes);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterVoxelProbes();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterLights([MarshalAs(UnmanagedType.U1)] bool lights);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isWaterLights();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterSSRQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getWaterSSRQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterRefractionQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getWaterRefractionQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterWaterlineAccuracy(int accuracy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getWaterWaterlineAccuracy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setWaterAnisotropy(int anisotropy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getWaterAnisotropy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsEnabled([MarshalAs(UnmanagedType.U1)] bool enabled);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isCloudsEnabled();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsQualityPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsQualityPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsQualityPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getCloudsQualityPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsGroundShadows([MarshalAs(UnmanagedType.U1)] bool shadows);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isCloudsGroundShadows();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsTransparentOrder(int order);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsTransparentOrder();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsAccurateLayersSorting([MarshalAs(UnmanagedType.U1)] bool sorting);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isCloudsAccurateLayersSorting();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsLightingQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsLightingQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsSamplingQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsSamplingQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsLightingTraceLength(float length);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsLightingTraceLength();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsLightingConeRadius(float radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsLightingConeRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsLightingSamplesDistribution(float distribution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsLightingSamplesDistribution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsDynamicCoverageArea(float area);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsDynamicCoverageArea();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsDynamicCoverageResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsDynamicCoverageResolution();
+
+		// called by Render.7.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsInterleavedRendering(int rendering);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsInterleavedRendering();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsDownsamplingRendering(int rendering);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsDownsamplingRendering();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsDepthBasedReconstruction([MarshalAs(UnmanagedType.U1)] bool reconstruction);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isCloudsDepthBasedReconstruction();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsDepthBasedReconstructionThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsDepthBasedReconstructionThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsInterleavedRenderingTemporal([MarshalAs(UnmanagedType.U1)] bool temporal);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isCloudsInterleavedRenderingTemporal();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsSamplesCount(int count);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudsSamplesCount();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudDistortionTexture(int texture);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getCloudDistortionTexture();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsSoftIntersection(float intersection);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsSoftIntersection();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsNoiseStep(float step);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsNoiseStep();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsNoiseIterations(float iterations);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsNoiseIterations();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsNoiseLighting(float lighting);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsNoiseLighting();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsNoiseStepSkip(float skip);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsNoiseStepSkip();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsStepAccuracy(float accuracy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsStepAccuracy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsRounded([MarshalAs(UnmanagedType.U1)] bool rounded);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isCloudsRounded();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsRoundedPlanetRadius(float radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getCloudsRoundedPlanetRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setClouds3dTextureHorizontalResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getClouds3dTextureHorizontalResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setClouds3dTextureVerticalResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getClouds3dTextureVerticalResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setCloudsFarClipping([MarshalAs(UnmanagedType.U1)] bool clipping);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isCloudsFarClipping();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTessellationDensityMultiplier(float multiplier);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getTessellationDensityMultiplier();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTessellationShadowDensityMultiplier(float multiplier);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getTessellationShadowDensityMultiplier();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTessellationDistanceMultiplier(float multiplier);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getTessellationDistanceMultiplier();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFieldHeightResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getFieldHeightResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFieldPrecision([MarshalAs(UnmanagedType.U1)] bool precision);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isFieldPrecision();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setFieldShorelineResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getFieldShorelineResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setScreenSpaceEffects([MarshalAs(UnmanagedType.U1)] bool effects);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isScreenSpaceEffects();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTransparentEnabled([MarshalAs(UnmanagedType.U1)] bool enabled);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTransparentEnabled();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTransparentAmbient([MarshalAs(UnmanagedType.U1)] bool ambient);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTransparentAmbient();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTransparentLight([MarshalAs(UnmanagedType.U1)] bool light);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTransparentLight();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTransparentDeferred([MarshalAs(UnmanagedType.U1)] bool deferred);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTransparentDeferred();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setTransparentMultipleEnvProbes([MarshalAs(UnmanagedType.U1)] bool probes);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isTransparentMultipleEnvProbes();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowQueries([MarshalAs(UnmanagedType.U1)] bool queries);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowQueries();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowDecals([MarshalAs(UnmanagedType.U1)] bool decals);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowDecals();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowScissors([MarshalAs(UnmanagedType.U1)] bool scissors);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowScissors();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowLightmapChecker([MarshalAs(UnmanagedType.U1)] bool checker);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowLightmapChecker();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowOccluder([MarshalAs(UnmanagedType.U1)] bool occluder);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowOccluder();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowCascades([MarshalAs(UnmanagedType.U1)] bool cascades);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowCascades();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowWorldShadowCasters([MarshalAs(UnmanagedType.U1)] bool casters);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowWorldShadowCasters();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowAlphaTest([MarshalAs(UnmanagedType.U1)] bool test);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowAlphaTest();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowMeshStatics([MarshalAs(UnmanagedType.U1)] bool statics);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowMeshStatics();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowMeshDynamics([MarshalAs(UnmanagedType.U1)] bool dynamics);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowMeshDynamics();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowClusters([MarshalAs(UnmanagedType.U1)] bool clusters);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowClusters();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowImmovable(int immovable);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShowImmovable();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowDynamic([MarshalAs(UnmanagedType.U1)] bool @dynamic);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowDynamic();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowTransparent([MarshalAs(UnmanagedType.U1)] bool transparent);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowTransparent();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowAmbient([MarshalAs(UnmanagedType.U1)] bool ambient);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowAmbient();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowGeodeticPivot([MarshalAs(UnmanagedType.U1)] bool pivot);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowGeodeticPivot();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowLandscapeMask(int mask);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShowLandscapeMask();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowLandscapeAlbedo([MarshalAs(UnmanagedType.U1)] bool albedo);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowLandscapeAlbedo();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowLandscapeTerrainVTStreaming([MarshalAs(UnmanagedType.U1)] bool streaming);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowLandscapeTerrainVTStreaming();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowVoxelProbeVisualizer([MarshalAs(UnmanagedType.U1)] bool visualizer);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isShowVoxelProbeVisualizer();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowVoxelProbeVisualizerGridSize(int size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShowVoxelProbeVisualizerGridSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowVoxelProbeVisualizerSphereScale(float scale);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getShowVoxelProbeVisualizerSphereScale();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowTextures(int textures);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShowTextures();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowTexturesOffset(int offset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShowTexturesOffset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowTexturesNumber(int number);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShowTexturesNumber();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setShowTriangles(int triangles);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getShowTriangles();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getHDRTextureFormat();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumDecals();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumDips();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumLights();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumMaterials();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumPrimitives();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumReflections();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern long Render_getNumShaders();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumShadows();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumSurfaces();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getNumTriangles();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_releaseTemporaryTexture(HandleRef texture);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_releaseTemporaryRenderTarget(HandleRef render_target);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_loadSettings([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string @file, [MarshalAs(UnmanagedType.U1)] bool clear);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_saveSettings([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string @file);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_loadWorld(HandleRef xml);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_saveWorld(HandleRef xml);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_restoreState(HandleRef stream);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_saveState(HandleRef stream);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_destroyCacheTexture(in UGUID guid);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_createCacheTexture(in UGUID guid);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_destroyCacheTextures();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_unloadCacheTextures();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_createCacheTextures();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_loadCacheTextures();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern IntPtr Render_getD3D11Device();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern IntPtr Render_getD3D11Context();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern IntPtr Render_getD3D11Factory();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern IntPtr Render_getGLContext();
+
+		// called by Render_SSR.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSR([MarshalAs(UnmanagedType.U1)] bool ssr);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSR();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getSSRPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRIncreasedAccuracy([MarshalAs(UnmanagedType.U1)] bool accuracy);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSRIncreasedAccuracy();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRDenoise([MarshalAs(UnmanagedType.U1)] bool denoise);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSRDenoise();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRDenoiseQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRDenoiseQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRDenoiseIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRDenoiseIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRDenoiseGaussianSigma(float sigma);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRDenoiseGaussianSigma();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRDenoiseThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRDenoiseThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRDenoiseRadius(int radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRDenoiseRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRResolutionDepth(int depth);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRResolutionDepth();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRResolutionColor(int color);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRResolutionColor();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRAlphaAccumulationMode(int mode);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRAlphaAccumulationMode();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRNumRays(int rays);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRNumRays();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRNumSteps(int steps);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSRNumSteps();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRNonLinearStepSize(float size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRNonLinearStepSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRPerspectiveCompensation(float compensation);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRPerspectiveCompensation();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRStepSize(float size);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRStepSize();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRVisibilityRoughnessMin(float val);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRVisibilityRoughnessMin();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRVisibilityRoughnessMax(float val);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRVisibilityRoughnessMax();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRRoughnessMipOffset(float offset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRRoughnessMipOffset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRThresholdOcclusion(float occlusion);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRThresholdOcclusion();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRNormalBias(float bias);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRNormalBias();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRViewBias(float bias);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRViewBias();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRColorClampingIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRColorClampingIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRColorClampingVelocityThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRColorClampingVelocityThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSRTonemappingGamma(float gamma);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSRTonemappingGamma();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSS([MarshalAs(UnmanagedType.U1)] bool sssss);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSS();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSSSSPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSSSSPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getSSSSSPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSSSSQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSResolution(int resolution);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSSSSResolution();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSRadius(float radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSColor(in vec4 color);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_getSSSSSColor(out vec4 __ret);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSDiffuse([MarshalAs(UnmanagedType.U1)] bool diffuse);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSSDiffuse();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSAmbient([MarshalAs(UnmanagedType.U1)] bool ambient);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSSAmbient();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSMinThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSMinThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSMaxThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSMaxThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSNoiseStep(float step);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSNoiseStep();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSNoiseRay(float ray);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSNoiseRay();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSInterleaved([MarshalAs(UnmanagedType.U1)] bool interleaved);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSSInterleaved();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSInterleavedColorClamping(int clamping);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSSSSInterleavedColorClamping();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSInterleavedSamples(int samples);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSSSSInterleavedSamples();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAFixFlicker([MarshalAs(UnmanagedType.U1)] bool flicker);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSSTAAFixFlicker();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAAntialiasingInMotion([MarshalAs(UnmanagedType.U1)] bool motion);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSSTAAAntialiasingInMotion();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAFramesByColor([MarshalAs(UnmanagedType.U1)] bool color);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSSTAAFramesByColor();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAFramesByVelocity([MarshalAs(UnmanagedType.U1)] bool velocity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isSSSSSTAAFramesByVelocity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAPreserveDetails(float details);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSTAAPreserveDetails();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAFrameCount(float count);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSTAAFrameCount();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAFramesVelocityThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSTAAFramesVelocityThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAMaxFramesByVelocity(float velocity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSTAAMaxFramesByVelocity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSSSSTAAMinFramesByVelocity(float velocity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSSSSTAAMinFramesByVelocity();
+
+		// called by Render_SSGI.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSGIDenoiseRadius(int radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSGIDenoiseRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSGIResolutionColor(int color);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSGIResolutionColor();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSGIIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSGIIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSGIThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSGIThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSGIRadius(float radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSGIRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSGIColorClampingIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSGIColorClampingIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSGIColorClampingVelocityThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getSSGIColorClampingVelocityThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setSSGIIntensityBoost(int boost);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getSSGIIntensityBoost();
+
+		// called by Render_bentNormal.cs
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalRayTracing([MarshalAs(UnmanagedType.U1)] bool tracing);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isBentNormalRayTracing();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalPreset(int preset);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getBentNormalPreset();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getBentNormalPresetNumNames();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
+		private static extern string Render_getBentNormalPresetName(int num);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalRayTracingDenoise([MarshalAs(UnmanagedType.U1)] bool denoise);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isBentNormalRayTracingDenoise();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalDenoiseQuality(int quality);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getBentNormalDenoiseQuality();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalDenoiseIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBentNormalDenoiseIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalDenoiseGaussianSigma(float sigma);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBentNormalDenoiseGaussianSigma();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalDenoiseThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBentNormalDenoiseThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalDenoiseRadius(int radius);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern int Render_getBentNormalDenoiseRadius();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalFixOverlitAreas([MarshalAs(UnmanagedType.U1)] bool areas);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		[return: MarshalAs(UnmanagedType.U1)]
+		private static extern bool Render_isBentNormalFixOverlitAreas();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalRayTracingThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBentNormalRayTracingThreshold();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalColorClampingIntensity(float intensity);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBentNormalColorClampingIntensity();
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern void Render_setBentNormalColorClampingVelocityThreshold(float threshold);
+
+		[SuppressUnmanagedCodeSecurity]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
+		private static extern float Render_getBentNormalColorClampingVelocityThreshold();
 		#endregion
 
 		#region Custom

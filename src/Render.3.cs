@@ -7,12 +7,6 @@ namespace Dravorix
 		/// every time and the setter writes straight through, so a read after a write reflects
 		/// whatever the engine stored, which may differ from what was assigned.
 		/// </summary>
-		public static float SSSSSTAAMinFramesByVelocity
-		{
-			get => InternalGetSSSSSTAAMinFramesByVelocity();
-			set => InternalSetSSSSSTAAMinFramesByVelocity(value);
-		}
-
 		internal static void InternalSetSSSSSTAAPixelOffset(float offset) { Render_setSSSSSTAAPixelOffset(offset); }
 		internal static float InternalGetSSSSSTAAPixelOffset() { return Render_getSSSSSTAAPixelOffset(); }
 		/// <summary>

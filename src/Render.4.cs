@@ -11,7 +11,7 @@ namespace Dravorix
 	public partial class Render
 	{
 		// internal static float dravorix_render_get_chromatic_aberration_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getChromaticAberrationIntensity();
 		/// <summary>
@@ -31,7 +31,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_chromatic_aberration_noise_intensity(float intensity);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setChromaticAberrationNoiseIntensity(float intensity);
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Dravorix
 		internal static void InternalSetChromaticAberrationNoiseIntensity(float intensity) => Render_setChromaticAberrationNoiseIntensity(intensity);
 
 		// internal static float dravorix_render_get_chromatic_aberration_noise_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getChromaticAberrationNoiseIntensity();
 		internal static float InternalGetChromaticAberrationNoiseIntensity() => Render_getChromaticAberrationNoiseIntensity();
@@ -51,7 +51,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_chromatic_aberration_samples(int samples);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setChromaticAberrationSamples(int samples);
 		/// <summary>
@@ -61,7 +61,7 @@ namespace Dravorix
 		internal static void InternalSetChromaticAberrationSamples(int samples) => Render_setChromaticAberrationSamples(samples);
 
 		// internal static int dravorix_render_get_chromatic_aberration_samples();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getChromaticAberrationSamples();
 		internal static int InternalGetChromaticAberrationSamples() => Render_getChromaticAberrationSamples();
@@ -75,7 +75,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_noise(int noise);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setNoise(bool noise);
 		/// <summary>
@@ -85,7 +85,7 @@ namespace Dravorix
 		internal static void InternalSetNoise(bool noise) => Render_setNoise(noise);
 
 		// internal static int dravorix_render_is_noise();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isNoise();
 		/// <summary>
@@ -98,7 +98,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_noise_intensity(float intensity);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setNoiseIntensity(float intensity);
 		/// <summary>
@@ -108,7 +108,7 @@ namespace Dravorix
 		internal static void InternalSetNoiseIntensity(float intensity) => Render_setNoiseIntensity(intensity);
 
 		// internal static float dravorix_render_get_noise_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getNoiseIntensity();
 		internal static float InternalGetNoiseIntensity() => Render_getNoiseIntensity();
@@ -118,7 +118,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_vignette_mask(int mask);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setVignetteMask(bool mask);
 		/// <summary>
@@ -127,7 +127,7 @@ namespace Dravorix
 		internal static void InternalSetVignetteMask(bool mask) => Render_setVignetteMask(mask);
 
 		// internal static int dravorix_render_is_vignette_mask();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isVignetteMask();
 		/// <summary>
@@ -140,13 +140,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_vignette_mask_intensity(float intensity);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setVignetteMaskIntensity(float intensity);
 		internal static void InternalSetVignetteMaskIntensity(float intensity) => Render_setVignetteMaskIntensity(intensity);
 
 		// internal static float dravorix_render_get_vignette_mask_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getVignetteMaskIntensity();
 		internal static float InternalGetVignetteMaskIntensity() => Render_getVignetteMaskIntensity();
@@ -156,7 +156,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_vignette_mask_power(float power);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setVignetteMaskPower(float power);
 		/// <summary>
@@ -166,7 +166,7 @@ namespace Dravorix
 		internal static void InternalSetVignetteMaskPower(float power) => Render_setVignetteMaskPower(power);
 
 		// internal static float dravorix_render_get_vignette_mask_power();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getVignetteMaskPower();
 		internal static float InternalGetVignetteMaskPower() => Render_getVignetteMaskPower();
@@ -176,7 +176,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_vignette_mask_texture_path(const char *path);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setVignetteMaskTexturePath(
 			[MarshalAs(UnmanagedType.LPStr)] string path);
@@ -188,7 +188,7 @@ namespace Dravorix
 		internal static void InternalSetVignetteMaskTexturePath(string path) => Render_setVignetteMaskTexturePath(path);
 
 		// internal static const char *dravorix_render_get_vignette_mask_texture_path();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern string Render_getVignetteMaskTexturePath();
 		/// <summary>
@@ -202,7 +202,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_cross(bool cross);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setCross(bool cross);
 		/// <summary>
@@ -211,7 +211,7 @@ namespace Dravorix
 		internal static void InternalSetCross(bool cross) => Render_setCross(cross);
 
 		// internal static bool dravorix_render_is_cross();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isCross();
 		internal static bool InternalIsCross() => Render_isCross();
@@ -221,7 +221,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_cross_shafts(int shafts);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setCrossShafts(int shafts);
 		/// <summary>
@@ -231,7 +231,7 @@ namespace Dravorix
 		internal static void InternalSetCrossShafts(int shafts) => Render_setCrossShafts(shafts);
 
 		// internal static int dravorix_render_get_cross_shafts();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getCrossShafts();
 		internal static int InternalGetCrossShafts() => Render_getCrossShafts();
@@ -241,13 +241,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_cross_length(float length);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setCrossLength(float length);
 		internal static void InternalSetCrossLength(float length) => Render_setCrossLength(length);
 
 		// internal static float dravorix_render_get_cross_length();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getCrossLength();
 		internal static float InternalGetCrossLength() => Render_getCrossLength();
@@ -257,13 +257,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_cross_scale(float scale);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setCrossScale(float scale);
 		internal static void InternalSetCrossScale(float scale) => Render_setCrossScale(scale);
 
 		// internal static float dravorix_render_get_cross_scale();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getCrossScale();
 		internal static float InternalGetCrossScale() => Render_getCrossScale();
@@ -273,7 +273,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_cross_angle(float angle);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setCrossAngle(float angle);
 		/// <summary>
@@ -283,7 +283,7 @@ namespace Dravorix
 		internal static void InternalSetCrossAngle(float angle) => Render_setCrossAngle(angle);
 
 		// internal static float dravorix_render_get_cross_angle();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getCrossAngle();
 		internal static float InternalGetCrossAngle() => Render_getCrossAngle();
@@ -293,13 +293,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_cross_threshold(float threshold);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setCrossThreshold(float threshold);
 		internal static void InternalSetCrossThreshold(float threshold) => Render_setCrossThreshold(threshold);
 
 		// internal static float dravorix_render_get_cross_threshold();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getCrossThreshold();
 		internal static float InternalGetCrossThreshold() => Render_getCrossThreshold();
@@ -309,7 +309,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_cross_color(const float *color);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setCrossColor(in vec4 color);
 		/// <summary>
@@ -320,7 +320,7 @@ namespace Dravorix
 		internal static void InternalSetCrossColor(in vec4 color) => Render_setCrossColor(in color);
 
 		// internal static const float *dravorix_render_get_cross_color();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getCrossColor(out vec4 __ret);
 		/// <summary>
@@ -341,13 +341,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lens(bool lens);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLens(bool lens);
 		internal static void InternalSetLens(bool lens) => Render_setLens(lens);
 
 		// internal static bool dravorix_render_is_lens();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isLens();
 		internal static bool InternalIsLens() => Render_isLens();
@@ -357,13 +357,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lens_scale(float scale);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLensScale(float scale);
 		internal static void InternalSetLensScale(float scale) => Render_setLensScale(scale);
 
 		// internal static float dravorix_render_get_lens_scale();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getLensScale();
 		internal static float InternalGetLensScale() => Render_getLensScale();
@@ -373,13 +373,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lens_length(float length);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLensLength(float length);
 		internal static void InternalSetLensLength(float length) => Render_setLensLength(length);
 
 		// internal static float dravorix_render_get_lens_length();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getLensLength();
 		internal static float InternalGetLensLength() => Render_getLensLength();
@@ -389,13 +389,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lens_radius(float radius);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLensRadius(float radius);
 		internal static void InternalSetLensRadius(float radius) => Render_setLensRadius(radius);
 
 		// internal static float dravorix_render_get_lens_radius();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getLensRadius();
 		internal static float InternalGetLensRadius() => Render_getLensRadius();
@@ -405,13 +405,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lens_threshold(float threshold);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLensThreshold(float threshold);
 		internal static void InternalSetLensThreshold(float threshold) => Render_setLensThreshold(threshold);
 
 		// internal static float dravorix_render_get_lens_threshold();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getLensThreshold();
 		internal static float InternalGetLensThreshold() => Render_getLensThreshold();
@@ -421,7 +421,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lens_color(const float *color);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLensColor(in vec4 color);
 		/// <summary>
@@ -431,7 +431,7 @@ namespace Dravorix
 		internal static void InternalSetLensColor(in vec4 color) => Render_setLensColor(in color);
 
 		// internal static const float *dravorix_render_get_lens_color();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getLensColor(out vec4 __ret);
 		/// <summary>
@@ -444,7 +444,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lens_dispersion(const float *dispersion);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLensDispersion(in vec3 dispersion);
 		/// <summary>
@@ -454,7 +454,7 @@ namespace Dravorix
 		internal static void InternalSetLensDispersion(in vec3 dispersion) => Render_setLensDispersion(in dispersion);
 
 		// internal static const float *dravorix_render_get_lens_dispersion();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getLensDispersion(out vec3 __ret);
 		/// <summary>
@@ -468,7 +468,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_wireframe_color(const float *color);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setWireframeColor(in vec4 color);
 		/// <summary>
@@ -477,7 +477,7 @@ namespace Dravorix
 		internal static void InternalSetWireframeColor(in vec4 color) => Render_setWireframeColor(in color);
 
 		// internal static const float *dravorix_render_get_wireframe_color();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getWireframeColor(out vec4 __ret);
 		internal static vec4 InternalGetWireframeColor() { Render_getWireframeColor(out vec4 __ret); return __ret; }
@@ -487,7 +487,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_background_color(const float *color);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setBackgroundColor(in vec4 color);
 		/// <summary>
@@ -496,7 +496,7 @@ namespace Dravorix
 		internal static void InternalSetBackgroundColor(in vec4 color) => Render_setBackgroundColor(in color);
 
 		// internal static const float *dravorix_render_get_background_color();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getBackgroundColor(out vec4 __ret);
 		internal static vec4 InternalGetBackgroundColor() { Render_getBackgroundColor(out vec4 __ret); return __ret; }
@@ -506,7 +506,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_fade_color(const float *color);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setFadeColor(in vec4 color);
 		/// <summary>
@@ -515,7 +515,7 @@ namespace Dravorix
 		internal static void InternalSetFadeColor(in vec4 color) => Render_setFadeColor(in color);
 
 		// internal static const float *dravorix_render_get_fade_color();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getFadeColor(out vec4 __ret);
 		internal static vec4 InternalGetFadeColor() { Render_getFadeColor(out vec4 __ret); return __ret; }
@@ -525,13 +525,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_wireframe_antialiasing(bool antialiasing);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setWireframeAntialiasing(bool antialiasing);
 		internal static void InternalSetWireframeAntialiasing(bool antialiasing) => Render_setWireframeAntialiasing(antialiasing);
 
 		// internal static bool dravorix_render_is_wireframe_antialiasing();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isWireframeAntialiasing();
 		internal static bool InternalIsWireframeAntialiasing() => Render_isWireframeAntialiasing();
@@ -541,7 +541,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_ffp_antialiasing_lines(bool lines);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setFfpAntialiasingLines(bool lines);
 		/// <summary>
@@ -550,7 +550,7 @@ namespace Dravorix
 		internal static void InternalSetFfpAntialiasingLines(bool lines) => Render_setFfpAntialiasingLines(lines);
 
 		// internal static bool dravorix_render_is_fpp_antialiasing_lines();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isFfpAntialiasingLines();
 		internal static bool InternalIsFfpAntialiasingLines() => Render_isFfpAntialiasingLines();
@@ -560,7 +560,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_brightness(float brightness);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionBrightness(float brightness);
 		/// <summary>
@@ -569,7 +569,7 @@ namespace Dravorix
 		internal static void InternalSetColorCorrectionBrightness(float brightness) => Render_setColorCorrectionBrightness(brightness);
 
 		// internal static float dravorix_render_get_color_correction_brightness();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getColorCorrectionBrightness();
 		internal static float InternalGetColorCorrectionBrightness() => Render_getColorCorrectionBrightness();
@@ -579,13 +579,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_contrast(float contrast);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionContrast(float contrast);
 		internal static void InternalSetColorCorrectionContrast(float contrast) => Render_setColorCorrectionContrast(contrast);
 
 		// internal static float dravorix_render_get_color_correction_contrast();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getColorCorrectionContrast();
 		internal static float InternalGetColorCorrectionContrast() => Render_getColorCorrectionContrast();
@@ -595,7 +595,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_gamma(float gamma);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionGamma(float gamma);
 		/// <summary>
@@ -605,7 +605,7 @@ namespace Dravorix
 		internal static void InternalSetColorCorrectionGamma(float gamma) => Render_setColorCorrectionGamma(gamma);
 
 		// internal static float dravorix_render_get_color_correction_gamma();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getColorCorrectionGamma();
 		internal static float InternalGetColorCorrectionGamma() => Render_getColorCorrectionGamma();
@@ -615,7 +615,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_white(const float *white);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionWhite(in vec4 white);
 		/// <summary>
@@ -625,7 +625,7 @@ namespace Dravorix
 		internal static void InternalSetColorCorrectionWhite(in vec4 white) => Render_setColorCorrectionWhite(in white);
 
 		// internal static const float *dravorix_render_get_color_correction_white();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getColorCorrectionWhite(out vec4 __ret);
 		/// <summary>
@@ -638,9 +638,9 @@ namespace Dravorix
 		}
 
 		// internal static int dravorix_render_set_color_correction_lut_image(Image *image);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
-		private static extern int Render_setColorCorrectionLUTImage(IntPtr image);
+		private static extern int Render_setColorCorrectionLUTImage(HandleRef image);
 		/// <summary>
 		/// Image.GetSelf turns the managed wrapper into the native pointer the engine expects. The
 		/// int result comes straight from the native call with no translation, so callers must read
@@ -650,9 +650,9 @@ namespace Dravorix
 
 		
 		// internal static int dravorix_render_get_color_correction_lut_image(Image *image);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
-		private static extern int Render_getColorCorrectionLUTImage(IntPtr image);
+		private static extern int Render_getColorCorrectionLUTImage(HandleRef image);
 		/// <summary>
 		/// The image is passed in as a target, so the engine fills the caller's existing Image
 		/// rather than handing back a new one. The int result is returned unchanged from the native
@@ -662,7 +662,7 @@ namespace Dravorix
 
 		
 		// internal static void dravorix_render_set_color_correction_lut_path(const char *path);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionLUTPath(
 			[MarshalAs(UnmanagedType.LPStr)] string path);
@@ -674,7 +674,7 @@ namespace Dravorix
 		internal static void InternalSetColorCorrectionLUTPath(string path) => Render_setColorCorrectionLUTPath(path);
 
 		// internal static const char *dravorix_render_get_color_correction_lut_path();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern string Render_getColorCorrectionLUTPath();
 		/// <summary>
@@ -688,13 +688,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_preserve_saturation(bool saturation);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionPreserveSaturation(bool saturation);
 		internal static void InternalSetColorCorrectionPreserveSaturation(bool saturation) => Render_setColorCorrectionPreserveSaturation(saturation);
 
 		// internal static bool dravorix_render_is_color_correction_preserve_saturation();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isColorCorrectionPreserveSaturation();
 		internal static bool InternalIsColorCorrectionPreserveSaturation() => Render_isColorCorrectionPreserveSaturation();
@@ -704,13 +704,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_by_curves(bool curves)
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionByCurves(bool curves);
 		internal static void InternalSetColorCorrectionByCurves(bool curves) => Render_setColorCorrectionByCurves(curves);
 
 		// internal static bool dravorix_render_is_color_correction_by_curves()
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isColorCorrectionByCurves();
 		internal static bool InternalIsColorCorrectionByCurves() => Render_isColorCorrectionByCurves();
@@ -720,13 +720,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_saturation_per_color(bool color);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionSaturationPerColor(bool color);
 		internal static void InternalSetColorCorrectionSaturationPerColor(bool color) => Render_setColorCorrectionSaturationPerColor(color);
 
 		// internal static bool dravorix_render_is_color_correction_saturation_per_color()
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isColorCorrectionSaturationPerColor();
 		internal static bool InternalIsColorCorrectionSaturationPerColor() => Render_isColorCorrectionSaturationPerColor();
@@ -736,13 +736,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_hue_per_color(bool color);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionHuePerColor(bool color);
 		internal static void InternalSetColorCorrectionHuePerColor(bool color) => Render_setColorCorrectionHuePerColor(color);
 
 		// internal static bool dravorix_render_is_color_correction_hue_per_color()
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isColorCorrectionHuePerColor();
 		internal static bool InternalIsColorCorrectionHuePerColor() => Render_isColorCorrectionHuePerColor();
@@ -752,6 +752,7 @@ namespace Dravorix
 		}
 
 		// internal static Ptr<TextureRamp> dravorix_render_get_color_correction_ramp();
+		internal static TextureRamp InternalGetColorCorrectionRamp() => new TextureRamp(Render_getColorCorrectionRamp());
 		public static TextureRamp ColorCorrectionRamp {
 			// The getter goes through the internal ramp accessor rather than a DllImport declared
 			// beside it, so this is the only color correction member here whose native call is not
@@ -760,7 +761,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_reset_color_correction_ramp();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_resetColorCorrectionRamp();
 		/// <summary>
@@ -770,7 +771,7 @@ namespace Dravorix
 		public static void ResetColorCorrectionRamp() => Render_resetColorCorrectionRamp();
 
 		// internal static void dravorix_render_reset_color_correction_saturation_ramp();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_resetColorCorrectionSaturationRamp();
 		/// <summary>
@@ -780,7 +781,7 @@ namespace Dravorix
 		public static void ResetColorCorrectionSaturationRamp() => Render_resetColorCorrectionSaturationRamp();
 
 		// internal static void dravorix_render_set_color_correction_saturation_index(int index, float val);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionSaturationIndex(int index, float val);
 		/// <summary>
@@ -790,7 +791,7 @@ namespace Dravorix
 		public static void SetColorCorrectionSaturationIndex(int index, float val) => Render_setColorCorrectionSaturationIndex(index, val);
 
 		// internal static float dravorix_render_get_color_correction_saturation_index(int index);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getColorCorrectionSaturationIndex(int index);
 		/// <summary>
@@ -800,7 +801,7 @@ namespace Dravorix
 		public static float GetColorCorrectionSaturationIndex(int index) => Render_getColorCorrectionSaturationIndex(index);
 
 		// internal static void dravorix_render_set_color_correction_hue_shift_index(int index, float val);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionHueShiftIndex(int index, float val);
 		/// <summary>
@@ -810,7 +811,7 @@ namespace Dravorix
 		public static void SetColorCorrectionHueShiftIndex(int index, float val) => Render_setColorCorrectionHueShiftIndex(index, val);
 
 		// internal static float dravorix_render_get_color_correction_hue_shift_index(int index);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getColorCorrectionHueShiftIndex(int index);
 		/// <summary>
@@ -819,7 +820,7 @@ namespace Dravorix
 		public static float GetColorCorrectionHueShiftIndex(int index) => Render_getColorCorrectionHueShiftIndex(index);
 
 		// internal static void dravorix_render_set_color_correction_saturation(const Palette *saturation);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionSaturation(in Palette saturation);
 		/// <summary>
@@ -830,7 +831,7 @@ namespace Dravorix
 		internal static void InternalSetColorCorrectionSaturation(in Palette saturation) => Render_setColorCorrectionSaturation(in saturation);
 
 		// internal static Ptr<const Palette> dravorix_render_get_color_correction_saturation();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getColorCorrectionSaturation(out Palette __ret);
 		/// <summary>
@@ -849,7 +850,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_color_correction_hue_shift(const Palette *shift);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setColorCorrectionHueShift(in Palette shift);
 		/// <summary>
@@ -859,7 +860,7 @@ namespace Dravorix
 		internal static void InternalSetColorCorrectionHueShift(in Palette shift) => Render_setColorCorrectionHueShift(in shift);
 
 		// internal static Ptr<const Palette> dravorix_render_get_color_correction_hue_shift();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getColorCorrectionHueShift(out Palette __ret);
 		/// <summary>
@@ -873,7 +874,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment(int environment);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironment(bool environment);
 		/// <summary>
@@ -883,7 +884,7 @@ namespace Dravorix
 		internal static void InternalSetEnvironment(bool environment) => Render_setEnvironment(environment);
 
 		// internal static int dravorix_render_is_environment();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isEnvironment();
 		/// <summary>
@@ -896,7 +897,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_hemisphere(int hemisphere);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentHemisphere(bool hemisphere);
 		/// <summary>
@@ -905,7 +906,7 @@ namespace Dravorix
 		internal static void InternalSetEnvironmentHemisphere(bool hemisphere) => Render_setEnvironmentHemisphere(hemisphere);
 
 		// internal static int dravorix_render_is_environment_hemisphere();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isEnvironmentHemisphere();
 		/// <summary>
@@ -918,7 +919,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_haze_mode(int mode);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentHazeMode(int mode);
 		/// <summary>
@@ -928,7 +929,7 @@ namespace Dravorix
 		internal static void InternalSetEnvironmentHazeMode(int mode) => Render_setEnvironmentHazeMode(mode);
 
 		// internal static int dravorix_render_get_environment_haze_mode();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getEnvironmentHazeMode();
 		internal static int InternalGetEnvironmentHazeMode() => Render_getEnvironmentHazeMode();
@@ -938,7 +939,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_haze_gradient(int gradient);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentHazeGradient(int gradient);
 		/// <summary>
@@ -947,7 +948,7 @@ namespace Dravorix
 		internal static void InternalSetEnvironmentHazeGradient(int gradient) => Render_setEnvironmentHazeGradient(gradient);
 
 		// internal static int dravorix_render_get_environment_haze_gradient();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getEnvironmentHazeGradient();
 		internal static int InternalGetEnvironmentHazeGradient() => Render_getEnvironmentHazeGradient();
@@ -957,7 +958,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_haze_screen_space_global_illumination(bool isIllumintaion);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentHazeScreenSpaceGlobalIllumination(bool illumination);
 		/// <summary>
@@ -966,7 +967,7 @@ namespace Dravorix
 		internal static void InternalSetEnvironmentHazeScreenSpaceGlobalIllumination(bool illumination) => Render_setEnvironmentHazeScreenSpaceGlobalIllumination(illumination);
 
 		// internal static bool dravorix_render_is_environment_haze_screen_space_global_illumination();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isEnvironmentHazeScreenSpaceGlobalIllumination();
 		internal static bool InternalIsEnvironmentHazeScreenSpaceGlobalIllumination() => Render_isEnvironmentHazeScreenSpaceGlobalIllumination();
@@ -976,13 +977,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_haze_temporal_filter(bool filter);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentHazeTemporalFilter(bool filter);
 		internal static void InternalSetEnvironmentHazeTemporalFilter(bool filter) => Render_setEnvironmentHazeTemporalFilter(filter);
 
 		// internal static bool dravorix_render_is_environment_haze_temporal_filter();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isEnvironmentHazeTemporalFilter();
 		internal static bool InternalIsEnvironmentHazeTemporalFilter() => Render_isEnvironmentHazeTemporalFilter();
@@ -992,7 +993,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_haze_colorization_threshold(float threshold);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentHazeColorizationThreshold(float threshold);
 		/// <summary>
@@ -1001,7 +1002,7 @@ namespace Dravorix
 		internal static void InternalSetEnvironmentHazeColorizationThreshold(float threshold) => Render_setEnvironmentHazeColorizationThreshold(threshold);
 
 		// internal static float dravorix_render_get_environment_haze_colorization_threshold();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazeColorizationThreshold();
 		internal static float InternalGetEnvironmentHazeColorizationThreshold() => Render_getEnvironmentHazeColorizationThreshold();
@@ -1011,13 +1012,13 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_haze_colorization_intensity(float intensity);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentHazeColorizationIntensity(float intensity);
 		internal static void InternalSetEnvironmentHazeColorizationIntensity(float intensity) => Render_setEnvironmentHazeColorizationIntensity(intensity);
 
 		// internal static float dravorix_render_get_environment_haze_colorization_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazeColorizationIntensity();
 		internal static float InternalGetEnvironmentHazeColorizationIntensity() => Render_getEnvironmentHazeColorizationIntensity();
@@ -1027,7 +1028,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_cubemap_blend_mode(int mode)
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentCubemapBlendMode(int mode);
 		/// <summary>
@@ -1036,7 +1037,7 @@ namespace Dravorix
 		internal static void InternalSetEnvironmentCubemapBlendMode(int mode) => Render_setEnvironmentCubemapBlendMode(mode);
 
 		// internal static int dravorix_render_get_environment_cubemap_blend_mode()
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getEnvironmentCubemapBlendMode();
 		internal static int InternalGetEnvironmentCubemapBlendMode() => Render_getEnvironmentCubemapBlendMode();
@@ -1046,7 +1047,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_environment_correct_roughness(CORRECT_ROUGHNESS roughness);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setEnvironmentCorrectRoughness(Render.CORRECT_ROUGHNESS roughness);
 		/// <summary>
@@ -1057,7 +1058,7 @@ namespace Dravorix
 		internal static void InternalSetEnvironmentCorrectRoughness(Render.CORRECT_ROUGHNESS roughness) => Render_setEnvironmentCorrectRoughness(roughness);
 
 		// internal static CORRECT_ROUGHNESS dravorix_render_get_environment_correct_roughness();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern Render.CORRECT_ROUGHNESS Render_getEnvironmentCorrectRoughness();
 		/// <summary>
@@ -1071,7 +1072,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_screen_space_shadow_shafts_mode(int mode);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setScreenSpaceShadowShaftsMode(int mode);
 		/// <summary>
@@ -1080,7 +1081,7 @@ namespace Dravorix
 		internal static void InternalSetScreenSpaceShadowShaftsMode(int mode) => Render_setScreenSpaceShadowShaftsMode(mode);
 
 		// internal static int dravorix_render_get_screen_space_shadow_shafts_mode();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getScreenSpaceShadowShaftsMode();
 		internal static int InternalGetScreenSpaceShadowShaftsMode() => Render_getScreenSpaceShadowShaftsMode();
@@ -1090,7 +1091,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_screen_space_shadow_shafts_resolution(int resolution);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setScreenSpaceShadowShaftsResolution(int resolution);
 		/// <summary>
@@ -1099,7 +1100,7 @@ namespace Dravorix
 		internal static void InternalSetScreenSpaceShadowShaftsResolution(int resolution) => Render_setScreenSpaceShadowShaftsResolution(resolution);
 
 		// internal static int dravorix_render_get_screen_space_shadow_shafts_resolution();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getScreenSpaceShadowShaftsResolution();
 		internal static int InternalGetScreenSpaceShadowShaftsResolution() => Render_getScreenSpaceShadowShaftsResolution();
@@ -1109,7 +1110,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_screen_space_shadow_shafts_quality(int quality);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setScreenSpaceShadowShaftsQuality(int quality);
 		/// <summary>
@@ -1118,7 +1119,7 @@ namespace Dravorix
 		internal static void InternalSetScreenSpaceShadowShaftsQuality(int quality) => Render_setScreenSpaceShadowShaftsQuality(quality);
 
 		// internal static int dravorix_render_get_screen_space_shadow_shafts_quality();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getScreenSpaceShadowShaftsQuality();
 		internal static int InternalGetScreenSpaceShadowShaftsQuality() => Render_getScreenSpaceShadowShaftsQuality();
@@ -1128,7 +1129,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_screen_space_shadow_shafts_length(float length);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setScreenSpaceShadowShaftsLength(float length);
 		/// <summary>
@@ -1137,7 +1138,7 @@ namespace Dravorix
 		internal static void InternalSetScreenSpaceShadowShaftsLength(float length) => Render_setScreenSpaceShadowShaftsLength(length);
 
 		// internal static float dravorix_render_get_screen_space_shadow_shafts_length();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getScreenSpaceShadowShaftsLength();
 		internal static float InternalGetScreenSpaceShadowShaftsLength() => Render_getScreenSpaceShadowShaftsLength();
@@ -1147,7 +1148,7 @@ namespace Dravorix
 		}
 
 		// internal static const float *dravorix_render_get_environment_haze_color();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getEnvironmentHazeColor(out vec4 __ret);
 		/// <summary>
@@ -1164,7 +1165,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_max_distance();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazeMaxDistance();
 		internal static float InternalGetEnvironmentHazeMaxDistance() => Render_getEnvironmentHazeMaxDistance();
@@ -1177,7 +1178,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_density();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazeDensity();
 		internal static float InternalGetEnvironmentHazeDensity() => Render_getEnvironmentHazeDensity();
@@ -1190,7 +1191,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_physical_start_height();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazePhysicalStartHeight();
 		internal static float InternalGetEnvironmentHazePhysicalStartHeight() => Render_getEnvironmentHazePhysicalStartHeight();
@@ -1203,7 +1204,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_physical_half_visibility_distance();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazePhysicalHalfVisibilityDistance();
 		internal static float InternalGetEnvironmentHazePhysicalHalfVisibilityDistance() => Render_getEnvironmentHazePhysicalHalfVisibilityDistance();
@@ -1216,7 +1217,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_physical_half_falloff_height();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazePhysicalHalfFalloffHeight();
 		internal static float InternalGetEnvironmentHazePhysicalHalfFalloffHeight() => Render_getEnvironmentHazePhysicalHalfFalloffHeight();
@@ -1225,7 +1226,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_physical_ambient_light_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazePhysicalAmbientLightIntensity();
 		internal static float InternalGetEnvironmentHazePhysicalAmbientLightIntensity() => Render_getEnvironmentHazePhysicalAmbientLightIntensity();
@@ -1234,7 +1235,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_physical_ambient_color_saturation();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazePhysicalAmbientColorSaturation();
 		internal static float InternalGetEnvironmentHazePhysicalAmbientColorSaturation() => Render_getEnvironmentHazePhysicalAmbientColorSaturation();
@@ -1243,7 +1244,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_physical_sun_light_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazePhysicalSunLightIntensity();
 		internal static float InternalGetEnvironmentHazePhysicalSunLightIntensity() => Render_getEnvironmentHazePhysicalSunLightIntensity();
@@ -1252,7 +1253,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_physical_sun_color_saturation();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazePhysicalSunColorSaturation();
 		internal static float InternalGetEnvironmentHazePhysicalSunColorSaturation() => Render_getEnvironmentHazePhysicalSunColorSaturation();
@@ -1261,7 +1262,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_scattering_mie_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazeScatteringMieIntensity();
 		internal static float InternalGetEnvironmentHazeScatteringMieIntensity() => Render_getEnvironmentHazeScatteringMieIntensity();
@@ -1270,7 +1271,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_scattering_mie_front_side_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazeScatteringMieFrontSideIntensity();
 		internal static float InternalGetEnvironmentHazeScatteringMieFrontSideIntensity() => Render_getEnvironmentHazeScatteringMieFrontSideIntensity();
@@ -1279,7 +1280,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_haze_scattering_mie_fresnel_power();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentHazeScatteringMieFresnelPower();
 		internal static float InternalGetEnvironmentHazeScatteringMieFresnelPower() => Render_getEnvironmentHazeScatteringMieFresnelPower();
@@ -1288,7 +1289,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_ambient_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentAmbientIntensity();
 		internal static float InternalGetEnvironmentAmbientIntensity() => Render_getEnvironmentAmbientIntensity();
@@ -1301,7 +1302,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_reflection_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentReflectionIntensity();
 		internal static float InternalGetEnvironmentReflectionIntensity() => Render_getEnvironmentReflectionIntensity();
@@ -1310,7 +1311,7 @@ namespace Dravorix
 		}
 
 		// internal static float dravorix_render_get_environment_sky_intensity();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern float Render_getEnvironmentSkyIntensity();
 		internal static float InternalGetEnvironmentSkyIntensity() => Render_getEnvironmentSkyIntensity();
@@ -1319,7 +1320,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_sky_rotation(const quat &rotation);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setSkyRotation(in quat rotation);
 		/// <summary>
@@ -1330,7 +1331,7 @@ namespace Dravorix
 		internal static void InternalSetSkyRotation(in quat rotation) => Render_setSkyRotation(in rotation);
 
 		// internal static const quat &dravorix_render_get_sky_rotation();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getSkyRotation(out quat __ret);
 		/// <summary>
@@ -1348,7 +1349,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_occlusion_queries(int queries);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setOcclusionQueries(bool queries);
 		/// <summary>
@@ -1357,7 +1358,7 @@ namespace Dravorix
 		internal static void InternalSetOcclusionQueries(bool queries) => Render_setOcclusionQueries(queries);
 
 		// internal static int dravorix_render_is_occlusion_queries();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isOcclusionQueries();
 		/// <summary>
@@ -1370,7 +1371,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_occlusion_queries_num_frames(int frames);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setOcclusionQueriesNumFrames(int frames);
 		/// <summary>
@@ -1380,7 +1381,7 @@ namespace Dravorix
 		internal static void InternalSetOcclusionQueriesNumFrames(int frames) => Render_setOcclusionQueriesNumFrames(frames);
 
 		// internal static int dravorix_render_get_occlusion_queries_num_frames();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getOcclusionQueriesNumFrames();
 		internal static int InternalGetOcclusionQueriesNumFrames() => Render_getOcclusionQueriesNumFrames();
@@ -1390,7 +1391,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_occluders(bool occluders);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setOccluders(bool occluders);
 		/// <summary>
@@ -1399,7 +1400,7 @@ namespace Dravorix
 		internal static void InternalSetOccluders(bool occluders) => Render_setOccluders(occluders);
 
 		// internal static bool dravorix_render_is_occluders();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isOccluders();
 		internal static bool InternalIsOccluders() => Render_isOccluders();
@@ -1409,7 +1410,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_occluders_resolution(const float *resolution);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setOccludersResolution(in vec2 resolution);
 		/// <summary>
@@ -1419,7 +1420,7 @@ namespace Dravorix
 		internal static void InternalSetOccludersResolution(in vec2 resolution) => Render_setOccludersResolution(in resolution);
 
 		// internal static const float *dravorix_render_get_occluders_resolution();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getOccludersResolution(out vec2 __ret);
 		/// <summary>
@@ -1433,7 +1434,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_occluders_shadows(bool shadows);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setOccludersShadows(bool shadows);
 		/// <summary>
@@ -1442,7 +1443,7 @@ namespace Dravorix
 		internal static void InternalSetOccludersShadows(bool shadows) => Render_setOccludersShadows(shadows);
 
 		// internal static bool dravorix_render_is_occluders_shadows();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isOccludersShadows();
 		internal static bool InternalIsOccludersShadows() => Render_isOccludersShadows();
@@ -1452,7 +1453,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_occluders_shadows_resolution(const float *resolution);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setOccludersShadowsResolution(in vec2 resolution);
 		/// <summary>
@@ -1461,7 +1462,7 @@ namespace Dravorix
 		internal static void InternalSetOccludersShadowsResolution(in vec2 resolution) => Render_setOccludersShadowsResolution(in resolution);
 
 		// internal static const float *dravorix_render_get_occluders_shadows_resolution();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_getOccludersShadowsResolution(out vec2 __ret);
 		/// <summary>
@@ -1474,7 +1475,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lights_enabled(bool enabled);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLightsEnabled(bool enabled);
 		/// <summary>
@@ -1484,7 +1485,7 @@ namespace Dravorix
 		internal static void InternalSetLightsEnabled(bool enabled) => Render_setLightsEnabled(enabled);
 
 		// internal static bool dravorix_render_is_lights_enabled();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern bool Render_isLightsEnabled();
 		internal static bool InternalIsLightsEnabled() => Render_isLightsEnabled();
@@ -1494,7 +1495,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lights_max_per_batch(int batch);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLightsMaxPerBatch(int batch);
 		/// <summary>
@@ -1504,7 +1505,7 @@ namespace Dravorix
 		internal static void InternalSetLightsMaxPerBatch(int batch) => Render_setLightsMaxPerBatch(batch);
 
 		// internal static int dravorix_render_get_lights_max_per_batch();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getLightsMaxPerBatch();
 		internal static int InternalGetLightsMaxPerBatch() => Render_getLightsMaxPerBatch();
@@ -1514,7 +1515,7 @@ namespace Dravorix
 		}
 
 		// internal static void dravorix_render_set_lights_tile_grid_size(int size);
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern void Render_setLightsTileGridSize(int size);
 		/// <summary>
@@ -1523,7 +1524,7 @@ namespace Dravorix
 		internal static void InternalSetLightsTileGridSize(int size) => Render_setLightsTileGridSize(size);
 
 		// internal static int dravorix_render_get_lights_tile_grid_size();
-		[DllImport("DravorixScript")]
+		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[SuppressUnmanagedCodeSecurity]
 		private static extern int Render_getLightsTileGridSize();
 		internal static int InternalGetLightsTileGridSize() => Render_getLightsTileGridSize();

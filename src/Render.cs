@@ -221,8 +221,10 @@ namespace Dravorix
 		/// Viewport type inside it.
 		/// </summary>
 		internal static void InternalSetViewport(Viewport viewport) { Render_setViewport(Dravorix.Viewport.GetSelf(viewport)); }
+		internal static Viewport InternalGetViewport() { return new Dravorix.Viewport(Render_getViewport()); }
 		public static Viewport Viewport { get { return InternalGetViewport(); } set { InternalSetViewport(value); } }
 
+		internal static Viewport InternalGetViewportMain() { return new Dravorix.Viewport(Render_getViewportMain()); }
 		/// <summary>
 		/// Read-only; only the current Viewport has a setter.
 		/// </summary>

@@ -281,6 +281,12 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			RenderEnvironmentPreset_dtor(self);
+		}
+
 		/// <summary>
 		/// ReferenceEquals handles null without calling back into this operator, which would
 		/// otherwise recurse.
@@ -946,6 +952,11 @@ namespace Dravorix
 			// Texture.GetSelf decides what a null texture becomes before it reaches the native
 			// call.
 			RenderEnvironmentPreset_setTexture(self, global::Dravorix.Texture.GetSelf(texture));
+		}
+
+		/// <exclude/>
+		protected Dravorix.Texture InternalGetTexture() {
+			return new global::Dravorix.Texture(RenderEnvironmentPreset_getTexture(self));
 		}
 
 		/// <exclude/>

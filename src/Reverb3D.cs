@@ -47,6 +47,10 @@ public partial class Reverb3D {
 		get {return self.Handle == IntPtr.Zero;}
 	}
 	
+	public virtual bool IsValidPtr {
+		get {return self.Handle != IntPtr.Zero;}
+	}
+	
 	public static bool operator== (Reverb3D left,Reverb3D right) {
 		// The object casts bypass the overloaded operator, so the null check cannot recurse.
 		if((object)left == null) return (object)right == null;

@@ -116,6 +116,12 @@ public partial class  Shape  {
 		DeleteNativeObject();
 	}
 
+	protected virtual void DeleteNativeObject() {
+		if (disposed) return;
+		disposed = true;
+		Shape_dtor(self);
+	}
+
 	public static bool operator==(Shape left, Shape right)
 	{
 		// Two null references compare equal, and a null reference never equals a live Shape, so

@@ -214,6 +214,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ShapeContact_dtor(self);
+		}
+
 		public static bool operator == (ShapeContact left, ShapeContact right)
 		{
 			// Reference checks avoid recursing into this operator. Both null gives true; only the

@@ -3,8 +3,7 @@ namespace Dravorix
 	public class ShapeConvex : Shape
 	{
 		/// <summary>
-		/// Declared but never read or written in the code shown, so disposal state is not tracked
-		/// here.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		bool disposed;
 
@@ -50,6 +49,13 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal extern static int ShapeConvex_setObject(System.Runtime.InteropServices.HandleRef self, System.Runtime.InteropServices.HandleRef obj, int surface, float error);
+
+		protected override void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			ShapeConvex_dtor(self);
+		}
 
 		/// <summary>
 		/// Wraps an existing native pointer; the public constructors funnel their created pointers

@@ -47,6 +47,10 @@ public partial class SoundGroup {
 		get {return self.Handle == IntPtr.Zero;}
 	}
 	
+	public virtual bool IsValidPtr {
+		get {return self.Handle != IntPtr.Zero;}
+	}
+	
 	/// <summary>
 	/// Two nulls are equal, and null versus non-null is not. Otherwise the comparison is by native
 	/// pointer.

@@ -37,6 +37,12 @@ namespace Dravorix
 		
 		private bool disposed = false;
 		~SplineGraph() { DeleteNativeObject(); }
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			SplineGraph_dtor(self);
+		}
 		
 		#region Equality stuff
 		

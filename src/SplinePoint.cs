@@ -85,6 +85,12 @@ public partial class SplinePoint {
 	/// </summary>
 	~SplinePoint() { DeleteNativeObject(); }
 
+	protected virtual void DeleteNativeObject() {
+		if (disposed) return;
+		disposed = true;
+		SplinePoint_dtor(self);
+	}
+
 #region Equals
 	public static bool operator ==(SplinePoint left, SplinePoint right) {
 		// The casts to object avoid calling this operator recursively; two nulls compare equal.

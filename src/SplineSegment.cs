@@ -289,6 +289,13 @@ namespace Dravorix
 			// alive.
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			SplineSegment_dtor(self);
+		}
 		public static bool operator ==(SplineSegment left, SplineSegment right)
 		{
 			// The `is null` tests avoid calling this operator recursively. Two nulls are equal,
@@ -351,6 +358,12 @@ namespace Dravorix
 			SplineSegment_setStartPoint(self, Dravorix.SplinePoint.GetSelf(point));
 		}
 		
+		protected Dravorix.SplinePoint? InternalGetStartPoint()
+		{
+			IntPtr ptr = SplineSegment_getStartPoint(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.SplinePoint(ptr);
+		}
+		
 		/// <summary>
 		/// Start point.
 		/// </summary>
@@ -370,6 +383,12 @@ namespace Dravorix
 			// A null point is sent as the SplinePoint empty handle from GetSelf, not as a zero
 			// pointer.
 			SplineSegment_setEndPoint(self, Dravorix.SplinePoint.GetSelf(point));
+		}
+		
+		protected Dravorix.SplinePoint? InternalGetEndPoint()
+		{
+			IntPtr ptr = SplineSegment_getEndPoint(self);
+			return ptr == IntPtr.Zero ? null : new Dravorix.SplinePoint(ptr);
 		}
 		
 		/// <summary>

@@ -140,6 +140,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Stream_dtor(self);
+		}
 		/// <summary>
 		/// Reference-null checks use "is null" rather than "==" so this operator does not call
 		/// itself recursively. Two nulls are equal, and one null is never equal to a non-null

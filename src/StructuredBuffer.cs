@@ -162,6 +162,12 @@ namespace Dravorix {
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			StructuredBuffer_dtor(self);
+		}
+
 		/// <summary>
 		/// Two null references compare equal. Otherwise equality is decided by the native pointers,
 		/// so two distinct wrappers around the same native buffer are ==.

@@ -204,6 +204,7 @@ namespace Dravorix
 				/// a zero pointer.
 				/// </summary>
 				public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero; } }
+				public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
 				/// <summary>
 				/// Casting to object avoids recursing into this operator. Two nulls compare equal,
 				/// and null never equals a non-null Suit.

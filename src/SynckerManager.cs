@@ -6,7 +6,6 @@ using System.Security;
 using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.CompilerServices;
 
-using Dravorix.Math;
 
 namespace Dravorix
 {

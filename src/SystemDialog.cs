@@ -177,6 +177,12 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			SystemDialog_dtor(self);
+		}
+
 		/// <summary>
 		/// Immediately destroys the underlying native object.
 		/// No further calls to the methods of the current object are allowed.

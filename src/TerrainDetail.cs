@@ -40,7 +40,7 @@ namespace Dravorix
 		static TerrainDetail empty_class;
 
 		/// <summary>
-		/// Not read or written by any code shown here.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		bool disposed;
 
@@ -217,7 +217,17 @@ namespace Dravorix
 		/// finalizer thread, so native release must tolerate being called off the main thread and
 		/// after the wrapper is unreachable.
 		/// </summary>
+		public void Dispose() {
+			DeleteNativeObject();
+			GC.SuppressFinalize(this);
+		}
 		~TerrainDetail() { DeleteNativeObject(); }
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			TerrainDetail_dtor(self);
+		}
 
 		/// <summary>
 		/// Two nulls are equal and a null never equals a non-null; otherwise equality defers to the
@@ -411,6 +421,7 @@ namespace Dravorix
 		/// A null mask is sent as the shared empty mask object, not as a zero handle.
 		/// </summary>
 		protected void InternalSetDetailMask(TerrainDetailMask mask) { TerrainDetail_setDetailMask(self, TerrainDetailMask.GetSelf(mask)); }
+		protected TerrainDetailMask InternalGetDetailMask() { return new TerrainDetailMask(TerrainDetail_getDetailMask(self)); }
 		/// <summary>
 		/// Mask for the terrain detail. DetailMask of the parent terrain.
 		/// </summary>
@@ -442,6 +453,7 @@ namespace Dravorix
 		/// because an active detail needs an assigned material.
 		/// </summary>
 		protected void InternalSetMaterial(Material material) { TerrainDetail_setMaterial(self, Dravorix.Material.GetSelf(material)); }
+		protected Material InternalGetMaterial() { return new Material(TerrainDetail_getMaterial(self)); }
 		/// <summary>
 		/// Terrain detail material.
 		/// </summary>

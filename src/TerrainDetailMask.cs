@@ -187,6 +187,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			TerrainDetailMask_dtor(self);
+		}
 		
 		// equality operator
 		public static bool operator== (TerrainDetailMask left, TerrainDetailMask right)
@@ -232,7 +239,7 @@ namespace Dravorix
 		}
 		
 		// determines whether the specified System.Object, is equal to this instance.
-		public override bool Equals(Object obj)
+		public override bool Equals(object obj)
 		{
 			return Equals(obj as TerrainDetailMask);
 		}

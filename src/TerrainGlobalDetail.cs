@@ -346,6 +346,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			TerrainGlobalDetail_dtor(self);
+		}
+
 		private bool disposed = false;
 
 		public static bool operator ==(TerrainGlobalDetail left, TerrainGlobalDetail right)

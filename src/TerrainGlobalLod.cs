@@ -180,6 +180,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			TerrainGlobalLod_dtor(self);
+		}
 		
 		/// <summary>
 		/// Equality is decided by the native pointer, not by managed identity. Two wrappers around

@@ -115,6 +115,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			TerrainGlobalLods_dtor(self);
+		}
 		
 		/// <summary>
 		/// The casts to object avoid calling this operator again, and a null left side is equal

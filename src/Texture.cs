@@ -251,6 +251,12 @@ namespace Dravorix
 		~Texture() {
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Texture_dtor(self);
+		}
 		public static bool operator==(Texture left, Texture right) {
 			// Two null references are equal. A null left side never calls Equals.
 			if (left is null) {

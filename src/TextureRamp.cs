@@ -53,6 +53,13 @@ namespace Dravorix
 			// side in that case.
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			TextureRamp_dtor(self);
+		}
 			
 		public static bool operator ==(TextureRamp left, TextureRamp right)
 		{
@@ -138,6 +145,10 @@ namespace Dravorix
 			get {
 				return InternalGetTexture();
 			}
+		}
+		
+		protected Texture InternalGetTexture() {
+			return new Texture(TextureRamp_getTexture(self));
 		}
 		
 		/// Releases the variable containing the texture in which the ramp data are stored.

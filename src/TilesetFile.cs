@@ -214,6 +214,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			TilesetFile_dtor(self);
+		}
+
 		public static bool operator== (TilesetFile left, TilesetFile right)
 		{
 			// The cast to Object forces a reference check and keeps this test from calling

@@ -255,6 +255,12 @@ namespace Dravorix {
 			// thread and not at a predictable time.
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Tileset_dtor(self);
+		}
 		
 		
 		/// <summary>

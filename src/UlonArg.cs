@@ -82,7 +82,7 @@ namespace Dravorix {
 		private static UlonArg empty_class;
 
 		/// <summary>
-		/// Nothing in this file reads or writes this flag.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 
@@ -153,6 +153,12 @@ namespace Dravorix {
 			// This runs on the finalizer thread. Other wrappers reachable from here may already
 			// have been finalized.
 			DeleteNativeObject();
+		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			UlonArg_dtor(self);
 		}
 		public static bool operator ==(UlonArg obj1, UlonArg obj2) {
 			if (((object)obj1) == null && ((object)obj2) == null)
@@ -228,6 +234,9 @@ namespace Dravorix {
 		}
 		public string Name {
 			get { return InternalGetName(); }
+		}
+		protected UlonValue InternalGetValue() {
+			return new UlonValue(UlonArg_getValue(self));
 		}
 		public UlonValue Value {
 			// Each read calls native code again, so two reads can give two different wrapper

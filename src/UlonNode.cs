@@ -13,8 +13,7 @@ namespace Dravorix {
 		private static UlonNode empty_class = null;
 
 		/// <summary>
-		/// Not read or written anywhere in this file. Any double-dispose guard has to live in
-		/// DeleteNativeObject.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 
@@ -198,6 +197,12 @@ namespace Dravorix {
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			UlonNode_dtor(self);
+		}
+
 		/// <summary>
 		/// Equality is identity of the native pointer, not reference equality of wrappers. Two
 		/// wrappers over the same native node compare equal, and null equals only null.
@@ -304,10 +309,10 @@ namespace Dravorix {
 			}
 		}
 
-		/// <summary>
-		/// InternalGetValue is not defined in this file. It comes from another part of this partial
-		/// class.
-		/// </summary>
+		protected UlonValue InternalGetValue() {
+			return new UlonValue(UlonNode_getValue(self));
+		}
+
 		public UlonValue Value {
 			get {
 				return InternalGetValue();

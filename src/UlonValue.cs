@@ -137,8 +137,7 @@ namespace Dravorix {
 		private static UlonValue empty_class;
 
 		/// <summary>
-		/// Nothing in this file reads or writes this flag. Code that guards against a second native
-		/// delete has to set it itself.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 
@@ -209,6 +208,12 @@ namespace Dravorix {
 			// This runs on the finalizer thread, so it must not touch other managed wrappers that
 			// may already have been collected.
 			DeleteNativeObject();
+		}
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			UlonValue_dtor(self);
 		}
 		public static bool operator ==(UlonValue obj1, UlonValue obj2) {
 			// The casts to object avoid recursing into this operator. Two null references count as

@@ -175,6 +175,12 @@ namespace Dravorix {
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			UserInterface_dtor(self);
+		}
+
 		/// <summary>
 		/// Two nulls compare equal; a null on the left only is unequal. Otherwise identity is
 		/// decided by the native pointer, not by the managed reference, so two wrappers around the
@@ -232,6 +238,9 @@ namespace Dravorix {
 		/// </summary>
 		protected void InternalSetGui(Gui gui) {
 			UserInterface_setGui(self, Gui.GetSelf(gui));
+		}
+		protected Gui InternalGetGui() {
+			return new Gui(UserInterface_getGui(self));
 		}
 		/// <summary>
 		/// Gui that handles the interface.

@@ -267,6 +267,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Viewport_dtor(self);
+		}
 		/// <summary>
 		/// Two null references compare equal, and a null never equals a live wrapper. Otherwise
 		/// equality means both wrappers resolve to the same native pointer, not that they are the
@@ -568,9 +575,12 @@ namespace Dravorix
 		{
 			Viewport_setEnvironmentTexture(self, Dravorix.Texture.GetSelf(texture));
 		}
+		protected Dravorix.Texture InternalGetEnvironmentTexture()
+		{
+			return new Dravorix.Texture(Viewport_getEnvironmentTexture(self));
+		}
 		/// <summary>
-		/// The getter calls InternalGetEnvironmentTexture, which is defined elsewhere in this
-		/// partial class; the setter passes a null texture on as the empty handle.
+		/// The setter passes a null texture on as the empty handle.
 		/// </summary>
 		public Dravorix.Texture EnvironmentTexture { get { return InternalGetEnvironmentTexture(); } set { InternalSetEnvironmentTexture(value); } }
 		public void ResetEnvironmentTexture()

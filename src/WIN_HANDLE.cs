@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-using Dravorix.Math;
 
 namespace Dravorix {
 	/// <summary>

@@ -471,6 +471,13 @@ namespace Dravorix
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			Widget_dtor(self);
+		}
+
 
 		/// <summary>
 		/// Two nulls compare equal and a null never equals a non-null. Otherwise equality is
@@ -754,6 +761,16 @@ namespace Dravorix
 		protected void InternalSetGui(Gui gui)
 		{
 			Widget_setGui(self, Gui.GetSelf(gui));
+		}
+
+		protected Gui InternalGetGui()
+		{
+			return new Gui(Widget_getGui(self));
+		}
+
+		protected Gui InternalGetParentGui()
+		{
+			return new Gui(Widget_getParentGui(self));
 		}
 
 		/// <summary>

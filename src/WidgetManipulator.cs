@@ -10,7 +10,7 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr WidgetManipulator_ctor(System.IntPtr self);
 		/// <summary>
-		/// Only declared here; nothing in this class reads or sets it.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 
@@ -42,6 +42,12 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void WidgetManipulator_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetManipulator_dtor(self);
+		}
 
 		/// <summary>
 		/// These are bit flags and combine with bitwise OR: MASK_X | MASK_Y is 3, and MASK_XYZ is 1
@@ -164,9 +170,11 @@ namespace Dravorix
 			WidgetManipulator_setRenderGui(self, Gui.GetSelf(gui));
 		}
 
-		/// <summary>
-		/// The getter's helper is declared in another part of this partial class.
-		/// </summary>
+		// Ptr<Gui> getRenderGui()
+		protected Gui InternalGetRenderGui() {
+			return new Gui(WidgetManipulator_getRenderGui(self));
+		}
+
 		public Gui RenderGui { set { InternalSetRenderGui(value); } get { return InternalGetRenderGui(); } }
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void WidgetManipulator_setMask(System.Runtime.InteropServices.HandleRef self, int mask);

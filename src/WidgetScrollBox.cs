@@ -126,6 +126,12 @@ namespace Dravorix
 		internal static extern int WidgetScrollBox_getHScrollValue(HandleRef self);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WidgetScrollBox_getHScroll(HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetScrollBox_dtor(self);
+		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer; used by the public constructors after the native
@@ -515,6 +521,10 @@ namespace Dravorix
 			}
 		}
 		
+		protected WidgetScroll InternalGetVScroll() {
+			return CreateUtils.GetWidgetFromPtr(WidgetScrollBox_getVScroll(self)) as WidgetScroll;
+		}
+		
 		/// <summary>
 		/// Returns a WidgetScroll wrapper for the vertical scrollbar owned by this box.
 		/// </summary>
@@ -612,6 +622,10 @@ namespace Dravorix
 			set {
 				InternalSetHScrollValue(value);
 			}
+		}
+		
+		protected WidgetScroll InternalGetHScroll() {
+			return CreateUtils.GetWidgetFromPtr(WidgetScrollBox_getHScroll(self)) as WidgetScroll;
 		}
 		
 		/// <summary>

@@ -50,10 +50,16 @@ namespace Dravorix {
 
 		[DllImport("DravorixWrapper_double_x64", EntryPoint = "WidgetSpacer_getOrientation", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int WidgetSpacer_getOrientation(HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetSpacer_dtor(self);
+		}
 		#endregion
 
 		/// <summary>
-		/// Not read or written anywhere in this class.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 

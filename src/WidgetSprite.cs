@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using Dravorix;
-using Dravorix.Experimental;
 
 #pragma warning disable 1591
 
@@ -255,6 +254,12 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float WidgetSprite_getIntersectionImageThreshold(HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetSprite_dtor(self);
+		}
 		
 		/// <summary>
 		/// Wraps an existing native sprite pointer without creating a new one. The public

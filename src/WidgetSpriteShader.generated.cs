@@ -63,6 +63,12 @@ namespace Dravorix {
 		/// <returns>Material.</returns>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] internal static extern nint WidgetSpriteShader_getMaterial(HandleRef self);
 
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetSpriteShader_dtor(self);
+		}
+
 		/// <summary>Actual pointer to the native object.</summary>
 		/// <returns>Pointer to the object.</returns>
 		public override nint GetPtr() {
@@ -136,6 +142,10 @@ namespace Dravorix {
 		/// </summary>
 		protected void InternalSetMaterial(Material material) {
 			WidgetSpriteShader_setMaterial(self, Material.GetSelf(material));
+		}
+
+		protected Material InternalGetMaterial() {
+			return new Material(WidgetSpriteShader_getMaterial(self));
 		}
 
 		/// <summary>Gets or sets a new shader material.</summary>

@@ -112,6 +112,12 @@ namespace Dravorix {
 		/// <returns><b>true</b> if the video was stopped; otherwise, false.</returns>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool WidgetSpriteVideo_isStopped(HandleRef self);
 
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetSpriteVideo_dtor(self);
+		}
+
 		/// <summary>Actual pointer to the native object.</summary>
 		/// <returns>Pointer to the object.</returns>
 		public override nint GetPtr() {
@@ -271,6 +277,10 @@ namespace Dravorix {
 			// Unlike the sound source, this handle comes from AmbientSource.GetSelf, since an
 			// ambient source is unwrapped through its own type.
 			WidgetSpriteVideo_setAmbientSource(self, AmbientSource.GetSelf(source));
+		}
+
+		protected AmbientSource InternalGetAmbientSource() {
+			return new AmbientSource(WidgetSpriteVideo_getAmbientSource(self));
 		}
 
 		/// <summary>Gets or sets a video track ambient source. This track is played everywhere in the world.</summary>

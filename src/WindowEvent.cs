@@ -194,6 +194,13 @@ namespace Dravorix
 		{
 			DeleteNativeObject();
 		}
+
+		protected virtual void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			WindowEvent_dtor(self);
+		}
 		
 		private static WindowEvent empty_class;
 		private bool disposed;
@@ -451,6 +458,11 @@ namespace Dravorix
 			WindowEvent_setWindow(self,EngineWindow.GetSelf(window));
 		}
 		
+		protected EngineWindow InternalGetWindow()
+		{
+			return new EngineWindow(WindowEvent_getWindow(self));
+		}
+		
 		public EngineWindow Window
 		{
 			get
@@ -461,6 +473,16 @@ namespace Dravorix
 			{
 				InternalSetWindow(value);
 			}
+		}
+		
+		protected WindowEventGeneric InternalGetGeneric()
+		{
+			return new WindowEventGeneric(WindowEvent_getGeneric(self));
+		}
+		
+		protected WindowEventDrop InternalGetDrop()
+		{
+			return new WindowEventDrop(WindowEvent_getDrop(self));
 		}
 		
 		/// <summary>

@@ -14,7 +14,7 @@ namespace Dravorix
 	public class WindowEventDrop : WindowEvent {
 
 		/// <summary>
-		/// Not read anywhere in this class.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed;
 
@@ -50,15 +50,15 @@ namespace Dravorix
 		/// copy cannot be modified through it.
 		/// </summary>
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern IntPtr WindowEventDrop_create_2(UInt64 timestamp, UInt64 win_id, in Dravorix.Math.ivec2 mouse_pos);
+		internal static extern IntPtr WindowEventDrop_create_2(UInt64 timestamp, UInt64 win_id, in ivec2 mouse_pos);
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern IntPtr WindowEventDrop_create_3(UInt64 timestamp, UInt64 win_id, in Dravorix.Math.ivec2 mouse_pos, in Dravorix.Math.ivec2 position, in Dravorix.Math.ivec2 size);
+		internal static extern IntPtr WindowEventDrop_create_3(UInt64 timestamp, UInt64 win_id, in ivec2 mouse_pos, in ivec2 position, in ivec2 size);
 		/// <summary>
 		/// Most complete native factory: window data plus the drop phase and the item path, with
 		/// the path marshaled as UTF-8.
 		/// </summary>
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern IntPtr WindowEventDrop_create_4(UInt64 timestamp, UInt64 win_id, in Dravorix.Math.ivec2 mouse_pos, in Dravorix.Math.ivec2 position, in Dravorix.Math.ivec2 size, ACTION action, [MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string item_path);
+		internal static extern IntPtr WindowEventDrop_create_4(UInt64 timestamp, UInt64 win_id, in ivec2 mouse_pos, in ivec2 position, in ivec2 size, ACTION action, [MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string item_path);
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WindowEventDrop_setAction(HandleRef self, ACTION action);
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
@@ -68,6 +68,12 @@ namespace Dravorix
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WindowEventDrop_getPath(HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WindowEventDrop_dtor(self);
+		}
 		#region Constructors
 		/// <exclude/>
 		internal WindowEventDrop(IntPtr ptr) : base(ptr) { }
@@ -132,11 +138,11 @@ namespace Dravorix
 		}
 		
 		/// <exclude/>
-		public WindowEventDrop(UInt64 timestamp, UInt64 win_id, Math.ivec2 mouse_pos) : this(WindowEventDrop_create_2(timestamp, win_id, in mouse_pos)) {
+		public WindowEventDrop(UInt64 timestamp, UInt64 win_id, ivec2 mouse_pos) : this(WindowEventDrop_create_2(timestamp, win_id, in mouse_pos)) {
 		}
 		
 		/// <exclude/>
-		public WindowEventDrop(UInt64 timestamp, UInt64 win_id, Math.ivec2 mouse_pos, Math.ivec2 position, Math.ivec2 size) : this(WindowEventDrop_create_3(timestamp, win_id, in mouse_pos, in position, in size)) {
+		public WindowEventDrop(UInt64 timestamp, UInt64 win_id, ivec2 mouse_pos, ivec2 position, ivec2 size) : this(WindowEventDrop_create_3(timestamp, win_id, in mouse_pos, in position, in size)) {
 		}
 		
 		/// <summary>
@@ -150,7 +156,7 @@ namespace Dravorix
 		/// <param name="size">Size of the window.</param>
 		/// <param name="action">Code of the drop action.</param>
 		/// <param name="item_path">Path to file or directory which been drag and drop.</param>
-		public WindowEventDrop(UInt64 timestamp, UInt64 win_id, Math.ivec2 mouse_pos, Math.ivec2 position, Math.ivec2 size, ACTION action, string item_path) : this(WindowEventDrop_create_4(timestamp, win_id, in mouse_pos, in position, in size, action, item_path)) {
+		public WindowEventDrop(UInt64 timestamp, UInt64 win_id, ivec2 mouse_pos, ivec2 position, ivec2 size, ACTION action, string item_path) : this(WindowEventDrop_create_4(timestamp, win_id, in mouse_pos, in position, in size, action, item_path)) {
 		}
 		
 		/// <exclude/>

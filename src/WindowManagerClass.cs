@@ -293,11 +293,21 @@ namespace Dravorix {
 			}
 		}
 
+		internal static EngineWindow InternalGetFullscreenWindow() {
+			EngineWindow result = new EngineWindow(WindowManager_getFullscreenWindow());
+			return result;
+		}
+
 		public static EngineWindow FullscreenWindow  {
 			get { 
 				EngineWindow result = InternalGetFullscreenWindow();
 				return result;
 			}
+		}
+
+		internal static EngineWindow InternalGetMainWindow() {
+			EngineWindow result = new EngineWindow(WindowManager_getMainWindow());
+			return result;
 		}
 
 		public static EngineWindow MainWindow  {
@@ -307,6 +317,11 @@ namespace Dravorix {
 			}
 		}
 
+		internal static EngineWindow InternalGetUnderCursorWindow() {
+			EngineWindow result = new EngineWindow(WindowManager_getUnderCursorWindow());
+			return result;
+		}
+
 		public static EngineWindow UnderCursorWindow  {
 			get { 
 				EngineWindow result = InternalGetUnderCursorWindow();
@@ -314,11 +329,21 @@ namespace Dravorix {
 			}
 		}
 
+		internal static EngineWindow InternalGetFocusedWindow() {
+			EngineWindow result = new EngineWindow(WindowManager_getFocusedWindow());
+			return result;
+		}
+
 		public static EngineWindow FocusedWindow  {
 			get { 
 				EngineWindow result = InternalGetFocusedWindow();
 				return result;
 			}
+		}
+
+		internal static EngineWindow InternalGetGuiFocusedWindow() {
+			EngineWindow result = new EngineWindow(WindowManager_getGuiFocusedWindow());
+			return result;
 		}
 
 		public static EngineWindow GuiFocusedWindow  {

@@ -277,6 +277,75 @@ namespace Dravorix
 
 		// methods
 
+		/// <summary>
+		/// Builds the frustum of a camera: the planes are those of the clip volume -w &lt;= x, y, z
+		/// &lt;= w (row 3 plus or minus row 0, 1, 2 of projection), taken to world space by
+		/// modelview; the corners are the clip cube's corners taken back through both inverses.
+		/// plane_0 to plane_3 are the sides, plane_4 and plane_5 the near and far planes.
+		/// </summary>
+		public void Set(in mat4 projection, in dmat4 modelview)
+		{
+			mat4 p = projection;
+			dmat4 imodelview = MathLib.Inverse(modelview);
+			mat4 iprojection = MathLib.Inverse(projection);
+			camera = new dvec3(imodelview.m03, imodelview.m13, imodelview.m23);
+			plane_0 = MathLib.Mul(new vec4(p.m30 + p.m00, p.m31 + p.m01, p.m32 + p.m02, p.m33 + p.m03), modelview);
+			plane_1 = MathLib.Mul(new vec4(p.m30 - p.m00, p.m31 - p.m01, p.m32 - p.m02, p.m33 - p.m03), modelview);
+			plane_2 = MathLib.Mul(new vec4(p.m30 + p.m10, p.m31 + p.m11, p.m32 + p.m12, p.m33 + p.m13), modelview);
+			plane_3 = MathLib.Mul(new vec4(p.m30 - p.m10, p.m31 - p.m11, p.m32 - p.m12, p.m33 - p.m13), modelview);
+			plane_4 = MathLib.Mul(new vec4(p.m30 + p.m20, p.m31 + p.m21, p.m32 + p.m22, p.m33 + p.m23), modelview);
+			plane_5 = MathLib.Mul(new vec4(p.m30 - p.m20, p.m31 - p.m21, p.m32 - p.m22, p.m33 - p.m23), modelview);
+			dvec3[] points = new dvec3[8];
+			for (int i = 0; i < 8; i++)
+			{
+				vec4 v = MathLib.Mul(iprojection, new vec4((i & 1) != 0 ? 1.0f : -1.0f, (i & 2) != 0 ? 1.0f : -1.0f, (i & 4) != 0 ? 1.0f : -1.0f, 1.0f));
+				points[i] = MathLib.Mul(imodelview, new vec3(v.x / v.w, v.y / v.w, v.z / v.w));
+			}
+			point_0 = points[0];
+			point_1 = points[1];
+			point_2 = points[2];
+			point_3 = points[3];
+			point_4 = points[4];
+			point_5 = points[5];
+			point_6 = points[6];
+			point_7 = points[7];
+			update_bounds();
+		}
+
+		public void SetTransform(in dmat4 transform)
+		{
+			set_transform(transform, MathLib.Inverse(transform));
+		}
+
+		public void SetITransform(in dmat4 itransform)
+		{
+			set_transform(MathLib.Inverse(itransform), itransform);
+		}
+
+		/// <summary>
+		/// Points move by transform; the planes, as row vectors, by its inverse, so that
+		/// Dot(plane, point) keeps its value for every moved point.
+		/// </summary>
+		void set_transform(in dmat4 transform, in dmat4 itransform)
+		{
+			camera = MathLib.Mul(transform, camera);
+			point_0 = MathLib.Mul(transform, point_0);
+			point_1 = MathLib.Mul(transform, point_1);
+			point_2 = MathLib.Mul(transform, point_2);
+			point_3 = MathLib.Mul(transform, point_3);
+			point_4 = MathLib.Mul(transform, point_4);
+			point_5 = MathLib.Mul(transform, point_5);
+			point_6 = MathLib.Mul(transform, point_6);
+			point_7 = MathLib.Mul(transform, point_7);
+			plane_0 = MathLib.Mul(plane_0, itransform);
+			plane_1 = MathLib.Mul(plane_1, itransform);
+			plane_2 = MathLib.Mul(plane_2, itransform);
+			plane_3 = MathLib.Mul(plane_3, itransform);
+			plane_4 = MathLib.Mul(plane_4, itransform);
+			plane_5 = MathLib.Mul(plane_5, itransform);
+			update_bounds();
+		}
+
 		public void Expand(in double radius)
 		{
 			plane_0.w += radius;
@@ -634,6 +703,15 @@ namespace Dravorix
 			}
 
 			return false;
+		}
+
+		/// <summary>
+		/// The box corner furthest along the plane normal decides, as in BoundFrustum.
+		/// </summary>
+		static bool inside_plane(in dvec4 plane, in dvec3 p_min, in dvec3 p_max)
+		{
+			dvec3 p = new dvec3(plane.x > 0.0 ? p_max.x : p_min.x, plane.y > 0.0 ? p_max.y : p_min.y, plane.z > 0.0 ? p_max.z : p_min.z);
+			return MathLib.Dot(plane, p) > 0.0;
 		}
 
 		static bool inside_plane(in dvec4 plane, in WorldBoundFrustum bf)

@@ -168,6 +168,56 @@ namespace Dravorix
 			return dist.Length2 < Radius * Radius;
 		}
 
+		/// <summary>
+		/// The double twins of the BoundSphere tests: strict, so the surface is outside.
+		/// </summary>
+		public bool InsideValid(in dvec3 point)
+		{
+			return (point - Center).Length2 < Radius * Radius;
+		}
+
+		public bool InsideValid(in dvec3 point, in double radius)
+		{
+			double r = Radius + radius;
+			return (point - Center).Length2 < r * r;
+		}
+
+		public bool InsideAllValid(in WorldBoundSphere bs)
+		{
+			double r = Radius - bs.Radius;
+			return r > 0.0 && (bs.Center - Center).Length2 < r * r;
+		}
+
+		public bool RayIntersectionValid(in dvec3 point, in dvec3 direction)
+		{
+			double k = MathLib.Max(MathLib.Dot(Center - point, direction) / direction.Length2, 0.0);
+			return InsideValid(point + direction * k);
+		}
+
+		public bool GetIntersectionValid(in dvec3 p0, in dvec3 p1)
+		{
+			dvec3 direction = p1 - p0;
+			double k = MathLib.Clamp(MathLib.Dot(Center - p0, direction) / direction.Length2, 0.0, 1.0);
+			return InsideValid(p0 + direction * k);
+		}
+
+		public double DistanceValid(in dvec3 point)
+		{
+			return (point - Center).Length - Radius;
+		}
+
+		/// <summary>
+		/// As BoundSphere.SetTransform: the center moves, the radius grows by the longest axis
+		/// column.
+		/// </summary>
+		public void SetTransform(in dmat4 transform)
+		{
+			Center = MathLib.Mul(transform, Center);
+			double scale = MathLib.Max(new dvec3(transform.m00, transform.m10, transform.m20).Length2, new dvec3(transform.m01, transform.m11, transform.m21).Length2);
+			scale = MathLib.Max(scale, new dvec3(transform.m02, transform.m12, transform.m22).Length2);
+			Radius *= MathLib.Sqrt(scale);
+		}
+
 		public bool Inside(in WorldBoundSphere bs)
 		{
 			if (!Valid || !bs.Valid) return false;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Dravorix.Collections;
 
 namespace Dravorix {
 	/// <summary>
@@ -122,6 +121,12 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] internal static extern void WorldClutter_invalidate_1(HandleRef self, in WorldBoundBox bounds);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool WorldClutter_saveStateReferences(HandleRef self, HandleRef stream);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool WorldClutter_restoreStateReferences(HandleRef self, HandleRef stream);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WorldClutter_dtor(self);
+		}
 
 		/// <summary>
 		/// Wraps an already existing native object; no native object is created here. The public

@@ -150,6 +150,12 @@ namespace Dravorix {
 		/// Runs only when Dispose was not called and releases the native object during collection.
 		/// </summary>
 		~WorldIntersection() { DeleteNativeObject(); }
+
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WorldIntersection_dtor(self);
+		}
 		
 		/// <summary>
 		/// Overloaded operator.

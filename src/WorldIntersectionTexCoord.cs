@@ -13,8 +13,7 @@ namespace Dravorix {
 	/// </summary>
 	public class WorldIntersectionTexCoord : WorldIntersectionNormal {
 		/// <summary>
-		/// This field is never used in the code shown, and it hides nothing from the parent's
-		/// private field of the same name.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed;
 		
@@ -67,6 +66,12 @@ namespace Dravorix {
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WorldIntersectionTexCoord_getTexCoord(HandleRef self, out vec4 ret);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WorldIntersectionTexCoord_dtor(self);
+		}
 
 		// constructors
 		internal WorldIntersectionTexCoord(IntPtr ptr) : base(ptr) {}

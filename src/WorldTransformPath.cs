@@ -99,6 +99,12 @@ namespace Dravorix
 		[return: MarshalAs(UnmanagedType.I1)]
 		internal static extern bool WorldTransformPath_isStopped(HandleRef self);
 
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WorldTransformPath_dtor(self);
+		}
+
 		/// <summary>
 		/// Used by the public constructor to adopt the native object returned by the create call.
 		/// </summary>
@@ -150,6 +156,10 @@ namespace Dravorix
 		/// reading the property in a tight loop.
 		/// </summary>
 		public Dravorix.Path Path { get { return InternalGetPath(); } }
+
+		protected Dravorix.Path InternalGetPath() {
+			return new Dravorix.Path(WorldTransformPath_getPath(this.self));
+		}
 
 		/// <summary>
 		/// Changing the name replaces the path this node follows, and the unique flag is forwarded

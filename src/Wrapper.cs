@@ -187,6 +187,11 @@ namespace Dravorix
 			{
 			}
 			
+			public object MarshalNativeToManaged(IntPtr ptr)
+			{
+				return CreateUtils.GetNodeFromPtr(ptr);
+			}
+			
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				NodeTrigger trigger = obj as NodeTrigger;
@@ -320,6 +325,11 @@ namespace Dravorix
 			{
 			}
 			
+			public object MarshalNativeToManaged(IntPtr ptr)
+			{
+				return new EngineWindow(ptr);
+			}
+			
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				EngineWindow window = obj as EngineWindow;
@@ -348,6 +358,11 @@ namespace Dravorix
 			
 			public void CleanUpManagedData(object obj)
 			{
+			}
+			
+			public object MarshalNativeToManaged(IntPtr ptr)
+			{
+				return new Property(ptr);
 			}
 			
 			public IntPtr MarshalManagedToNative(object obj)
@@ -663,6 +678,11 @@ namespace Dravorix
 			{
 			}
 			
+			public object MarshalNativeToManaged(IntPtr ptr)
+			{
+				return new Blob(ptr);
+			}
+			
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				Blob blob = obj as Blob;
@@ -691,6 +711,11 @@ namespace Dravorix
 			
 			public void CleanUpManagedData(object obj)
 			{
+			}
+			
+			public object MarshalNativeToManaged(IntPtr ptr)
+			{
+				return new ShapeContact(ptr);
 			}
 			
 			public IntPtr MarshalManagedToNative(object obj)
@@ -758,6 +783,11 @@ namespace Dravorix
 			{
 			}
 			
+			public object MarshalNativeToManaged(IntPtr ptr)
+			{
+				return new Mesh(ptr);
+			}
+			
 			public IntPtr MarshalManagedToNative(object obj)
 			{
 				Mesh mesh = obj as Mesh;
@@ -786,6 +816,11 @@ namespace Dravorix
 			
 			public void CleanUpManagedData(object obj)
 			{
+			}
+			
+			public object MarshalNativeToManaged(IntPtr ptr)
+			{
+				return new Image(ptr);
 			}
 			
 			public IntPtr MarshalManagedToNative(object obj)

@@ -129,6 +129,12 @@ namespace Dravorix {
 			DeleteNativeObject();
 		}
 
+		protected virtual void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			Xml_dtor(self);
+		}
+
 		public static bool operator ==(Xml left, Xml right) {
 			// Two null references compare equal; a null and a non-null reference never do.
 			if (left is null) return right is null;
@@ -465,6 +471,34 @@ namespace Dravorix {
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Xml_removeChild(HandleRef self, HandleRef xml);
+
+		/// <summary>
+		/// Returns the child node with the specified number.
+		/// </summary>
+		/// <param name="num">Child node number.</param>
+		/// <returns>Child node.</returns>
+		public Xml GetChild(int num) {
+			return new Xml(Xml_getChild(self, num));
+		}
+
+		/// <summary>
+		/// Adds a new child node with the specified name and arguments.
+		/// </summary>
+		/// <param name="name">Child node name.</param>
+		/// <param name="args">Child node arguments.</param>
+		/// <returns>The added child node.</returns>
+		public Xml AddChild(string name, string args = null) {
+			return new Xml(Xml_addChild_1(self, name, args));
+		}
+
+		/// <summary>
+		/// Removes the specified child node.
+		/// </summary>
+		/// <param name="xml">Child node to remove.</param>
+		/// <returns>The removed child node.</returns>
+		public Xml RemoveChild(Xml xml) {
+			return new Xml(Xml_removeChild(self, GetSelf(xml)));
+		}
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Xml_find(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string path);

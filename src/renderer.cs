@@ -25,42 +25,42 @@ public partial class Renderer {
 		/// The leading camera_ fields sit apart from the plain projection and iprojection fields
 		/// further down. Both pairs are kept so shader code can read either set.
 		/// </summary>
-		public Math.mat4 camera_projection;
-		public Math.mat4 camera_iprojection;
-		public Math.vec4 oblique_frustum_plane;
+		public mat4 camera_projection;
+		public mat4 camera_iprojection;
+		public vec4 oblique_frustum_plane;
 		/// <summary>
 		/// This is an int rather than a bool so its size stays four bytes in the buffer layout. A
 		/// C# bool field would change the struct's marshaled size and offsets.
 		/// </summary>
 		public int is_oblique_frustum;
-		public Math.mat4 projection;
-		public Math.mat4 iprojection;
-		public Math.mat4 projection_screen;
-		public Math.mat4 iprojection_screen;
-		public Math.mat4 imodelview;
-		public Math.mat4 old_imodelview;
-		public Math.mat4 old_imodelview_delta;
-		public Math.mat4 modelview;
-		public Math.vec3 camera_offset;
-		public Math.vec3 camera_position;
-		public Math.vec3 camera_direction;
+		public mat4 projection;
+		public mat4 iprojection;
+		public mat4 projection_screen;
+		public mat4 iprojection_screen;
+		public mat4 imodelview;
+		public mat4 old_imodelview;
+		public mat4 old_imodelview_delta;
+		public mat4 modelview;
+		public vec3 camera_offset;
+		public vec3 camera_position;
+		public vec3 camera_direction;
 		/// <summary>
 		/// These rows are vec3 while the matrices above are mat4. Only the first three components
 		/// of each row are carried, so a shader reading a fourth component gets nothing from here.
 		/// </summary>
-		public Math.vec3 projection_row_0;
-		public Math.vec3 projection_row_1;
-		public Math.vec3 projection_row_2;
+		public vec3 projection_row_0;
+		public vec3 projection_row_1;
+		public vec3 projection_row_2;
 		/// <summary>
 		/// Only the x, y and w rows of the modelview-projection product are stored, with no z row.
 		/// Each has an old_ twin for the previous frame.
 		/// </summary>
-		public Math.vec4 modelview_projection_x;
-		public Math.vec4 modelview_projection_y;
-		public Math.vec4 modelview_projection_w;
-		public Math.vec4 modelview_projection_old_x;
-		public Math.vec4 modelview_projection_old_y;
-		public Math.vec4 modelview_projection_old_w;
+		public vec4 modelview_projection_x;
+		public vec4 modelview_projection_y;
+		public vec4 modelview_projection_w;
+		public vec4 modelview_projection_old_x;
+		public vec4 modelview_projection_old_y;
+		public vec4 modelview_projection_old_w;
 	}
 	
 	/// <summary>
@@ -74,12 +74,12 @@ public partial class Renderer {
 		/// Sun and moon directions are vec3 while haze_color is vec4. Mixing sizes makes the
 		/// offsets of everything after them depend on this exact sequence.
 		/// </summary>
-		public Math.vec3 scattering_sun_dir;
-		public Math.vec3 scattering_moon_dir;
+		public vec3 scattering_sun_dir;
+		public vec3 scattering_moon_dir;
 		public float environment_ambient_intensity;
 		public float environment_reflection_intensity;
 		public float environment_sky_intensity;
-		public Math.vec4 haze_color;
+		public vec4 haze_color;
 		public float haze_max_distance;
 		public float haze_density;
 		public float haze_physical_start_height;
@@ -94,16 +94,16 @@ public partial class Renderer {
 		public float haze_mie_intensity;
 		public float haze_mie_fresnel_intensity;
 		public float haze_mie_fresnel_power;
-		public Math.vec3 sky_up;
+		public vec3 sky_up;
 		public float sky_altitude;
 		/// <summary>
 		/// sky_transform, sun_rotation and moon_rotation are single-precision mat4. Callers working
 		/// in double precision lose precision when comparing against these values.
 		/// </summary>
-		public Math.mat4 sky_transform;
-		public Math.vec3 sun_color;
-		public Math.mat4 sun_rotation;
-		public Math.mat4 moon_rotation;
+		public mat4 sky_transform;
+		public vec3 sun_color;
+		public mat4 sun_rotation;
+		public mat4 moon_rotation;
 	}
 	
 	[DllImport("DravorixWrapper_double_x64")]
@@ -390,6 +390,10 @@ public partial class Renderer {
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getViewport();
 	
+	internal static Viewport InternalGetViewport() {
+		return new Viewport(Renderer_getViewport());
+	}
+	
 	/// <summary>
 	/// The pointer from Renderer_getViewport is wrapped on every access. Hold onto the result
 	/// instead of re-querying it inside loops.
@@ -402,13 +406,13 @@ public partial class Renderer {
 	/// </summary>
 	/// <param name="projection">Matrix to be set.</param>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_setProjection(in Math.mat4 projection);
+	unsafe internal static extern void Renderer_setProjection(in mat4 projection);
 	
 	/// <summary>
 	/// The matrix is passed by readonly reference (in), so a large mat4 is not copied onto the
 	/// stack. The native side must not keep the pointer beyond the call.
 	/// </summary>
-	internal static void InternalSetProjection(in Math.mat4 projection) {
+	internal static void InternalSetProjection(in mat4 projection) {
 		Renderer_setProjection(in projection);
 	}
 	
@@ -417,10 +421,10 @@ public partial class Renderer {
 	/// </summary>
 	/// <returns>Current projection matrix.</returns>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_getProjection(out Math.mat4 ret);
+	unsafe internal static extern void Renderer_getProjection(out mat4 ret);
 	
-	internal static Math.mat4 InternalGetProjection() {
-		Math.mat4 result;
+	internal static mat4 InternalGetProjection() {
+		mat4 result;
 		Renderer_getProjection(out result);
 		return result;
 	}
@@ -430,7 +434,7 @@ public partial class Renderer {
 	/// without TAA shifts. Reading Projection and writing it back can therefore bake the jitter in.
 	/// Use ProjectionWithoutTAA as the source when round-tripping.
 	/// </summary>
-	public static Math.mat4 Projection { get => InternalGetProjection(); set => InternalSetProjection(in value); }
+	public static mat4 Projection { get => InternalGetProjection(); set => InternalSetProjection(in value); }
 	
 	/// <summary>
 	/// Sets the current projection matrix without applying TAA shifts.
@@ -438,9 +442,9 @@ public partial class Renderer {
 	/// </summary>
 	/// <param name="projection">Matrix to be set.</param>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_setOldProjection(in Math.mat4 projection);
+	unsafe internal static extern void Renderer_setOldProjection(in mat4 projection);
 	
-	internal static void InternalSetOldProjection(in Math.mat4 projection) {
+	internal static void InternalSetOldProjection(in mat4 projection) {
 		Renderer_setOldProjection(in projection);
 	}
 	
@@ -449,10 +453,10 @@ public partial class Renderer {
 	/// </summary>
 	/// <returns>Projection for the previous frame.</returns>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_getOldProjection(out Math.mat4 ret);
+	unsafe internal static extern void Renderer_getOldProjection(out mat4 ret);
 	
-	internal static Math.mat4 InternalGetOldProjection() {
-		Math.mat4 result;
+	internal static mat4 InternalGetOldProjection() {
+		mat4 result;
 		Renderer_getOldProjection(out result);
 		return result;
 	}
@@ -461,17 +465,17 @@ public partial class Renderer {
 	/// OldProjection feeds previous-frame reprojection. Setting it inconsistently with OldModelview
 	/// distorts velocity and temporal effects.
 	/// </summary>
-	public static Math.mat4 OldProjection { get => InternalGetOldProjection(); set => InternalSetOldProjection(in value); }
+	public static mat4 OldProjection { get => InternalGetOldProjection(); set => InternalSetOldProjection(in value); }
 	
 	/// <summary>
 	/// Returns the projection matrix without jitter (if the TAA is on) and activated oblique frustum (if enabled). Post-materials may have altered projection which will also be reflected here.
 	/// </summary>
 	/// <returns>Current projection matrix.</returns>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_getProjectionWithoutTAA(out Math.mat4 ret);
+	unsafe internal static extern void Renderer_getProjectionWithoutTAA(out mat4 ret);
 	
-	internal static Math.mat4 InternalGetProjectionWithoutTAA() {
-		Math.mat4 result;
+	internal static mat4 InternalGetProjectionWithoutTAA() {
+		mat4 result;
 		Renderer_getProjectionWithoutTAA(out result);
 		return result;
 	}
@@ -480,7 +484,7 @@ public partial class Renderer {
 	/// This has no setter. Writing Projection already skips the TAA shift, so this read-only view
 	/// is the matching counterpart.
 	/// </summary>
-	public static Math.mat4 ProjectionWithoutTAA { get => InternalGetProjectionWithoutTAA(); }
+	public static mat4 ProjectionWithoutTAA { get => InternalGetProjectionWithoutTAA(); }
 	
 	/// <summary>
 	/// Sets the current modelview matrix for rendering.
@@ -488,13 +492,13 @@ public partial class Renderer {
 	/// </summary>
 	/// <param name="modelview">Matrix to be set.</param>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_setModelview(in Math.dmat4 modelview);
+	unsafe internal static extern void Renderer_setModelview(in dmat4 modelview);
 	
 	/// <summary>
 	/// The modelview is double-precision dmat4, unlike the single-precision projection. Keep the
 	/// double type so large world coordinates are not truncated before reaching native code.
 	/// </summary>
-	internal static void InternalSetModelview(in Math.dmat4 modelview) {
+	internal static void InternalSetModelview(in dmat4 modelview) {
 		Renderer_setModelview(in modelview);
 	}
 	
@@ -503,10 +507,10 @@ public partial class Renderer {
 	/// </summary>
 	/// <returns>Current modelview matrix.</returns>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_getModelview(out Math.dmat4 ret);
+	unsafe internal static extern void Renderer_getModelview(out dmat4 ret);
 	
-	internal static Math.dmat4 InternalGetModelview() {
-		Math.dmat4 result;
+	internal static dmat4 InternalGetModelview() {
+		dmat4 result;
 		Renderer_getModelview(out result);
 		return result;
 	}
@@ -515,22 +519,22 @@ public partial class Renderer {
 	/// After setting Modelview, IModelview reflects the new inverse on the next read, because both
 	/// go through native state. No C# copy needs updating.
 	/// </summary>
-	public static Math.dmat4 Modelview { get => InternalGetModelview(); set => InternalSetModelview(in value); }
+	public static dmat4 Modelview { get => InternalGetModelview(); set => InternalSetModelview(in value); }
 	
 	/// <summary>
 	/// Returns the modelview inverted matrix applied during rendering.
 	/// </summary>
 	/// <returns>Current modelview inverse matrix.</returns>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_getIModelview(out Math.dmat4 ret);
+	unsafe internal static extern void Renderer_getIModelview(out dmat4 ret);
 	
-	internal static Math.dmat4 InternalGetIModelview() {
-		Math.dmat4 result;
+	internal static dmat4 InternalGetIModelview() {
+		dmat4 result;
 		Renderer_getIModelview(out result);
 		return result;
 	}
 	
-	public static Math.dmat4 IModelview { get => InternalGetIModelview(); }
+	public static dmat4 IModelview { get => InternalGetIModelview(); }
 	
 	/// <summary>
 	/// Sets the modelview matrix from the previous frame for rendering.
@@ -538,9 +542,9 @@ public partial class Renderer {
 	/// </summary>
 	/// <param name="modelview">Matrix to be set.</param>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_setOldModelview(in Math.dmat4 modelview);
+	unsafe internal static extern void Renderer_setOldModelview(in dmat4 modelview);
 	
-	internal static void InternalSetOldModelview(in Math.dmat4 modelview) {
+	internal static void InternalSetOldModelview(in dmat4 modelview) {
 		Renderer_setOldModelview(in modelview);
 	}
 	
@@ -549,10 +553,10 @@ public partial class Renderer {
 	/// </summary>
 	/// <returns>Modelview matrix for the  previous frame.</returns>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_getOldModelview(out Math.dmat4 ret);
+	unsafe internal static extern void Renderer_getOldModelview(out dmat4 ret);
 	
-	internal static Math.dmat4 InternalGetOldModelview() {
-		Math.dmat4 result;
+	internal static dmat4 InternalGetOldModelview() {
+		dmat4 result;
 		Renderer_getOldModelview(out result);
 		return result;
 	}
@@ -561,7 +565,7 @@ public partial class Renderer {
 	/// This setter has the same restore rule as Modelview. The render state must be restored after
 	/// changing it.
 	/// </summary>
-	public static Math.dmat4 OldModelview { get => InternalGetOldModelview(); set => InternalSetOldModelview(in value); }
+	public static dmat4 OldModelview { get => InternalGetOldModelview(); set => InternalSetOldModelview(in value); }
 	
 	/// <summary>
 	/// Sets the camera position.
@@ -569,9 +573,9 @@ public partial class Renderer {
 	/// </summary>
 	/// <param name="position">Current camera position.</param>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_setCameraPosition(in Math.dvec3 position);
+	unsafe internal static extern void Renderer_setCameraPosition(in dvec3 position);
 	
-	internal static void InternalSetCameraPosition(in Math.dvec3 position) {
+	internal static void InternalSetCameraPosition(in dvec3 position) {
 		Renderer_setCameraPosition(in position);
 	}
 	
@@ -580,10 +584,10 @@ public partial class Renderer {
 	/// </summary>
 	/// <returns>Current camera position.</returns>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_getCameraPosition(out Math.dvec3 ret);
+	unsafe internal static extern void Renderer_getCameraPosition(out dvec3 ret);
 	
-	internal static Math.dvec3 InternalGetCameraPosition() {
-		Math.dvec3 result;
+	internal static dvec3 InternalGetCameraPosition() {
+		dvec3 result;
 		Renderer_getCameraPosition(out result);
 		return result;
 	}
@@ -592,7 +596,7 @@ public partial class Renderer {
 	/// The position is double precision (dvec3). The camera_position in CBufferCamera is single
 	/// precision, so the two may differ slightly at large distances.
 	/// </summary>
-	public static Math.dvec3 CameraPosition { get => InternalGetCameraPosition(); set => InternalSetCameraPosition(in value); }
+	public static dvec3 CameraPosition { get => InternalGetCameraPosition(); set => InternalSetCameraPosition(in value); }
 	
 	/// <summary>
 	/// Returns the Z-near plane for the camera projection (Z-coordinate of the projection's near plane).
@@ -629,13 +633,13 @@ public partial class Renderer {
 	/// </summary>
 	/// <param name="plane">Plane coordinates.</param>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_setObliqueFrustumPlane(in Math.dvec4 plane);
+	unsafe internal static extern void Renderer_setObliqueFrustumPlane(in dvec4 plane);
 	
 	/// <summary>
 	/// The plane is in clip space and double precision. CBufferCamera exposes it as a float vec4
 	/// named oblique_frustum_plane.
 	/// </summary>
-	internal static void InternalSetObliqueFrustumPlane(in Math.dvec4 plane) {
+	internal static void InternalSetObliqueFrustumPlane(in dvec4 plane) {
 		Renderer_setObliqueFrustumPlane(in plane);
 	}
 	
@@ -644,15 +648,15 @@ public partial class Renderer {
 	/// </summary>
 	/// <returns>Clip space oblique frustum plane coordinates.</returns>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_getObliqueFrustumPlane(out Math.dvec4 ret);
+	unsafe internal static extern void Renderer_getObliqueFrustumPlane(out dvec4 ret);
 	
-	internal static Math.dvec4 InternalGetObliqueFrustumPlane() {
-		Math.dvec4 result;
+	internal static dvec4 InternalGetObliqueFrustumPlane() {
+		dvec4 result;
 		Renderer_getObliqueFrustumPlane(out result);
 		return result;
 	}
 	
-	public static Math.dvec4 ObliqueFrustumPlane { get => InternalGetObliqueFrustumPlane(); set => InternalSetObliqueFrustumPlane(in value); }
+	public static dvec4 ObliqueFrustumPlane { get => InternalGetObliqueFrustumPlane(); set => InternalSetObliqueFrustumPlane(in value); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern void Renderer_setObliqueFrustum([MarshalAs(UnmanagedType.U1)] bool frustum);
@@ -797,9 +801,9 @@ public partial class Renderer {
 	unsafe internal static extern IntPtr Renderer_getOverlapEnvironmentTexture();
 	
 	internal static Texture InternalGetOverlapEnvironmentTexture() {
-		// The "as Texture" cast returns null when nothing is assigned or the object is another
-		// type.
-		return CreateUtils.GetObjectFromPtr(Renderer_getOverlapEnvironmentTexture()) as Texture;
+		// A zero pointer, when nothing is assigned, gives null.
+		IntPtr ptr = Renderer_getOverlapEnvironmentTexture();
+		return ptr == IntPtr.Zero ? null : new Texture(ptr);
 	}
 	
 	public static Texture OverlapEnvironmentTexture { get => InternalGetOverlapEnvironmentTexture(); set => InternalSetOverlapEnvironmentTexture(value); }
@@ -1018,6 +1022,10 @@ public partial class Renderer {
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getRenderTarget();
 	
+	internal static RenderTarget InternalGetRenderTarget() {
+		return new RenderTarget(Renderer_getRenderTarget());
+	}
+	
 	/// <summary>
 	/// Like the Texture* properties below, this wraps a native pointer on every access. The
 	/// returned object describes the renderer's buffer for the current pass, so do not hold it
@@ -1028,20 +1036,36 @@ public partial class Renderer {
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getPostRenderTarget();
 	
+	internal static RenderTarget InternalGetPostRenderTarget() {
+		return new RenderTarget(Renderer_getPostRenderTarget());
+	}
+	
 	public static RenderTarget PostRenderTarget { get => InternalGetPostRenderTarget(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureColor();
+	
+	internal static Texture InternalGetTextureColor() {
+		return new Texture(Renderer_getTextureColor());
+	}
 	
 	public static Texture TextureColor { get => InternalGetTextureColor(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureColorOpacity();
 	
+	internal static Texture InternalGetTextureColorOpacity() {
+		return new Texture(Renderer_getTextureColorOpacity());
+	}
+	
 	public static Texture TextureColorOpacity { get => InternalGetTextureColorOpacity(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureColorOld();
+	
+	internal static Texture InternalGetTextureColorOld() {
+		return new Texture(Renderer_getTextureColorOld());
+	}
 	
 	/// <summary>
 	/// The "Old" textures hold previous-frame data used for temporal effects.
@@ -1052,130 +1076,234 @@ public partial class Renderer {
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureColorOldReprojection();
 	
+	internal static Texture InternalGetTextureColorOldReprojection() {
+		return new Texture(Renderer_getTextureColorOldReprojection());
+	}
+	
 	public static Texture TextureColorOldReprojection { get => InternalGetTextureColorOldReprojection(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureNormalUnpack();
+	
+	internal static Texture InternalGetTextureNormalUnpack() {
+		return new Texture(Renderer_getTextureNormalUnpack());
+	}
 	
 	public static Texture TextureNormalUnpack { get => InternalGetTextureNormalUnpack(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureCurrentDepth();
 	
+	internal static Texture InternalGetTextureCurrentDepth() {
+		return new Texture(Renderer_getTextureCurrentDepth());
+	}
+	
 	public static Texture TextureCurrentDepth { get => InternalGetTextureCurrentDepth(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureOpacityDepth();
+	
+	internal static Texture InternalGetTextureOpacityDepth() {
+		return new Texture(Renderer_getTextureOpacityDepth());
+	}
 	
 	public static Texture TextureOpacityDepth { get => InternalGetTextureOpacityDepth(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureLinearDepth();
 	
+	internal static Texture InternalGetTextureLinearDepth() {
+		return new Texture(Renderer_getTextureLinearDepth());
+	}
+	
 	public static Texture TextureLinearDepth { get => InternalGetTextureLinearDepth(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureAuxiliary();
+	
+	internal static Texture InternalGetTextureAuxiliary() {
+		return new Texture(Renderer_getTextureAuxiliary());
+	}
 	
 	public static Texture TextureAuxiliary { get => InternalGetTextureAuxiliary(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureRefraction();
 	
+	internal static Texture InternalGetTextureRefraction() {
+		return new Texture(Renderer_getTextureRefraction());
+	}
+	
 	public static Texture TextureRefraction { get => InternalGetTextureRefraction(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureRefractionMask();
+	
+	internal static Texture InternalGetTextureRefractionMask() {
+		return new Texture(Renderer_getTextureRefractionMask());
+	}
 	
 	public static Texture TextureRefractionMask { get => InternalGetTextureRefractionMask(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureTransparentBlur();
 	
+	internal static Texture InternalGetTextureTransparentBlur() {
+		return new Texture(Renderer_getTextureTransparentBlur());
+	}
+	
 	public static Texture TextureTransparentBlur { get => InternalGetTextureTransparentBlur(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureLights();
+	
+	internal static Texture InternalGetTextureLights() {
+		return new Texture(Renderer_getTextureLights());
+	}
 	
 	public static Texture TextureLights { get => InternalGetTextureLights(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureBentNormal();
 	
+	internal static Texture InternalGetTextureBentNormal() {
+		return new Texture(Renderer_getTextureBentNormal());
+	}
+	
 	public static Texture TextureBentNormal { get => InternalGetTextureBentNormal(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureSSAO();
+	
+	internal static Texture InternalGetTextureSSAO() {
+		return new Texture(Renderer_getTextureSSAO());
+	}
 	
 	public static Texture TextureSSAO { get => InternalGetTextureSSAO(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureSSGI();
 	
+	internal static Texture InternalGetTextureSSGI() {
+		return new Texture(Renderer_getTextureSSGI());
+	}
+	
 	public static Texture TextureSSGI { get => InternalGetTextureSSGI(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureSSR();
+	
+	internal static Texture InternalGetTextureSSR() {
+		return new Texture(Renderer_getTextureSSR());
+	}
 	
 	public static Texture TextureSSR { get => InternalGetTextureSSR(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureSSShadowShafts();
 	
+	internal static Texture InternalGetTextureSSShadowShafts() {
+		return new Texture(Renderer_getTextureSSShadowShafts());
+	}
+	
 	public static Texture TextureSSShadowShafts { get => InternalGetTextureSSShadowShafts(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureSSCurvature();
+	
+	internal static Texture InternalGetTextureSSCurvature() {
+		return new Texture(Renderer_getTextureSSCurvature());
+	}
 	
 	public static Texture TextureSSCurvature { get => InternalGetTextureSSCurvature(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureDOFMask();
 	
+	internal static Texture InternalGetTextureDOFMask() {
+		return new Texture(Renderer_getTextureDOFMask());
+	}
+	
 	public static Texture TextureDOFMask { get => InternalGetTextureDOFMask(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureAutoExposure();
+	
+	internal static Texture InternalGetTextureAutoExposure() {
+		return new Texture(Renderer_getTextureAutoExposure());
+	}
 	
 	public static Texture TextureAutoExposure { get => InternalGetTextureAutoExposure(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureAutoWhiteBalance();
 	
+	internal static Texture InternalGetTextureAutoWhiteBalance() {
+		return new Texture(Renderer_getTextureAutoWhiteBalance());
+	}
+	
 	public static Texture TextureAutoWhiteBalance { get => InternalGetTextureAutoWhiteBalance(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureClouds();
+	
+	internal static Texture InternalGetTextureClouds() {
+		return new Texture(Renderer_getTextureClouds());
+	}
 	
 	public static Texture TextureClouds { get => InternalGetTextureClouds(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureGBufferAlbedo();
 	
+	internal static Texture InternalGetTextureGBufferAlbedo() {
+		return new Texture(Renderer_getTextureGBufferAlbedo());
+	}
+	
 	public static Texture TextureGBufferAlbedo { get => InternalGetTextureGBufferAlbedo(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureGBufferShading();
+	
+	internal static Texture InternalGetTextureGBufferShading() {
+		return new Texture(Renderer_getTextureGBufferShading());
+	}
 	
 	public static Texture TextureGBufferShading { get => InternalGetTextureGBufferShading(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureGBufferNormal();
 	
+	internal static Texture InternalGetTextureGBufferNormal() {
+		return new Texture(Renderer_getTextureGBufferNormal());
+	}
+	
 	public static Texture TextureGBufferNormal { get => InternalGetTextureGBufferNormal(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureGBufferMaterialMask();
+	
+	internal static Texture InternalGetTextureGBufferMaterialMask() {
+		return new Texture(Renderer_getTextureGBufferMaterialMask());
+	}
 	
 	public static Texture TextureGBufferMaterialMask { get => InternalGetTextureGBufferMaterialMask(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureGBufferFeatures();
 	
+	internal static Texture InternalGetTextureGBufferFeatures() {
+		return new Texture(Renderer_getTextureGBufferFeatures());
+	}
+	
 	public static Texture TextureGBufferFeatures { get => InternalGetTextureGBufferFeatures(); }
 	
 	[DllImport("DravorixWrapper_double_x64")]
 	unsafe internal static extern IntPtr Renderer_getTextureGBufferVelocity();
+	
+	internal static Texture InternalGetTextureGBufferVelocity() {
+		return new Texture(Renderer_getTextureGBufferVelocity());
+	}
 	
 	/// <summary>
 	/// The velocity buffer is only meaningful when UseVelocityBuffer returns true.
@@ -1237,14 +1365,14 @@ public partial class Renderer {
 	/// <param name="transform">MeshStatic's world transformation.</param>
 	/// <param name="camera">Camera to be used for rendering of the Mesh.</param>
 	[DllImport("DravorixWrapper_double_x64")]
-	unsafe internal static extern void Renderer_renderMeshStatic(HandleRef mesh, HandleRef material, [MarshalAs(UnmanagedType.CustomMarshaler,MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string pass_name, in Math.dmat4 transform, HandleRef camera);
+	unsafe internal static extern void Renderer_renderMeshStatic(HandleRef mesh, HandleRef material, [MarshalAs(UnmanagedType.CustomMarshaler,MarshalType="Dravorix.Wrapper+UTF8Marshaler")] string pass_name, in dmat4 transform, HandleRef camera);
 	
 	/// <summary>
 	/// The transform is double precision and passed by reference. pass_name is marshaled as UTF-8
 	/// through Dravorix.Wrapper+UTF8Marshaler, so non-ASCII pass names must match the native names
 	/// byte for byte. Rendering goes into whatever render target is currently bound.
 	/// </summary>
-	public static void RenderMeshStatic(MeshStatic mesh,Material material,string pass_name,in Math.dmat4 transform,Camera camera) {
+	public static void RenderMeshStatic(MeshStatic mesh,Material material,string pass_name,in dmat4 transform,Camera camera) {
 		Renderer_renderMeshStatic(MeshStatic.GetSelf(mesh), Material.GetSelf(material), pass_name, in transform, Camera.GetSelf(camera));
 	}
 }

@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Runtime.CompilerServices;
-using static Dravorix.Internal.DLLExt;
 
 #pragma warning disable 1591
 
@@ -171,6 +170,8 @@ namespace Dravorix.Plugins
 			public virtual IntPtr GetPtr() { return self.Handle; }
 			public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
 
+			public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
+
 			// equals operator
 			public static bool operator ==(Channel left, Channel right)
 			{
@@ -202,7 +203,7 @@ namespace Dravorix.Plugins
 				return self.Handle == other.self.Handle;
 			}
 
-			public override bool Equals(Object obj) { return this.Equals(obj as Channel); }
+			public override bool Equals(object obj) { return this.Equals(obj as Channel); }
 
 			// hashcode override
 			public override int GetHashCode() { return self.GetHashCode(); }

@@ -632,32 +632,54 @@ public partial class Manager
 		return IG_Manager_isDatabaseLoaded(self);
 	}
 
-	/// <summary>
-	/// The getter delegates to a helper that is not defined in this part of the class.
-	/// </summary>
 	public static IGConfig Config
 	{
 		get { return InternalGetConfig(); }
+	}
+	protected static IGConfig InternalGetConfig()
+	{
+		GetPlugin();
+		return new IGConfig(IG_Manager_getConfig(self));
 	}
 
 	public static SkyMap SkyMap
 	{
 		get { return InternalGetSkyMap(); }
 	}
+	protected static SkyMap InternalGetSkyMap()
+	{
+		GetPlugin();
+		return new SkyMap(IG_Manager_getSkyMap(self));
+	}
 
 	public static Meteo Meteo
 	{
 		get { return InternalGetMeteo(); }
+	}
+	protected static Meteo InternalGetMeteo()
+	{
+		GetPlugin();
+		return new Meteo(IG_Manager_getMeteo(self));
 	}
 
 	public static LightController LightController
 	{
 		get { return InternalGetLightController(); }
 	}
+	protected static LightController InternalGetLightController()
+	{
+		GetPlugin();
+		return new LightController(IG_Manager_getLightController(self));
+	}
 
 	public static Converter Converter
 	{
 		get { return InternalGetConverter(); }
+	}
+	protected static Converter InternalGetConverter()
+	{
+		GetPlugin();
+		return new Converter(IG_Manager_getConverter(self));
 	}
 
 	/// <summary>

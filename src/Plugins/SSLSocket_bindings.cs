@@ -114,6 +114,8 @@ namespace Dravorix.Plugins
 		}
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
 		
+		public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
+		
 		/// <summary>
 		/// Casting to object avoids recursing into this operator; two null references compare
 		/// equal, and a null left side never equals a live wrapper.

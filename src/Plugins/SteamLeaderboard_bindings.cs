@@ -112,6 +112,8 @@ namespace Dravorix.Plugins
 		}
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
 		
+		public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
+		
 		public static bool operator ==(SteamLeaderboard left, SteamLeaderboard right) {
 			if (((object)left) == null)
 				return ((object)right) == null;

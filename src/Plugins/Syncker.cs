@@ -566,10 +566,11 @@ namespace Dravorix.Plugins
 				}
 			}
 
-            /// <summary>
-            /// The getter calls InternalGetMaster, which is defined elsewhere in this partial
-            /// class.
-            /// </summary>
+            protected static Master InternalGetMaster() {
+				GetPlugin();
+				return new Master(Syncker_Manager_getMaster(self));
+			}
+
             public static Master Master {
 				get {
 					return InternalGetMaster();
@@ -587,9 +588,11 @@ namespace Dravorix.Plugins
 				}
 			}
 
-            /// <summary>
-            /// The getter calls InternalGetSlave, which is defined elsewhere in this partial class.
-            /// </summary>
+            protected static Slave InternalGetSlave() {
+				GetPlugin();
+				return new Slave(Syncker_Manager_getSlave(self));
+			}
+
             public static Slave Slave {
 				get {
 					return InternalGetSlave();

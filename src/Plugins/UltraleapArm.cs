@@ -71,6 +71,8 @@ namespace Dravorix.Plugins
 		/// </summary>
 		public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero;}}
 
+		public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero;}}
+
 		////////////////////////////////////////////////////////////////////////////
 
 		#region Conversion
@@ -209,6 +211,12 @@ namespace Dravorix.Plugins
 		/// \~English Returns the tracked hand to which this arm belongs \~:description Returns the tracked hand to which this arm belongs.
 		/// </summary>
 		/// <returns></returns>
+		protected Dravorix.Plugins.UltraleapHand InternalGetHand() {
+			
+			System.IntPtr result = Ultraleap_UltraleapArm_getHand(self);
+			return new Dravorix.Plugins.UltraleapHand(result);
+		}
+
 		public Dravorix.Plugins.UltraleapHand Hand { get { return InternalGetHand(); } }
 
 	#endregion

@@ -40,6 +40,7 @@ namespace Dravorix.Plugins {
 		internal static HandleRef GetSelf(UltraleapBone obj) { return obj != null ? obj.self : empty_self; }
 		public virtual IntPtr GetPtr() { return self.Handle; }
 		public virtual bool IsNullPtr { get => self.Handle == IntPtr.Zero; }
+		public virtual bool IsValidPtr { get => self.Handle != IntPtr.Zero; }
 		/// <summary>
 		/// Null on both sides is equal; otherwise comparison falls to Equals, which compares native
 		/// pointers.
@@ -62,6 +63,10 @@ namespace Dravorix.Plugins {
 		/// Hashes the HandleRef struct, while Equals compares only the pointer.
 		/// </summary>
 		public override int GetHashCode() { return self.GetHashCode(); }
+		
+		protected UltraleapFinger InternalGetFinger() {
+			return new UltraleapFinger(Ultraleap_UltraleapBone_getFinger(self));
+		}
 		
 		public UltraleapFinger Finger { get => InternalGetFinger(); }
 		

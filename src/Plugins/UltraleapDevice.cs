@@ -195,6 +195,10 @@ namespace Dravorix.Plugins
 			// handle to the native library.
 			get { return self.Handle == global::System.IntPtr.Zero; }
 		}
+		public virtual bool IsValidPtr
+		{
+			get { return self.Handle != global::System.IntPtr.Zero; }
+		}
 		public static bool operator ==(global::Dravorix.Plugins.UltraleapDevice left, global::Dravorix.Plugins.UltraleapDevice right)
 		{
 			// Both operands are cast to object so the check uses reference comparison. Comparing
@@ -450,6 +454,14 @@ namespace Dravorix.Plugins
 		/// reports.
 		/// </summary>
 		public TRANSFORM_MODE TransformMode { get { return InternalGetTransformMode(); } set { InternalSetTransformMode(value); } }
+		protected Dravorix.Plugins.UltraleapHand InternalGetLeftHand()
+		{
+			return new Dravorix.Plugins.UltraleapHand(Ultraleap_UltraleapDevice_getLeftHand(self));
+		}
+		protected Dravorix.Plugins.UltraleapHand InternalGetRightHand()
+		{
+			return new Dravorix.Plugins.UltraleapHand(Ultraleap_UltraleapDevice_getRightHand(self));
+		}
 		/// <summary>
 		/// These read the current tracked hand on each access. Nothing is cached in the wrapper.
 		/// </summary>
@@ -461,6 +473,10 @@ namespace Dravorix.Plugins
 			return ret;
 		}
 		public bool IsLeftDistortionReceived { get { return InternalIsLeftDistortionReceived(); } }
+		protected Dravorix.Image InternalGetLeftDistortionImage()
+		{
+			return new Dravorix.Image(Ultraleap_UltraleapDevice_getLeftDistortionImage(self));
+		}
 		/// <summary>
 		/// Read IsLeftDistortionReceived first when the caller needs to know whether an image has
 		/// arrived at all.
@@ -472,6 +488,10 @@ namespace Dravorix.Plugins
 			return ret;
 		}
 		public bool IsLeftColorReceived { get { return InternalIsLeftColorReceived(); } }
+		protected Dravorix.Image InternalGetLeftColorImage()
+		{
+			return new Dravorix.Image(Ultraleap_UltraleapDevice_getLeftColorImage(self));
+		}
 		public Dravorix.Image LeftColorImage { get { return InternalGetLeftColorImage(); } }
 		protected bool InternalIsRightDistortionReceived()
 		{
@@ -479,6 +499,10 @@ namespace Dravorix.Plugins
 			return ret;
 		}
 		public bool IsRightDistortionReceived { get { return InternalIsRightDistortionReceived(); } }
+		protected Dravorix.Image InternalGetRightDistortionImage()
+		{
+			return new Dravorix.Image(Ultraleap_UltraleapDevice_getRightDistortionImage(self));
+		}
 		public Dravorix.Image RightDistortionImage { get { return InternalGetRightDistortionImage(); } }
 		protected bool InternalIsRightColorReceived()
 		{
@@ -486,6 +510,10 @@ namespace Dravorix.Plugins
 			return ret;
 		}
 		public bool IsRightColorReceived { get { return InternalIsRightColorReceived(); } }
+		protected Dravorix.Image InternalGetRightColorImage()
+		{
+			return new Dravorix.Image(Ultraleap_UltraleapDevice_getRightColorImage(self));
+		}
 		public Dravorix.Image RightColorImage { get { return InternalGetRightColorImage(); } }
 		/// <summary>
 		/// The numeric values have to equal the native constants, because the enum is marshaled as

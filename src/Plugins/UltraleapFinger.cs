@@ -38,6 +38,7 @@ namespace Dravorix.Plugins {
 		internal static HandleRef GetSelf(UltraleapFinger obj) { return obj != null ? obj.self : empty_self; }
 		public virtual IntPtr GetPtr() { return self.Handle; }
 		public virtual bool IsNullPtr { get => self.Handle == IntPtr.Zero; }
+		public virtual bool IsValidPtr { get => self.Handle != IntPtr.Zero; }
 		/// <summary>
 		/// Two null references compare equal; a null and a non-null never do.
 		/// </summary>
@@ -78,10 +79,18 @@ namespace Dravorix.Plugins {
 		
 		public double Length { get => InternalGetLength(); }
 		
+		protected UltraleapHand InternalGetHand() {
+			return new UltraleapHand(Ultraleap_UltraleapFinger_getHand(self));
+		}
+		
 		/// <summary>
 		/// Each access asks the native side again and wraps the returned pointer.
 		/// </summary>
 		public UltraleapHand Hand { get => InternalGetHand(); }
+		
+		protected UltraleapBone InternalGetBoneMetacarpal() {
+			return new UltraleapBone(Ultraleap_UltraleapFinger_getBoneMetacarpal(self));
+		}
 		
 		/// <summary>
 		/// The four bone properties map one to one onto UltraleapBone.TYPE from METACARPAL to
@@ -89,9 +98,21 @@ namespace Dravorix.Plugins {
 		/// </summary>
 		public UltraleapBone BoneMetacarpal { get => InternalGetBoneMetacarpal(); }
 		
+		protected UltraleapBone InternalGetBoneProximal() {
+			return new UltraleapBone(Ultraleap_UltraleapFinger_getBoneProximal(self));
+		}
+		
 		public UltraleapBone BoneProximal { get => InternalGetBoneProximal(); }
 		
+		protected UltraleapBone InternalGetBoneIntermediate() {
+			return new UltraleapBone(Ultraleap_UltraleapFinger_getBoneIntermediate(self));
+		}
+		
 		public UltraleapBone BoneIntermediate { get => InternalGetBoneIntermediate(); }
+		
+		protected UltraleapBone InternalGetBoneDistal() {
+			return new UltraleapBone(Ultraleap_UltraleapFinger_getBoneDistal(self));
+		}
 		
 		public UltraleapBone BoneDistal { get => InternalGetBoneDistal(); }
 		

@@ -152,6 +152,8 @@ namespace Dravorix.Plugins
 		/// </summary>
 		public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero;}}
 
+		public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero;}}
+
 		////////////////////////////////////////////////////////////////////////////
 
 		#region Conversion
@@ -432,36 +434,72 @@ namespace Dravorix.Plugins
 		/// \~English Returns tracked arm of the hand \~:description Returns tracked arm of the hand.
 		/// </summary>
 		/// <returns></returns>
+		protected Dravorix.Plugins.UltraleapArm InternalGetArm() {
+			
+			System.IntPtr result = Ultraleap_UltraleapHand_getArm(self);
+			return new Dravorix.Plugins.UltraleapArm(result);
+		}
+
 		public Dravorix.Plugins.UltraleapArm Arm { get { return InternalGetArm(); } }
 
 		/// <summary>
 		/// \~English Thumb finger of the hand \~:description Returns thumb finger of the hand.
 		/// </summary>
 		/// <returns></returns>
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerThumb() {
+			
+			System.IntPtr result = Ultraleap_UltraleapHand_getFingerThumb(self);
+			return new Dravorix.Plugins.UltraleapFinger(result);
+		}
+
 		public Dravorix.Plugins.UltraleapFinger FingerThumb { get { return InternalGetFingerThumb(); } }
 
 		/// <summary>
 		/// \~English Index finger of the hand \~:description Returns index finger of the hand.
 		/// </summary>
 		/// <returns></returns>
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerIndex() {
+			
+			System.IntPtr result = Ultraleap_UltraleapHand_getFingerIndex(self);
+			return new Dravorix.Plugins.UltraleapFinger(result);
+		}
+
 		public Dravorix.Plugins.UltraleapFinger FingerIndex { get { return InternalGetFingerIndex(); } }
 
 		/// <summary>
 		/// \~English Middle finger of the hand \~:description Returns middle finger of the hand.
 		/// </summary>
 		/// <returns></returns>
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerMiddle() {
+			
+			System.IntPtr result = Ultraleap_UltraleapHand_getFingerMiddle(self);
+			return new Dravorix.Plugins.UltraleapFinger(result);
+		}
+
 		public Dravorix.Plugins.UltraleapFinger FingerMiddle { get { return InternalGetFingerMiddle(); } }
 
 		/// <summary>
 		/// \~English Ring finger of the hand \~:description Returns ring finger of the hand.
 		/// </summary>
 		/// <returns></returns>
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerRing() {
+			
+			System.IntPtr result = Ultraleap_UltraleapHand_getFingerRing(self);
+			return new Dravorix.Plugins.UltraleapFinger(result);
+		}
+
 		public Dravorix.Plugins.UltraleapFinger FingerRing { get { return InternalGetFingerRing(); } }
 
 		/// <summary>
 		/// \~English Pinky finger of the hand \~:description Returns pinky finger of the hand.
 		/// </summary>
 		/// <returns></returns>
+		protected Dravorix.Plugins.UltraleapFinger InternalGetFingerPinky() {
+			
+			System.IntPtr result = Ultraleap_UltraleapHand_getFingerPinky(self);
+			return new Dravorix.Plugins.UltraleapFinger(result);
+		}
+
 		public Dravorix.Plugins.UltraleapFinger FingerPinky { get { return InternalGetFingerPinky(); } }
 
 	#endregion

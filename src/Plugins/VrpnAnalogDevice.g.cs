@@ -61,6 +61,11 @@ namespace Dravorix.Plugins
 		    get { return self.Handle == IntPtr.Zero; }
 		}
 
+		public virtual bool IsValidPtr
+		{
+		    get { return self.Handle != IntPtr.Zero; }
+		}
+
 		public static bool operator==(VrpnAnalogDevice left, VrpnAnalogDevice right)
 		{
 			if (ReferenceEquals(left, null))

@@ -54,6 +54,11 @@ namespace Dravorix.Plugins
 		    get { return self.Handle == IntPtr.Zero; }
 		}
 
+		public virtual bool IsValidPtr
+		{
+		    get { return self.Handle != IntPtr.Zero; }
+		}
+
 		public static bool operator==(VrpnButtonDevice left, VrpnButtonDevice right)
 		{
 			if (ReferenceEquals(left, null))

@@ -34,6 +34,12 @@ namespace Dravorix.Plugins {
 			}
 		}
 		
+		public virtual bool IsValidPtr {
+			get {
+				return self.Handle != IntPtr.Zero;
+			}
+		}
+		
 		/// <summary>
 		/// Two wrappers compare equal when they hold the same native pointer, even if they are
 		/// different managed objects.

@@ -59,6 +59,12 @@ namespace Dravorix.Plugins.FMOD {
 			}
 		}
 
+		public virtual bool IsValidPtr {
+			get {
+				return self.Handle != IntPtr.Zero;
+			}
+		}
+
 		// Operator implementation
 
 		/// <exclude />

@@ -175,6 +175,14 @@ namespace Dravorix.Plugins.FMOD
 			}
 		}
 
+		public virtual bool IsValidPtr
+		{
+			get
+			{
+				return self.Handle != System.IntPtr.Zero;
+			}
+		}
+
 		/// <summary>
 		/// The object casts keep this from calling itself. Two nulls are equal; otherwise equality
 		/// is pointer identity through Equals.

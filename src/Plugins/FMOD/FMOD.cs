@@ -36,6 +36,18 @@ namespace Dravorix.Plugins.FMOD
 			loaded = true;
 		}
 		
+		internal static FMODCore InternalGetCore()
+		{
+			GetPlugin();
+			return new FMODCore(FMOD_FMOD_getCore(self));
+		}
+		
+		internal static FMODStudio InternalGetStudio()
+		{
+			GetPlugin();
+			return new FMODStudio(FMOD_FMOD_getStudio(self));
+		}
+		
 		public static FMODCore Core
 		{
 			get { return InternalGetCore(); }
@@ -44,6 +56,18 @@ namespace Dravorix.Plugins.FMOD
 		public static FMODStudio Studio
 		{
 			get { return InternalGetStudio(); }
+		}
+
+		/// <summary>
+		/// True when the FMOD plugin is loaded, that is when the native lookup gave a non-zero pointer.
+		/// </summary>
+		public static bool IsLoaded
+		{
+			get
+			{
+				GetPlugin();
+				return self != IntPtr.Zero;
+			}
 		}
 
 		/// <summary>

@@ -98,6 +98,14 @@ namespace Dravorix.Plugins.FMOD
 			}
 		}
 
+		public virtual bool IsValidPtr
+		{
+			get
+			{
+				return self.Handle != System.IntPtr.Zero;
+			}
+		}
+
 		/// <summary>
 		/// The casts to object avoid recursing into this operator. Two nulls compare equal, and one
 		/// null against a non-null compares unequal.

@@ -113,6 +113,11 @@ namespace Dravorix.Plugins.FMOD
 			get { return (self.Handle == IntPtr.Zero); }
 		}
 		
+		public virtual bool IsValidPtr
+		{
+			get { return (self.Handle != IntPtr.Zero); }
+		}
+		
 		public static bool operator ==(FMODStudio left, FMODStudio right)
 		{
 			// Checks for null by reference rather than with ==, which would call this operator

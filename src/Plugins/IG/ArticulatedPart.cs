@@ -84,6 +84,11 @@ public partial class ArticulatedPart
 		get { return self.Handle == IntPtr.Zero; }
 	}
 
+	public virtual bool IsValidPtr
+	{
+		get { return self.Handle != IntPtr.Zero; }
+	}
+
 	internal static new HandleRef GetSelf(ArticulatedPart obj)
 	{
 		return (obj != null) ? obj.self : empty_self;

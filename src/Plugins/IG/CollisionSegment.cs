@@ -71,6 +71,11 @@ public partial class CollisionSegment
 		get { return self.Handle == IntPtr.Zero; }
 	}
 
+	public virtual bool IsValidPtr
+	{
+		get { return self.Handle != IntPtr.Zero; }
+	}
+
 	internal static new HandleRef GetSelf(CollisionSegment obj)
 	{
 		return (obj != null) ? obj.self : empty_self;
@@ -124,6 +129,11 @@ public partial class CollisionSegment
 	public int ID
 	{
 		get { return InternalGetID(); }
+	}
+
+	protected Entity InternalGetEntity()
+	{
+		return new Entity(IG_CollisionSegment_getEntity(self));
 	}
 
 	/// <summary>

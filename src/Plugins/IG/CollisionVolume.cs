@@ -113,6 +113,11 @@ namespace Dravorix.Plugins.IG
 			get { return self.Handle == System.IntPtr.Zero; }
 		}
 		
+		public virtual bool IsValidPtr
+		{
+			get { return self.Handle != System.IntPtr.Zero; }
+		}
+		
 		public static bool operator ==(CollisionVolume left, CollisionVolume right)
 		{
 			// The casts to object avoid recursing into this operator when testing for null.
@@ -180,6 +185,12 @@ namespace Dravorix.Plugins.IG
 		public int ID
 		{
 			get { return InternalGetID(); }
+		}
+
+
+		protected Entity InternalGetEntity()
+		{
+			return new Entity(IG_CollisionVolume_getEntity(self));
 		}
 
 

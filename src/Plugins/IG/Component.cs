@@ -126,6 +126,11 @@ public partial class Component
 		get { return self.Handle == IntPtr.Zero; }
 	}
 
+	public virtual bool IsValidPtr
+	{
+		get { return self.Handle != IntPtr.Zero; }
+	}
+
 	/// <summary>
 	/// Lets static helpers pass a possibly null wrapper to native code. A null argument becomes a
 	/// zero handle.
@@ -233,6 +238,11 @@ public partial class Component
 	public Node Node
 	{
 		get { return InternalGetNode(); }
+	}
+
+	protected Property InternalGetProperty()
+	{
+		return new Property(IG_Component_getProperty(self));
 	}
 
 	public Property Property

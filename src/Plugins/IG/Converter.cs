@@ -119,6 +119,7 @@ namespace Dravorix.Plugins.IG
 		internal static HandleRef GetSelf(Converter obj) { return obj != null ? obj.self : empty_self; }
 		public virtual IntPtr GetPtr() { return self.Handle; }
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 		/// <summary>
 		/// Compares native pointers, not managed references. Two separate wrappers over the same
 		/// pointer compare equal, and null equals only null.

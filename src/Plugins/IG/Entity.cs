@@ -231,6 +231,8 @@ public partial class Entity {
 
 	public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
 
+	public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
+
 	/// <summary>
 	/// The left operand is checked with ReferenceEquals because writing left == null here would
 	/// call this same operator again and recurse without end. Two nulls are equal, and null never
@@ -247,8 +249,7 @@ public partial class Entity {
 	}
 
 	public static implicit operator bool(Entity obj) {
-		// IsValidPtr is not defined in this part of the class. A null reference converts to false
-		// before that property is ever read.
+		// A null reference converts to false before IsValidPtr is ever read.
 		return obj != null && obj.IsValidPtr;
 	}
 

@@ -45,6 +45,12 @@ namespace Dravorix.Plugins.IG {
 			}
 		}
 		
+		public virtual bool IsValidPtr {
+			get {
+				return self.Handle != IntPtr.Zero;
+			}
+		}
+		
 		/// <summary>
 		/// Equality is by native pointer, so two wrappers around the same configuration compare
 		/// equal.

@@ -44,6 +44,8 @@ namespace Dravorix.Plugins.IG
 		public virtual IntPtr GetPtr() { return self.Handle; }
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
 
+		public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
+
 		/// <summary>
 		/// Casting to object avoids recursing into this operator; two nulls are equal, null and
 		/// non-null are not.
@@ -65,8 +67,6 @@ namespace Dravorix.Plugins.IG
 
 		public static implicit operator bool(LightController obj)
 		{
-			// Tests IsValidPtr, which this partial class does not declare here, so it must come
-			// from another part.
 			return ((object)obj != null) && obj.IsValidPtr;
 		}
 

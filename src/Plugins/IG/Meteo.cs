@@ -104,6 +104,8 @@ namespace Dravorix.Plugins.IG {
 
 		public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero; } }
 
+		public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
+
 		public static bool operator == (Meteo left, Meteo right) {
 			// The cast to object avoids calling this operator again from inside itself.
 			if ((object)left == null) {
@@ -150,8 +152,16 @@ namespace Dravorix.Plugins.IG {
 			IG_Meteo_clearRegions(self);
 		}
 
+		protected Dravorix.Plugins.IG.Region InternalGetGlobalRegion() {
+			return new Dravorix.Plugins.IG.Region(IG_Meteo_getGlobalRegion(self));
+		}
+
 		public Dravorix.Plugins.IG.Region GlobalRegion {
 			get { return InternalGetGlobalRegion(); }
+		}
+
+		protected Dravorix.Plugins.IG.MeteoCameraEffects InternalGetCameraEffects() {
+			return new Dravorix.Plugins.IG.MeteoCameraEffects(IG_Meteo_getCameraEffects(self));
 		}
 
 		public Dravorix.Plugins.IG.MeteoCameraEffects CameraEffects {

@@ -63,6 +63,8 @@ namespace Dravorix.Plugins.IG {
 		/// </summary>
 		public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero; } }
 
+		public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
+
 		public static bool operator == (MeteoCameraEffects left, MeteoCameraEffects right) {
 			// The cast to object compares references without re-entering this operator, which
 			// would otherwise recurse forever.

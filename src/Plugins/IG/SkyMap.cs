@@ -124,6 +124,7 @@ namespace Dravorix.Plugins.IG
 		/// whether the native object still exists.
 		/// </summary>
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
+		public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
 		/// <summary>
 		/// Compares native pointers, not managed references. Two separate wrappers over the same
 		/// pointer compare equal, and null equals only null.

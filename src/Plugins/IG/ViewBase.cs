@@ -158,6 +158,8 @@ namespace Dravorix.Plugins.IG
 		public virtual System.IntPtr GetPtr() { return self.Handle; }
 		public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero; } }
 		
+		public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
+		
 		/// <summary>
 		/// Both sides are cast to object so that comparing with null cannot call this operator
 		/// again and recurse.

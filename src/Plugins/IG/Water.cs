@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Dravorix.Helpers;
 
 namespace Dravorix.Plugins.IG
 {
@@ -267,6 +266,11 @@ namespace Dravorix.Plugins.IG
 			// This is true when the wrapper holds a zero handle, for example one built from
 			// IntPtr.Zero.
 			get { return self.Handle == System.IntPtr.Zero; }
+		}
+
+		public virtual bool IsValidPtr
+		{
+			get { return self.Handle != System.IntPtr.Zero; }
 		}
 
 		public static bool operator ==(Water left, Water right)

@@ -218,6 +218,11 @@ namespace Dravorix.Plugins.IG
 			get { return self.Handle == IntPtr.Zero; } 
 		}
 
+		public virtual bool IsValidPtr
+		{
+			get { return self.Handle != IntPtr.Zero; } 
+		}
+
 		/// <summary>
 		/// The casts to object make these null tests use reference comparison. Otherwise they would
 		/// call this operator again and recurse without end.

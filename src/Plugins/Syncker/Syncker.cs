@@ -33,6 +33,7 @@ namespace Dravorix.Plugins.Syncker
 		/// null self to native code.
 		/// </summary>
 		public virtual bool IsNullPtr { get { return (self.Handle == IntPtr.Zero); } }
+		public virtual bool IsValidPtr { get { return (self.Handle != IntPtr.Zero); } }
 		/// <summary>
 		/// Two null references compare equal; otherwise equality is decided by the native handle,
 		/// so two wrappers around the same pointer are equal.

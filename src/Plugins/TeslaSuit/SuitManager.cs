@@ -84,6 +84,8 @@ public partial class SuitManager {
 		public virtual IntPtr GetPtr() { return self.Handle; }
 		public virtual bool IsNullPtr { get { return self.Handle == IntPtr.Zero; } }
 
+		public virtual bool IsValidPtr { get { return self.Handle != IntPtr.Zero; } }
+
 		public static bool operator ==(SuitManager left, SuitManager right) {
 			// The null check comes first because calling Equals on a null left side would throw.
 			if (ReferenceEquals(left, null)) {

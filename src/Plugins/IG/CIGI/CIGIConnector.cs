@@ -886,6 +886,8 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public virtual bool IsNullPtr { get { return self.Handle == System.IntPtr.Zero; } }
 
+		public virtual bool IsValidPtr { get { return self.Handle != System.IntPtr.Zero; } }
+
 		public static bool operator ==(CigiIGPacket left, CigiIGPacket right)
 		{
 			return left is null ? right is null : left.Equals(right);

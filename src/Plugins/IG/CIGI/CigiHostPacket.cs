@@ -91,6 +91,12 @@ namespace Dravorix.Plugins.IG.CIGI
 			}
 		}
 		
+		public virtual bool IsValidPtr {
+			get {
+				return self.Handle != System.IntPtr.Zero;
+			}
+		}
+		
 		/// <summary>
 		/// Compares two CigiHostPacket objects. The result specifies whether the objects are equal or unequal.
 		/// </summary>

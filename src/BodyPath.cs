@@ -25,6 +25,12 @@ namespace Dravorix {
 		}
 		
 		bool disposed;
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			BodyPath_dtor(self);
+		}
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -9,8 +9,7 @@ namespace Dravorix
 	public class WidgetVBox : Widget
 	{
 		/// <summary>
-		/// This flag is never read in the shown code. Lifetime is driven by DeleteLater,
-		/// DeleteForce and the base class.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -144,6 +143,12 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.I1)]
 		internal static extern bool WidgetVBox_isBorder(HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetVBox_dtor(self);
+		}
 
 		#endregion
 		
@@ -533,7 +538,7 @@ namespace Dravorix
 	public class WidgetHBox : WidgetVBox
 	{
 		/// <summary>
-		/// This field shadows the base class's private flag of the same name and is never read.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -583,6 +588,12 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WidgetHBox_create_1(int x, int y);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetHBox_dtor(self);
+		}
 
 		#endregion
 		
@@ -675,7 +686,7 @@ namespace Dravorix
 	public class WidgetVPaned : Widget
 	{
 		/// <summary>
-		/// This field is never read in the shown code.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -755,6 +766,12 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int WidgetVPaned_getSecondSize(HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetVPaned_dtor(self);
+		}
 
 		#endregion
 		
@@ -990,7 +1007,7 @@ namespace Dravorix
 	public class WidgetHPaned : WidgetVPaned
 	{
 		/// <summary>
-		/// This field shadows the base class's private flag and is never read.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -1040,6 +1057,12 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WidgetHPaned_create_1();
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			WidgetHPaned_dtor(self);
+		}
 
 		#endregion
 		

@@ -306,6 +306,12 @@ namespace Dravorix {
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void ParticleModifierScalar_dtor(System.Runtime.InteropServices.HandleRef self);
 
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			ParticleModifierScalar_dtor(self);
+		}
+
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr ParticleModifierScalar_getPtr(System.Runtime.InteropServices.HandleRef self);
 		/// <summary>

@@ -16,8 +16,7 @@ namespace Dravorix {
 		}
 
 		/// <summary>
-		/// Shadows the base class disposal flag with a separate private field that this class never
-		/// uses.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		new private bool disposed;
 
@@ -62,6 +61,12 @@ namespace Dravorix {
 		unsafe internal static extern void InputEventJoyButton_setButton(HandleRef self, int button);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern int InputEventJoyButton_getButton(HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			InputEventJoyButton_dtor(self);
+		}
 
 		// constructors
 		internal InputEventJoyButton(IntPtr ptr) : base(ptr) {

@@ -10,7 +10,7 @@ namespace Dravorix
 	public class JointPath : Joint
 	{
 		/// <summary>
-		/// Never read or written in this class.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -21,8 +21,7 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr JointPath_ctor(IntPtr self);
 		/// <summary>
-		/// Declared here but never called in this class, so native lifetime is driven through the
-		/// delete calls below.
+		/// Called by DeleteNativeObject, once.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void JointPath_dtor(HandleRef self);
@@ -97,6 +96,13 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float JointPath_getCurrentLinearVelocity(HandleRef self);
+
+		protected override void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			JointPath_dtor(self);
+		}
 
 		/// <summary>
 		/// Only this constructor reaches the base; the public ones chain through it with a freshly

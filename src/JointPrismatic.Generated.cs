@@ -10,7 +10,7 @@ namespace Dravorix
 	public class JointPrismatic : Joint
 	{
 		/// <summary>
-		/// Never read or written in this class.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -21,7 +21,7 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr JointPrismatic_ctor(IntPtr self);
 		/// <summary>
-		/// Not called in this class; native lifetime goes through DeleteLater and DeleteForce.
+		/// Called by DeleteNativeObject, once.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void JointPrismatic_dtor(HandleRef self);
@@ -113,6 +113,13 @@ namespace Dravorix
 		internal static extern float JointPrismatic_getCurrentLinearDistance(HandleRef self);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float JointPrismatic_getCurrentLinearVelocity(HandleRef self);
+
+		protected override void DeleteNativeObject()
+		{
+			if (disposed) return;
+			disposed = true;
+			JointPrismatic_dtor(self);
+		}
 
 		/// <summary>
 		/// Only this constructor reaches the base; public constructors chain here with a new native

@@ -3,8 +3,7 @@ namespace Dravorix
 	public class JointSuspension : Joint
 	{
 		/// <summary>
-		/// Declared but never read or written in the members shown here, so it does not gate any
-		/// call below.
+		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
 		/// </summary>
 		private bool disposed;
 		
@@ -144,6 +143,12 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern float JointSuspension_getCurrentLinearDistance(System.Runtime.InteropServices.HandleRef self);
+
+		protected override void DeleteNativeObject() {
+			if (disposed) return;
+			disposed = true;
+			JointSuspension_dtor(self);
+		}
 		
 		/// <summary>
 		/// Adopts a native handle that already exists. Every public constructor funnels through

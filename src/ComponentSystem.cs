@@ -149,7 +149,8 @@ namespace Dravorix
 
 		/// <summary>
 		/// Calls the component's methods of one kind and order; a disabled component only those
-		/// invoked disabled. A method that throws is logged and the others go on.
+		/// invoked disabled, but Shutdown pairs with Init and runs for every initialized component.
+		/// A method that throws is logged and the others go on.
 		/// </summary>
 		private static void Call(Kind kind, Component component, int order)
 		{
@@ -157,7 +158,7 @@ namespace Dravorix
 			for (int i = 0; i < handles.Count; i++)
 			{
 				ComponentClassData.MethodData method = GetMethod(kind, handles[i]);
-				if (method.order != order || !(component.enabled || method.invoke_disabled))
+				if (method.order != order || !(component.enabled || method.invoke_disabled || kind == shutdown))
 					continue;
 				try
 				{

@@ -141,55 +141,55 @@ namespace Dravorix
 		/// Writes the specified object as a message to the log file.
 		/// </summary>
 		/// <param name="obj">Object to output to the log.</param>
-		public static void Message(object obj) => Message(obj.ToString());
+		public static void Message(object obj) => Log_message_0(obj.ToString());
 		/// <summary>
 		/// Writes the specified object as a message to the log file.
 		/// </summary>
 		/// <param name="obj">Object to output to the log.</param>
-		public static void Message(vec4 color, object obj) => Message(color, obj.ToString());
+		public static void Message(vec4 color, object obj) => Log_message_1(ref color, obj.ToString());
 		/// <summary>
 		/// Writes the specified object as a warning to the log file.
 		/// </summary>
 		/// <param name="obj">Object to output to the log.</param>
-		public static void Warning(object obj) => Warning(obj.ToString());
+		public static void Warning(object obj) => Log_warning(obj.ToString());
 		/// <summary>
 		/// Writes the specified object as an error to the log file.
 		/// </summary>
 		/// <param name="obj">Object to output to the log.</param>
-		public static void Error(object obj) => Error(obj.ToString());
+		public static void Error(object obj) => Log_error(obj.ToString());
 
 		/// <summary>
 		/// Writes the specified object as a message to the log file,
 		/// adding a new line symbol to the end of the message.
 		/// </summary>
 		/// <param name="obj">Object to output to the log.</param>
-		public static void MessageLine(object obj) => Message(obj.ToString() + '\n');
+		public static void MessageLine(object obj) => Log_message_0(obj.ToString() + '\n');
 		/// <summary>
 		/// Writes the specified object as a message to the log file,
 		/// adding a new line symbol to the end of the message.
 		/// </summary>
 		/// <param name="obj">Object to output to the log.</param>
-		public static void MessageLine(vec4 color, object obj) => Message(color, obj.ToString() + '\n');
+		public static void MessageLine(vec4 color, object obj) => Log_message_1(ref color, obj.ToString() + '\n');
 		/// <summary>
 		/// Writes the specified object as a warning to the log file,
 		/// adding a new line symbol to the end of the message.
 		/// </summary>
 		/// <param name="obj">Object to output to the log.</param>
-		public static void WarningLine(object obj) => Warning(obj.ToString() + '\n');
+		public static void WarningLine(object obj) => Log_warning(obj.ToString() + '\n');
 		/// <summary>
 		/// Writes the specified object as a error to the log file,
 		/// adding a new line symbol to the end of the message.
 		/// </summary>
 		/// <param name="obj">Object to output to the log.</param>
-		public static void ErrorLine(object obj) => Error(obj.ToString() + '\n');
+		public static void ErrorLine(object obj) => Log_error(obj.ToString() + '\n');
 
 		/// <summary>
 		/// Carriage returns (char 13) become spaces so a CRLF message from .NET does not yield
-		/// stray control characters. A trailing newline ends the entry. The text goes through
-		/// Error(object) and is not used as a format string, so braces in the message are logged as
+		/// stray control characters. A trailing newline ends the entry. The text goes straight to
+		/// Log_error and is not used as a format string, so braces in the message are logged as
 		/// they are.
 		/// </summary>
-		internal static void Exception(string exception_message) => Error(exception_message.Replace(System.Convert.ToChar(13),' ')+'\n');
+		internal static void Exception(string exception_message) => Log_error(exception_message.Replace(System.Convert.ToChar(13),' ')+'\n');
 
 		/// <summary>
 		/// Logging callbacks indexes.

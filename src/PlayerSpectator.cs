@@ -4,11 +4,6 @@ using System.Runtime.CompilerServices;
 namespace Dravorix
 {
 	#region PlayerSpectator
-	/// <summary>
-	/// Sequential layout is declared on the class, but only the handle inherited from Player is
-	/// passed to native calls.
-	/// </summary>
-	[StructLayout(LayoutKind.Sequential)]
 	public unsafe class PlayerSpectator : Player {
 		private bool disposed;
 		#region Internal

@@ -267,8 +267,9 @@ static struct node *node_create(int type)
 EXPORT struct node *NodeDummy_create(void) { return node_create(NODE_DUMMY); }
 EXPORT struct node *NodeLayer_create(const char *path) { return node_create(NODE_LAYER); }
 
-/* Releases a handle: the table keeps the node. */
-EXPORT void Node_dtor(struct node *self) { }
+/* The finalizers of the node wrappers release their handle: the table keeps the node. */
+EXPORT void NodeDummy_dtor(struct node *self) { }
+EXPORT void NodeLayer_dtor(struct node *self) { }
 
 EXPORT void *Node_getPtr(struct node *self) { return self; }
 EXPORT int Node_getType(struct node *self) { return self->type; }

@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace Dravorix.Tests
@@ -20,6 +21,9 @@ namespace Dravorix.Tests
 				Assert.IsType<NodeDummy>(layer.Parent);
 				Assert.Null(root.Parent);
 			});
+			// the wrappers are gone: their finalizers release the native handles
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
 		}
 
 		[Fact]

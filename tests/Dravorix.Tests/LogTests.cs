@@ -29,10 +29,11 @@ namespace Dravorix.Tests
 			Log.Warning("warning {0:0.0}", 2.5);
 			Log.ErrorLine("error");
 			Log.Fatal("fatal");
+			Log.MessageLine((object)"{not a format}");
 			bool removed = ids.All(c => Log.removeCallback(c.index, c.id));
 			Log.Message("after removal");
 
-			Assert.Equal(new[] { "MESSAGE: frame 1\n", "MESSAGE: red ü", "WARNING: warning 2.5", "ERROR: error\n", "FATAL: fatal" }, got);
+			Assert.Equal(new[] { "MESSAGE: frame 1\n", "MESSAGE: red ü", "WARNING: warning 2.5", "ERROR: error\n", "FATAL: fatal", "MESSAGE: {not a format}\n" }, got);
 			Assert.True(removed);
 			Assert.Equal(IntPtr.Zero, Log.addCallback(Log.CALLBACK_INDEX.MESSAGE, null));
 		}

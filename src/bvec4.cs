@@ -964,22 +964,22 @@ namespace Dravorix
 
 		public static bool operator >(in bvec4 v0, in bvec4 v1)
 		{
-			return MathLib.Less((ivec4)v0, (ivec4)v1);
+			return MathLib.More((ivec4)v0, (ivec4)v1);
 		}
 
 		public static bool operator <(in bvec4 v0, in bvec4 v1)
 		{
-			return MathLib.More((ivec4)v0, (ivec4)v1);
+			return MathLib.Less((ivec4)v0, (ivec4)v1);
 		}
 
 		public static bool operator >=(in bvec4 v0, in bvec4 v1)
 		{
-			return MathLib.LessOrEqual((ivec4)v0, (ivec4)v1);
+			return MathLib.MoreOrEqual((ivec4)v0, (ivec4)v1);
 		}
 
 		public static bool operator <=(in bvec4 v0, in bvec4 v1)
 		{
-			return MathLib.MoreOrEqual((ivec4)v0, (ivec4)v1);
+			return MathLib.LessOrEqual((ivec4)v0, (ivec4)v1);
 		}
 
 		public static bool operator true(in bvec4 v)

@@ -19,12 +19,6 @@ namespace Dravorix
 			y = vy;
 		}
 
-		public dvec2(in double v)
-		{
-			x = v;
-			y = v;
-		}
-
 		public void Mul(in double v)
 		{
 			x *= v;

@@ -1084,22 +1084,22 @@ namespace Dravorix
 
 		public static bool operator >(in ivec2 v0, in ivec2 v1)
 		{
-			return MathLib.Less(v0, v1);
+			return MathLib.More(v0, v1);
 		}
 
 		public static bool operator <(in ivec2 v0, in ivec2 v1)
 		{
-			return MathLib.More(v0, v1);
+			return MathLib.Less(v0, v1);
 		}
 
 		public static bool operator >=(in ivec2 v0, in ivec2 v1)
 		{
-			return MathLib.LessOrEqual(v0, v1);
+			return MathLib.MoreOrEqual(v0, v1);
 		}
 
 		public static bool operator <=(in ivec2 v0, in ivec2 v1)
 		{
-			return MathLib.MoreOrEqual(v0, v1);
+			return MathLib.LessOrEqual(v0, v1);
 		}
 
 		/// <summary>

@@ -581,10 +581,10 @@ namespace Dravorix
 		/// </summary>
 		public static bool operator==(in quat v0, in quat v1) { return MathLib.Equals(v0, v1, 1e-06f); }
 		public static bool operator!=(in quat v0, in quat v1) { return !MathLib.Equals(v0, v1, 1e-06f); }
-		public static bool operator>(in quat v0, in quat v1) { return MathLib.Less(v0, v1); }
-		public static bool operator<(in quat v0, in quat v1) { return MathLib.More(v0, v1); }
-		public static bool operator>=(in quat v0, in quat v1) { return MathLib.LessOrEqual(v0, v1); }
-		public static bool operator<=(in quat v0, in quat v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator>(in quat v0, in quat v1) { return MathLib.More(v0, v1); }
+		public static bool operator<(in quat v0, in quat v1) { return MathLib.Less(v0, v1); }
+		public static bool operator>=(in quat v0, in quat v1) { return MathLib.MoreOrEqual(v0, v1); }
+		public static bool operator<=(in quat v0, in quat v1) { return MathLib.LessOrEqual(v0, v1); }
 
 		public static bool operator true(in quat v) { return !MathLib.IsNull(v) || !MathLib.IsNaN(v); }
 		public static bool operator false(in quat v) { return MathLib.IsNull(v) && MathLib.IsNaN(v); }

@@ -19,11 +19,6 @@ namespace Dravorix
 		[UnscopedRef] public ref float y => ref vec.Y;
 
 		public static readonly vec2 ZERO = new vec2(0.0f);
-		public static readonly vec2 ONE = new vec2(1.0f);
-
-		public readonly float Length => MathLib.Length(this);
-		public readonly float Length2 => MathLib.Length2(this);
-		public readonly float ILength => MathLib.ILength(this);
 
 		public vec2(in float vx, in float vy)
 		{

@@ -25,6 +25,7 @@ namespace Dravorix.Tests
 			Near(-3, 6, -3, MathLib.Cross(new dvec3(1, 2, 3), new dvec3(4, 5, 6)));
 			Near(4, 2, 3, MathLib.Max(new vec3(1, 2, 3), new vec3(4, 0, -1)) - new vec3(0, 0, 0));
 			Assert.Equal(25, MathLib.Length2(new ivec2(3, 4)));
+			Assert.True(new ivec2(2, 3) > new ivec2(1, 2) && new ivec2(1, 2) <= new ivec2(1, 3) && !(new ivec2(1, 2) > new ivec2(2, 3)));
 			vec4 v = new vec4(new vec3(1, 2, 3), 4);
 			Near(1, 2, 3, v.xyz);
 			Assert.Equal(new dvec4(1, 2, 3, 4).w, ((dvec4)v).w);

@@ -22,7 +22,7 @@ namespace Dravorix
 
 		public static readonly vec4 ZERO = new vec4(0.0f);
 
-		public vec3 xyz { readonly get { return new vec3(x, y, z); } set { x = value.x; y = value.y; z = value.z; } }
+		public vec3 xyz { readonly get { return new vec3(vec.X, vec.Y, vec.Z); } set { x = value.x; y = value.y; z = value.z; } }
 
 		public vec4(in float vx, in float vy, in float vz, in float vw)
 		{

@@ -212,15 +212,16 @@ namespace Dravorix
 		/// </summary>
 		public virtual void DeleteForce() { TerrainDetail_deleteForcePtr(self); }
 
-		/// <summary>
-		/// The finalizer is the only place shown that releases the native object; it runs on the
-		/// finalizer thread, so native release must tolerate being called off the main thread and
-		/// after the wrapper is unreachable.
-		/// </summary>
 		public void Dispose() {
 			DeleteNativeObject();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// The finalizer releases the native object of a wrapper that was never disposed; it runs on
+		/// the finalizer thread, so native release must tolerate being called off the main thread and
+		/// after the wrapper is unreachable.
+		/// </summary>
 		~TerrainDetail() { DeleteNativeObject(); }
 
 		protected virtual void DeleteNativeObject() {

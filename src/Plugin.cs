@@ -10,11 +10,6 @@ namespace Dravorix
 	{
 		internal HandleRef self;
 
-		internal Plugin(IntPtr ptr)
-		{
-			self = new HandleRef(this, ptr);
-		}
-
 		internal static HandleRef GetSelf(Plugin obj)
 		{
 			return (obj != null) ? obj.self : new HandleRef(null, IntPtr.Zero);

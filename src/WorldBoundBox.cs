@@ -17,12 +17,6 @@ namespace Dravorix
 
 		public bool Valid => minimum.x <= maximum.x;
 
-		public WorldBoundBox(in WorldBoundBox bb)
-		{
-			minimum = bb.minimum;
-			maximum = bb.maximum;
-		}
-
 		public WorldBoundBox(in BoundBox bb)
 		{
 			minimum = bb.minimum;

@@ -31,7 +31,6 @@ namespace Dravorix
 		}
 
 		public static implicit operator vec2(in Vector2 v) { vec2 r; r.vec = v; return r; }
-		public static implicit operator Vector2(in vec2 v) { return v.vec; }
 
 		public static vec2 operator -(in vec2 v0, in vec2 v1) { return new vec2(v0.x - v1.x, v0.y - v1.y); }
 

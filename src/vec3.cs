@@ -49,7 +49,6 @@ namespace Dravorix
 		}
 
 		public static implicit operator vec3(in Vector3 v) { vec3 r; r.vec = v; return r; }
-		public static implicit operator Vector3(in vec3 v) { return v.vec; }
 
 		public static explicit operator vec3(in float v) { return new vec3(v); }
 

@@ -48,7 +48,6 @@ namespace Dravorix
 		}
 
 		public static implicit operator vec4(in Vector4 v) { vec4 r; r.vec = v; return r; }
-		public static implicit operator Vector4(in vec4 v) { return v.vec; }
 
 		public static implicit operator vec4(in float v) { return new vec4(v); }
 

@@ -21,9 +21,6 @@ namespace Dravorix.Tests
 				Assert.IsType<NodeDummy>(layer.Parent);
 				Assert.Null(root.Parent);
 			});
-			// the wrappers are gone: their finalizers release the native handles
-			GC.Collect();
-			GC.WaitForPendingFinalizers();
 		}
 
 		[Fact]

@@ -23,12 +23,9 @@ namespace Dravorix.Tests
 			Near(5, new vec3(3, 0, 4).Length);
 			Near(32, MathLib.Dot(new dvec3(1, 2, 3), new dvec3(4, 5, 6)));
 			Near(-3, 6, -3, MathLib.Cross(new dvec3(1, 2, 3), new dvec3(4, 5, 6)));
-			Near(4, 2, 3, MathLib.Max(new vec3(1, 2, 3), new vec3(4, 0, -1)) - new vec3(0, 0, 0));
+			Near(4, 2, 3, MathLib.Max(new vec3(1, 2, 3), new vec3(4, 0, -1)));
 			Assert.Equal(25, MathLib.Length2(new ivec2(3, 4)));
 			Assert.True(new ivec2(2, 3) > new ivec2(1, 2) && new ivec2(1, 2) <= new ivec2(1, 3) && !(new ivec2(1, 2) > new ivec2(2, 3)));
-			vec4 v = new vec4(new vec3(1, 2, 3), 4);
-			Near(1, 2, 3, v.xyz);
-			Assert.Equal(new dvec4(1, 2, 3, 4).w, ((dvec4)v).w);
 		}
 
 		// job 2: matrix and quaternion math

@@ -155,13 +155,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 		internal static extern void Blob_set(HandleRef self, uint offset, byte val);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			Blob_dtor(self);
-		}
-
 		#endregion
 		
 		/// <summary>

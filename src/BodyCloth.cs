@@ -65,13 +65,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern int BodyCloth_getParticleIndex(System.Runtime.InteropServices.HandleRef self, int num);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			BodyCloth_dtor(self);
-		}
-
 		/// <summary>
 		/// Chains to BodyParticles(IntPtr), so the base wrapper stores the same pointer the cloth
 		/// create call returned.

@@ -44,14 +44,6 @@ public class BodyDummy : Body
 	internal static extern bool BodyDummy_isDeletedPtr(HandleRef self);
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	internal static extern void BodyDummy_deleteForcePtr(HandleRef self);
-
-	protected override void DeleteNativeObject()
-	{
-		if (disposed) return;
-		disposed = true;
-		BodyDummy_dtor(self);
-	}
-
 	/// @endcond
 	
 	/// <summary>

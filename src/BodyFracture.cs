@@ -269,12 +269,6 @@ namespace Dravorix
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64",  CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int BodyFracture_createSlicePieces(HandleRef self, in dvec3 point, in vec3 normal);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			BodyFracture_dtor(self);
-		}
 		#endregion
 
 		/// <summary>

@@ -193,13 +193,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void BodyParticles_getParticleVelocity(System.Runtime.InteropServices.HandleRef self, int num, out vec3 ret);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			BodyParticles_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps a native pointer created elsewhere. Derived classes reach the base through this
 		/// constructor after their own native create call.

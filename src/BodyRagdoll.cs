@@ -30,12 +30,6 @@ namespace Dravorix {
 		}
 		
 		bool disposed;
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			BodyRagdoll_dtor(self);
-		}
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]

@@ -150,12 +150,6 @@ namespace Dravorix
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int BodyRigid_createShapes(HandleRef self, int depth, float error, float threshold);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			BodyRigid_dtor(self);
-		}
 		#endregion
 		/// <summary>
 		/// Wraps a native pointer that already exists. The public constructors route through here

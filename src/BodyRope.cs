@@ -44,13 +44,6 @@ namespace Dravorix {
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr BodyRope_create_1(HandleRef obj);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			BodyRope_dtor(self);
-		}
 		
 #endregion
 		

@@ -15,7 +15,7 @@ namespace Dravorix
 	public class BodyWater : Body
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Never read or written in this class, so disposal behaviour comes entirely from Body.
 		/// </summary>
 		private bool disposed;
 
@@ -123,13 +123,6 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float BodyWater_getLiquidity(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			BodyWater_dtor(self);
-		}
 		#endregion
 
 		#region Constructors

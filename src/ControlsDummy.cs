@@ -33,12 +33,6 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern global::System.IntPtr ControlsDummy_create();
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ControlsDummy_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps a native pointer that already exists; the base class stores it, and this

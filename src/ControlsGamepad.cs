@@ -106,13 +106,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static extern bool ControlsGamepad_isStateEvent(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ControlsGamepad_dtor(self);
-		}
 #endregion
 		
 		/// <summary>

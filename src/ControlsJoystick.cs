@@ -106,12 +106,6 @@ namespace Dravorix
 		internal static extern void ControlsJoystick_getStateEvent(global::System.Runtime.InteropServices.HandleRef self, global::System.Int32 state);
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern global::System.Int32 ControlsJoystick_isStateEvent(global::System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ControlsJoystick_dtor(self);
-		}
 		
 		/// <summary>
 		/// Adopts an existing native pointer; nothing is created here.

@@ -121,13 +121,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper" + (Dravorix.Config.Precision == "double" ? "_double" : "") + "_" + Dravorix.Platform.CWrapper, CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Decal_inside(HandleRef self, in vec3 p);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			Decal_dtor(self);
-		}
-
 		/// <summary>
 		/// There is no self field here. The pointer and its HandleRef are stored by the Node base
 		/// constructor.

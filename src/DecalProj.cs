@@ -11,7 +11,7 @@ namespace Dravorix {
 
 		#region Constructors
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// The disposed field is never read or written in this class.
 		/// </summary>
 		private bool disposed;
 
@@ -49,12 +49,6 @@ namespace Dravorix {
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr DecalProj_create();
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			DecalProj_dtor(self);
-		}
 		#endregion
 
 		#region Internal methods

@@ -22,13 +22,6 @@ namespace Dravorix
 
 		private bool disposed = false;
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			NodeLayer_dtor(self);
-		}
-
 		public override IntPtr GetPtr()
 		{
 			return NodeLayer_getPtr(self);

@@ -11,7 +11,7 @@ namespace Dravorix
 		internal static extern void ParticleModifierVector_dtor(System.Runtime.InteropServices.HandleRef self);
 		
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This field is declared but never read or written in this file.
 		/// </summary>
 		private bool disposed;
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -107,13 +107,6 @@ namespace Dravorix
 		internal static extern void ParticleModifierVector_getMaxValue(System.Runtime.InteropServices.HandleRef self, out vec3 _ret);
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void ParticleModifierVector_getMinValue(System.Runtime.InteropServices.HandleRef self, out vec3 _ret);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ParticleModifierVector_dtor(self);
-		}
-
 		/// <summary>
 		/// Default constructor.
 		/// </summary>

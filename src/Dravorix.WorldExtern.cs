@@ -23,13 +23,6 @@ namespace Dravorix
 
 		private bool disposed = false;
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WorldExtern_dtor(self);
-		}
-
 		public override IntPtr GetPtr()
 		{
 			return WorldExtern_getPtr(self);

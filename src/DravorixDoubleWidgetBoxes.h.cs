@@ -9,7 +9,8 @@ namespace Dravorix
 	public class WidgetVBox : Widget
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This flag is never read in the shown code. Lifetime is driven by DeleteLater,
+		/// DeleteForce and the base class.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -143,12 +144,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.I1)]
 		internal static extern bool WidgetVBox_isBorder(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetVBox_dtor(self);
-		}
 
 		#endregion
 		
@@ -538,7 +533,7 @@ namespace Dravorix
 	public class WidgetHBox : WidgetVBox
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This field shadows the base class's private flag of the same name and is never read.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -588,12 +583,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WidgetHBox_create_1(int x, int y);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetHBox_dtor(self);
-		}
 
 		#endregion
 		
@@ -686,7 +675,7 @@ namespace Dravorix
 	public class WidgetVPaned : Widget
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This field is never read in the shown code.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -766,12 +755,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int WidgetVPaned_getSecondSize(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetVPaned_dtor(self);
-		}
 
 		#endregion
 		
@@ -1007,7 +990,7 @@ namespace Dravorix
 	public class WidgetHPaned : WidgetVPaned
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This field shadows the base class's private flag and is never read.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -1057,12 +1040,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WidgetHPaned_create_1();
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetHPaned_dtor(self);
-		}
 
 		#endregion
 		

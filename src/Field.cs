@@ -64,12 +64,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Field_getViewportMask(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			Field_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer; this class has no public constructor.

@@ -62,13 +62,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void FieldAnimation_getWind(HandleRef self, out vec3 ret);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			FieldAnimation_dtor(self);
-		}
-
 		// constructors
 		
 		internal FieldAnimation(IntPtr ptr)

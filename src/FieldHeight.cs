@@ -71,13 +71,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr FieldHeight_getTexture(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			FieldHeight_dtor(self);
-		}
-
 		// constructors
 		
 		internal FieldHeight(IntPtr ptr)

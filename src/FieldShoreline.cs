@@ -71,12 +71,6 @@ namespace Dravorix {
 
 		private bool disposed;
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			FieldShoreline_dtor(self);
-		}
-
 		internal FieldShoreline(IntPtr ptr) : base (ptr) { }
 
 		public override IntPtr GetPtr() { 

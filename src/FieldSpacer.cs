@@ -24,13 +24,6 @@ namespace Dravorix
 		#region Destructors
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void FieldSpacer_dtor(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			FieldSpacer_dtor(self);
-		}
 		#endregion
 		#region Getters
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]

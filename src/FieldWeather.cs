@@ -102,12 +102,6 @@ namespace Dravorix {
 
 		private bool disposed;
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			FieldWeather_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps an existing native pointer without creating a new object; the base class stores it
 		/// in self.

@@ -97,13 +97,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 		internal static extern int File_flush(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			File_dtor(self);
-		}
-
 		#endregion
 		
 		/// <summary>

@@ -140,12 +140,6 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void GeodeticPivot_mapEllipsoidToFlat_3(HandleRef self, in mat4 ellipsoid_transform, out mat4 ret);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			GeodeticPivot_dtor(self);
-		}
 		#endregion
 
 		#region Mandatory Constructors

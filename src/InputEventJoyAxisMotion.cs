@@ -8,7 +8,8 @@ namespace Dravorix {
 	public class InputEventJoyAxisMotion : InputEvent {
 
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Private shadow of the base class flag; it is separate from the base field and is never
+		/// read here.
 		/// </summary>
 		new private bool disposed;
 
@@ -57,12 +58,6 @@ namespace Dravorix {
 		unsafe internal static extern void InputEventJoyAxisMotion_setValue(HandleRef self, float val);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern float InputEventJoyAxisMotion_getValue(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			InputEventJoyAxisMotion_dtor(self);
-		}
 
 		// constructors
 		internal InputEventJoyAxisMotion(IntPtr ptr) : base(ptr) {

@@ -16,7 +16,8 @@ namespace Dravorix {
 		}
 
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Shadows the base class disposal flag with a separate private field that this class never
+		/// uses.
 		/// </summary>
 		new private bool disposed;
 
@@ -61,12 +62,6 @@ namespace Dravorix {
 		unsafe internal static extern void InputEventJoyButton_setButton(HandleRef self, int button);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern int InputEventJoyButton_getButton(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			InputEventJoyButton_dtor(self);
-		}
 
 		// constructors
 		internal InputEventJoyButton(IntPtr ptr) : base(ptr) {

@@ -17,7 +17,8 @@ namespace Dravorix {
 		}
 
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Hides the base class flag with its own private copy; nothing in this class reads or sets
+		/// it.
 		/// </summary>
 		new private bool disposed;
 
@@ -67,12 +68,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		unsafe internal static extern string InputEventJoyDevice_getModelGUID(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			InputEventJoyDevice_dtor(self);
-		}
 
 		// constructors
 		internal InputEventJoyDevice(IntPtr ptr) : base(ptr) {

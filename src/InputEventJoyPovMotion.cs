@@ -85,13 +85,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventJoyPovMotion_getValue(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			InputEventJoyPovMotion_dtor(self);
-		}
-
 		/// <summary>
 		/// All public constructors funnel their native create result through here, so the base
 		/// class takes the pointer in one place.

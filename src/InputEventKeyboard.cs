@@ -91,13 +91,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", EntryPoint = "InputEventKeyboard_getKey", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern Input.KEY InputEventKeyboard_getKey(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			InputEventKeyboard_dtor(self);
-		}
 		
 		/// <summary>
 		/// Values are passed across the native boundary as-is, so they must keep these numbers.

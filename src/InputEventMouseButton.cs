@@ -67,12 +67,6 @@ namespace Dravorix {
 		internal extern static void InputEventMouseButton_setButton(HandleRef self, Input.MOUSE_BUTTON button);
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static Input.MOUSE_BUTTON InputEventMouseButton_getButton(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			InputEventMouseButton_dtor(self);
-		}
 		#endregion
 		
 

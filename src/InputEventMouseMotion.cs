@@ -51,12 +51,6 @@ namespace Dravorix {
 		/// </summary>
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void InputEventMouseMotion_getDelta(HandleRef self, out ivec2 ret);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			InputEventMouseMotion_dtor(self);
-		}
 		#endregion
 		
 

@@ -58,12 +58,6 @@ namespace Dravorix {
 		internal extern static void InputEventMouseWheel_setWheelHorizontal(HandleRef self, int horizontal);
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static int InputEventMouseWheel_getWheelHorizontal(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			InputEventMouseWheel_dtor(self);
-		}
 		#endregion
 		
 

@@ -114,13 +114,6 @@ namespace Dravorix {
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventPadAxisMotion_isOwner(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			InputEventPadAxisMotion_dtor(self);
-		}
-
 		/// <exclude/>
 		public InputEventPadAxisMotion() : this(InputEventPadAxisMotion_create()) { }
 

@@ -81,13 +81,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern InputGamePad.BUTTON InputEventPadButton_getButton(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			InputEventPadButton_dtor(self);
-		}
-
 		internal InputEventPadButton(IntPtr ptr) : base(ptr) { }
 
 		// get native pointer

@@ -92,13 +92,6 @@ namespace Dravorix {
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string InputEventPadDevice_getModelGUID(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			InputEventPadDevice_dtor(self);
-		}
-
 		internal InputEventPadDevice(IntPtr ptr) : base(ptr) { }
 
 		// get native pointer

@@ -106,13 +106,6 @@ namespace Dravorix {
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int InputEventSystem_isOwner(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			InputEventSystem_dtor(self);
-		}
-
 		/// <exclude/>
 		public InputEventSystem() : this(InputEventSystem_create()) { }
 

@@ -73,13 +73,6 @@ namespace Dravorix
 		internal static extern uint InputEventText_getUnicode(HandleRef self);
 		
 		private bool disposed;
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			InputEventText_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps a native pointer; the public constructors pass in a newly created native event.

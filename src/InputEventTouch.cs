@@ -111,13 +111,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", EntryPoint = "InputEventTouch_getPressure", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float InputEventTouch_getPressure(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			InputEventTouch_dtor(self);
-		}
 		
 		/// <summary>
 		/// Passed to native code as plain integers, so these values must stay as they are.

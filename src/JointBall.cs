@@ -84,13 +84,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void JointBall_getWorldAxis(HandleRef self, out vec3 ret);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			JointBall_dtor(self);
-		}
-
 		/// <summary>
 		/// The public constructors pass the pointer from a native create call to the base class
 		/// through here.

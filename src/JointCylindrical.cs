@@ -112,12 +112,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float JointCylindrical_getCurrentLinearVelocity(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			JointCylindrical_dtor(self);
-		}
-
 		#pragma warning disable 169, 414
 		bool disposed = false;
 		#pragma warning restore 169, 414

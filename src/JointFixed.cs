@@ -69,13 +69,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void JointFixed_getWorldRotation(HandleRef self, out mat3 ret);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			JointFixed_dtor(self);
-		}
-
 		/// <summary>
 		/// Every public constructor funnels the pointer returned by a native create call through
 		/// here. The base class takes it from that point on.

@@ -10,8 +10,6 @@ namespace Dravorix
 	/// </summary>
 	public class JointHinge : Joint
 	{
-		private bool disposed;
-
 		/// <summary>
 		/// Every entry point binds by name to an export of the double-precision x64 native wrapper
 		/// with the Cdecl convention. Renaming a method or changing a parameter type here breaks
@@ -140,12 +138,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static float JointHinge_getCurrentAngularVelocity(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			JointHinge_dtor(self);
-		}
 		
 		/////////////////////////////////////////////////////////////////////////////////////////////
 		

@@ -10,8 +10,6 @@ namespace Dravorix
 	/// </summary>
 	public class JointParticles : Joint
 	{
-		private bool disposed;
-
 		/// <summary>
 		/// These use the same double-precision x64 library and Cdecl convention as the other joint
 		/// wrappers. Any export renamed on the native side must be renamed here too.
@@ -79,12 +77,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void JointParticles_getParticlePosition(HandleRef self, int num, out vec3 ret);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			JointParticles_dtor(self);
-		}
 		
 		/////////////////////////////////////////////////////////////////////////////////////////////
 		

@@ -10,7 +10,7 @@ namespace Dravorix
 	public class JointPath : Joint
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Never read or written in this class.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -21,7 +21,8 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr JointPath_ctor(IntPtr self);
 		/// <summary>
-		/// Called by DeleteNativeObject, once.
+		/// Declared here but never called in this class, so native lifetime is driven through the
+		/// delete calls below.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void JointPath_dtor(HandleRef self);
@@ -96,13 +97,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float JointPath_getCurrentLinearVelocity(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			JointPath_dtor(self);
-		}
 
 		/// <summary>
 		/// Only this constructor reaches the base; the public ones chain through it with a freshly

@@ -10,7 +10,7 @@ namespace Dravorix
 	public class JointPrismatic : Joint
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Never read or written in this class.
 		/// </summary>
 		private bool disposed = false;
 		
@@ -21,7 +21,7 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr JointPrismatic_ctor(IntPtr self);
 		/// <summary>
-		/// Called by DeleteNativeObject, once.
+		/// Not called in this class; native lifetime goes through DeleteLater and DeleteForce.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void JointPrismatic_dtor(HandleRef self);
@@ -113,13 +113,6 @@ namespace Dravorix
 		internal static extern float JointPrismatic_getCurrentLinearDistance(HandleRef self);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float JointPrismatic_getCurrentLinearVelocity(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			JointPrismatic_dtor(self);
-		}
 
 		/// <summary>
 		/// Only this constructor reaches the base; public constructors chain here with a new native

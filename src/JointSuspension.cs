@@ -3,7 +3,8 @@ namespace Dravorix
 	public class JointSuspension : Joint
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Declared but never read or written in the members shown here, so it does not gate any
+		/// call below.
 		/// </summary>
 		private bool disposed;
 		
@@ -143,12 +144,6 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern float JointSuspension_getCurrentLinearDistance(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			JointSuspension_dtor(self);
-		}
 		
 		/// <summary>
 		/// Adopts a native handle that already exists. Every public constructor funnels through

@@ -241,13 +241,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.Single JointWheel_getCurrentSlipRatio(System.Runtime.InteropServices.HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			JointWheel_dtor(self);
-		}
-
 		#endregion
 		#endregion
 

@@ -214,13 +214,6 @@ namespace Dravorix
 		[return: MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool LandscapeLayerMap_isCompressed(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			LandscapeLayerMap_dtor(self);
-		}
-
 		/// \cond HIDDEN
 		internal LandscapeLayerMap(IntPtr ptr) : base(ptr) { }
 		/// \endcond

@@ -705,12 +705,6 @@ public partial class LightEnvironmentProbe : Light {
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	internal extern static /*class Dravorix::Texture **/IntPtr LightEnvironmentProbe_getTexture(HandleRef self);
 
-	protected override void DeleteNativeObject() {
-		if (disposed) return;
-		disposed = true;
-		LightEnvironmentProbe_dtor(self);
-	}
-
 	/// <summary>
 	/// Wraps a native pointer that already exists. Ownership and lifetime handling are left to the
 	/// Light base constructor.

@@ -106,13 +106,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal extern static int LightOmni_isShadowSideEnabled(HandleRef self, int side);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			LightOmni_dtor(self);
-		}
-
 		/// <summary>
 		/// Only wraps a pointer that already exists. The public constructor and factory code come
 		/// through here.

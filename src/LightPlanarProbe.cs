@@ -196,12 +196,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float LightPlanarProbe_getReflectionOffset(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			LightPlanarProbe_dtor(self);
-		}
-
 		/// <summary>
 		/// This wraps an existing native pointer. Ownership handling is left to the base Light
 		/// class.

@@ -111,12 +111,6 @@ namespace Dravorix {
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static IntPtr LightProj_getTexture(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			LightProj_dtor(self);
-		}
-
 		internal LightProj(IntPtr ptr) : base(ptr) {
 		}
 

@@ -254,12 +254,6 @@ public partial class LightVoxelProbe : Light {
 	
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	unsafe internal static extern uint LightVoxelProbe_getVideoMemoryUsage(HandleRef self);
-
-	protected override void DeleteNativeObject() {
-		if (disposed) return;
-		disposed = true;
-		LightVoxelProbe_dtor(self);
-	}
 	
 	// Constructors
 	internal LightVoxelProbe(IntPtr ptr) : base(ptr) {}

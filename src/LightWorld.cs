@@ -88,13 +88,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static int LightWorld_getMode(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			LightWorld_dtor(self);
-		}
-
 		/// <summary>
 		/// These values cross the native boundary as raw integers. Keep the numbers in step with
 		/// the native side, because renumbering would silently select a different scattering type.

@@ -446,13 +446,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return : MarshalAsAttribute(UnmanagedType.U1)]
 		internal extern static bool Light_restoreStateLensFlares(HandleRef self, HandleRef stream);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			Light_dtor(self);
-		}
 		
 		/// <summary>
 		/// This wraps an existing native pointer. Construction is internal, so scene code obtains

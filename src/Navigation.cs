@@ -96,13 +96,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", EntryPoint = "Navigation_inside")]
 		internal extern static int Navigation_inside(System.Runtime.InteropServices.HandleRef self, System.Runtime.InteropServices.HandleRef navigation);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			Navigation_dtor(self);
-		}
-
 		#endregion
 		/// <summary>
 		/// Wraps an existing native object; the public subclass constructors chain here after the

@@ -94,13 +94,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", EntryPoint = "NavigationMesh_saveMesh")]
 		internal extern static int NavigationMesh_saveMesh(System.Runtime.InteropServices.HandleRef self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string path);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			NavigationMesh_dtor(self);
-		}
-
 		#endregion
 		internal NavigationMesh(System.IntPtr ptr) : base(ptr)
 		{

@@ -56,13 +56,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", EntryPoint = "NavigationSector_getSize")]
 		internal extern static void NavigationSector_getSize(System.Runtime.InteropServices.HandleRef self, out vec3 ret);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			NavigationSector_dtor(self);
-		}
-
 		#endregion
 		internal NavigationSector(System.IntPtr ptr) : base(ptr)
 		{

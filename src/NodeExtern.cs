@@ -54,12 +54,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int NodeExtern_getClassID(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			NodeExtern_dtor(self);
-		}
 		
 		#endregion
 		#region Internal constructors

@@ -109,12 +109,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void NodeTrigger_clearPositionCallbacks(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			NodeTrigger_dtor(self);
-		}
 		
 		#endregion
 		#region Internal constructors

@@ -593,13 +593,6 @@ namespace Dravorix
         [DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Object.SURFACE_LIGHTING_MODE Object_getLightingMode(HandleRef self, int surface);
 
-        protected override void DeleteNativeObject()
-        {
-            if (disposed) return;
-            disposed = true;
-            Object_dtor(self);
-        }
-
 		/// <summary>
 		/// This wraps an existing native pointer and creates nothing on the native side. The base
 		/// class stores the handle used as `self`.

@@ -93,13 +93,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int ObjectBillboards_restoreStateBillboards(HandleRef self, HandleRef stream);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectBillboards_dtor(self);
-		}
-
 		internal ObjectBillboards(IntPtr ptr) : base(ptr)
 		{
 		}

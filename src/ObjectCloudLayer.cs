@@ -103,12 +103,6 @@ namespace Dravorix
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float ObjectCloudLayer_getDensity(HandleRef self,in dvec3 world_point);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectCloudLayer_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer; used by the public constructor and by code that

@@ -16,15 +16,10 @@ namespace Dravorix
 		internal static extern IntPtr ObjectDummy_ctor(IntPtr self);
 		// Destructor
 		~ObjectDummy() {
-			// The finalizer releases the native object only while disposed is false;
-			// DeleteNativeObject sets it, so the finalizer of Node that runs next releases nothing.
+			// The finalizer releases the native object only while disposed is false; nothing shown
+			// sets it, so every finalized instance calls ObjectDummy_dtor with its current handle.
 			if (!disposed)
-				DeleteNativeObject();
-		}
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectDummy_dtor(self);
+				ObjectDummy_dtor(new HandleRef(this, self.Handle));
 		}
 		[DllImport("DravorixWrapper_double_x64", EntryPoint = "ObjectDummy_dtor", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectDummy_dtor(HandleRef self);

@@ -391,12 +391,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectDynamic_flushIndices(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectDynamic_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps a native object that already exists. The public constructor routes through here
 		/// with the pointer returned by ObjectDynamic_create.

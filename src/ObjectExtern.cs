@@ -67,12 +67,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int ObjectExtern_getMaterialNodeType(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectExtern_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps a pointer that already exists on the native side instead of creating a new object.

@@ -291,12 +291,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void ObjectGrass_invalidate_1(HandleRef self, in WorldBoundBox bounds);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectGrass_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer without creating anything, which is how the native side

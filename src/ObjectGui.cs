@@ -31,13 +31,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr ObjectGui_getPtr(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectGui_dtor(self);
-		}
-
 		internal ObjectGui(IntPtr ptr) : base(ptr) { }
 
 		public override IntPtr GetPtr()

@@ -165,12 +165,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper" + (Dravorix.Config.UseDouble ? "_double" : "") + "_" + (Dravorix.Config.GoVR ? "govr_" : "") + "x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int ObjectGuiMesh_getScreenHeight(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectGuiMesh_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps a native pointer that already exists. The public constructors route through here
 		/// with the pointer returned by the native create call.

@@ -34,13 +34,6 @@ namespace Dravorix
 		internal extern static bool ObjectIntersectionNormal_isDeletedPtr(HandleRef self);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void ObjectIntersectionNormal_deleteForcePtr(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectIntersectionNormal_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps a pointer to a native object of this derived kind; the base stores the handle.

@@ -34,13 +34,6 @@ namespace Dravorix
 		internal extern static bool ObjectIntersectionTexCoord_isDeletedPtr(HandleRef self);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void ObjectIntersectionTexCoord_deleteForcePtr(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectIntersectionTexCoord_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps a pointer to a native object of this derived kind; creation and deletion stay with

@@ -75,12 +75,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectLandscapeTerrain_getDetailMasksSortRender(HandleRef self, out IntPtr masks, out int masks_size);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectLandscapeTerrain_dtor(self);
-		}
 		
 		// constructor
 		// for internal needs

@@ -172,13 +172,6 @@ namespace Dravorix
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static extern bool ObjectMeshCluster_getInstancesFromSphere(HandleRef self, in WorldBoundSphere bb, out IntPtr instances, out int instances_size);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectMeshCluster_dtor(self);
-		}
-
 		internal ObjectMeshCluster(IntPtr ptr) : base(ptr) {}
 
 		public override System.IntPtr GetPtr() { return ObjectMeshCluster_getPtr(self); }

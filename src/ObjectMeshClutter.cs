@@ -12,7 +12,7 @@ namespace Dravorix
 	public class ObjectMeshClutter : Object
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This field is not read or written anywhere in the class.
 		/// </summary>
 		private bool disposed;
 		
@@ -323,13 +323,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectMeshClutter_clearClutterExcludes(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectMeshClutter_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer without creating a new object; used by the public

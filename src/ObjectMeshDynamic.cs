@@ -693,11 +693,5 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		internal static extern bool ObjectMeshDynamic_isFlushed(System.Runtime.InteropServices.HandleRef self); 
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectMeshDynamic_dtor(self);
-		}
 	}
 }

@@ -1682,12 +1682,6 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void ObjectMeshSkinned_updateSkinned(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectMeshSkinned_dtor(self);
-		}
 		/// <summary>
 		/// Wraps an already created native object. The public constructors funnel the pointer
 		/// returned by the native create calls through here.

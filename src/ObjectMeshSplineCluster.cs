@@ -37,13 +37,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectMeshSplineCluster_deleteForcePtr(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectMeshSplineCluster_dtor(self);
-		}
-
 		/// <summary>
 		/// This constructor only wraps an existing native pointer and does not create an engine
 		/// object.

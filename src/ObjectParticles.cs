@@ -670,12 +670,6 @@ namespace Dravorix {
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectParticles_applySyncData(HandleRef self, HandleRef stream);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectParticles_dtor(self);
-		}
 		#endregion
 		
 		

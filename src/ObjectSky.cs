@@ -36,12 +36,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectSky_deleteForcePtr(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectSky_dtor(self);
-		}
-
 		/// <summary>
 		/// This only wraps a pointer that already exists and allocates no new native object.
 		/// </summary>

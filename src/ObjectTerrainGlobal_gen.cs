@@ -103,12 +103,6 @@ namespace Dravorix {
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		internal static extern bool ObjectTerrainGlobal_isForceIntersection(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectTerrainGlobal_dtor(self);
-		}
 		/// <summary>
 		/// Wraps an existing native pointer without creating anything; used by the public
 		/// constructor and by code that already holds an engine object.

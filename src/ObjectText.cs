@@ -161,13 +161,6 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern float ObjectText_getTextWrapWidth(global::System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectText_dtor(self);
-		}
 		/// <summary>
 		/// Tracks whether this wrapper has already been disposed; the base class owns the native
 		/// handle passed in through the constructor.

@@ -49,13 +49,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectVolumeBox_getSize(HandleRef self,  out vec3 ret);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectVolumeBox_dtor(self);
-		}
-
 		internal ObjectVolumeBox(IntPtr ptr) : base(ptr)
 		{
 		}

@@ -33,12 +33,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64")] internal static extern void ObjectVolumeOmni_setAttenuation(HandleRef self, float attenuation);
 		[DllImport("DravorixWrapper_double_x64")] internal static extern float ObjectVolumeOmni_getAttenuation(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectVolumeOmni_dtor(self);
-		}
-
 		internal ObjectVolumeOmni(IntPtr ptr) : base(ptr) {
 		}
 

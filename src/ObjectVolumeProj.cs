@@ -37,12 +37,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64")] internal static extern void ObjectVolumeProj_setVolumeRotation(HandleRef self, float rotation);
 		[DllImport("DravorixWrapper_double_x64")] internal static extern float ObjectVolumeProj_getVolumeRotation(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectVolumeProj_dtor(self);
-		}
-
 		internal ObjectVolumeProj(IntPtr ptr) : base(ptr) {
 		}
 

@@ -49,13 +49,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectVolumeSphere_getRadius(HandleRef self,  out vec3 ret);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ObjectVolumeSphere_dtor(self);
-		}
-
 		internal ObjectVolumeSphere(IntPtr ptr) : base(ptr)
 		{
 		}

@@ -811,12 +811,6 @@ namespace Dravorix {
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static extern bool ObjectWaterGlobal_isFieldSpacerEnabled(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectWaterGlobal_dtor(self);
-		}
-
 
 		/// <summary>
 		/// The numeric values must match the native enum one for one. Inserting or reordering

@@ -91,12 +91,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObjectWaterMesh_getNormal(HandleRef self, in dvec3 position, out vec3 ret);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObjectWaterMesh_dtor(self);
-		}
-
 		/////////////////////////////////////////////////////////////////////////////////////////
 		
 		internal ObjectWaterMesh(IntPtr ptr) : base(ptr) {

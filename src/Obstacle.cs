@@ -49,13 +49,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", EntryPoint = "Obstacle_getObstacleMask")]
 		internal extern static int Obstacle_getObstacleMask(System.Runtime.InteropServices.HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			Obstacle_dtor(self);
-		}
-
 		#endregion
 		internal Obstacle(System.IntPtr ptr) : base(ptr)
 		{

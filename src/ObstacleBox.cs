@@ -49,12 +49,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void ObstacleBox_getSize(HandleRef self, out vec3 ret);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObstacleBox_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps a native pointer the engine already owns; the public constructors below funnel
 		/// through here after the native create call.

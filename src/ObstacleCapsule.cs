@@ -49,12 +49,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float ObstacleCapsule_getRadius(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			ObstacleCapsule_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps a native pointer the engine already owns; the public constructor below reaches it
 		/// through the native create call.

@@ -44,13 +44,6 @@ namespace Dravorix
 		internal unsafe static extern void Physical_setPhysicalMask(HandleRef self, int mask);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal unsafe static extern int Physical_getPhysicalMask(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			Physical_dtor(self);
-		}
 #endregion
 		
 		/// <summary>

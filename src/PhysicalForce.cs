@@ -58,12 +58,6 @@ namespace Dravorix
 		internal unsafe static extern void PhysicalForce_setRotator(HandleRef self, float rotator);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal unsafe static extern float PhysicalForce_getRotator(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			PhysicalForce_dtor(self);
-		}
 #endregion
 		
 		/// <summary>

@@ -13,7 +13,7 @@ namespace Dravorix
 		#region Constructor
 
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Kept for the disposal pattern of the base class; nothing in this file sets or reads it.
 		/// </summary>
 		private bool disposed;
 
@@ -121,13 +121,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void PhysicalNoise_getThreshold(HandleRef self, out vec3 ret);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			PhysicalNoise_dtor(self);
-		}
 
 		/// <summary>
 		/// Adopts an already created native pointer; the public constructor routes through here so

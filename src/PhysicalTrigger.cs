@@ -39,12 +39,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void PhysicalTrigger_deleteForcePtr(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			PhysicalTrigger_dtor(self);
-		}
-
 		internal PhysicalTrigger(IntPtr ptr) : base(ptr) {}
 
 		public override IntPtr GetPtr() {

@@ -71,12 +71,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void PhysicalWater_getVelocity(HandleRef self, out vec3 ret);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			PhysicalWater_dtor(self);
-		}
-
 		// base constructor
 		internal PhysicalWater(IntPtr ptr) : base(ptr) { }
 

@@ -55,12 +55,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void PhysicalWind_getVelocity(HandleRef self, out vec3 ret);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			PhysicalWind_dtor(self);
-		}
-
 		// base constructor
 		internal PhysicalWind(IntPtr ptr) : base(ptr) { }
 

@@ -314,13 +314,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int Player_getScreenPosition(HandleRef self, out int x, out int y, in dvec3 point, int screen_width, int screen_height);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			Player_dtor(self);
-		}
-
 		/// <summary>
 		/// This wraps a native pointer that already exists and allocates nothing; Player_ctor is
 		/// not called here, so the pointer must come from the engine or from a factory.

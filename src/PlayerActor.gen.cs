@@ -156,13 +156,6 @@ namespace Dravorix {
 		internal static extern IntPtr PlayerActor_getContactShape(HandleRef self, int num);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int PlayerActor_getContactSurface(HandleRef self, int contact);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			PlayerActor_dtor(self);
-		}
 #region Constants
 		/// <summary>
 		/// These constants are indices passed as arg1 to GetState and GetStateTime. They are

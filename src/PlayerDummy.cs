@@ -49,13 +49,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", EntryPoint = "PlayerDummy_getViewDirection", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void PlayerDummy_getViewDirection(System.Runtime.InteropServices.HandleRef self, out vec3 ret);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			PlayerDummy_dtor(self);
-		}
 		#endregion
 		
 		#region Fields and Properties

@@ -9,7 +9,7 @@ namespace Dravorix {
 	public class PlayerPersecutor : Player {
 
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This flag is declared here but nothing in this class reads or sets it.
 		/// </summary>
 		private bool disposed;
 
@@ -42,12 +42,6 @@ namespace Dravorix {
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void PlayerPersecutor_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			PlayerPersecutor_dtor(self);
-		}
 
 		// end of native imports
 

@@ -32,13 +32,6 @@ namespace Dravorix
 		internal static extern void PlayerSpectator_deleteForcePtr(HandleRef self);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr PlayerSpectator_create();
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			PlayerSpectator_dtor(self);
-		}
 		#endregion
 		/// <summary>
 		/// Wraps a pointer that already exists and hands it to Player. No native object is created

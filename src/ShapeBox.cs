@@ -49,13 +49,6 @@ public unsafe class ShapeBox : Shape {
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode, EntryPoint="ShapeBox_getSize")]
 	internal static extern void ShapeBox_getSize(HandleRef self,out vec3 ret);
 
-	protected override void DeleteNativeObject()
-	{
-		if (disposed) return;
-		disposed = true;
-		ShapeBox_dtor(self);
-	}
-
 	/// <summary>
 	/// Wraps an existing native pointer; the public constructors use it after creating the native
 	/// box.

@@ -58,13 +58,6 @@ public unsafe class ShapeCapsule : Shape {
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode, EntryPoint="ShapeCapsule_getTopCap")]
 	internal static extern void ShapeCapsule_getTopCap(HandleRef self,out dvec3 ret);
 
-	protected override void DeleteNativeObject()
-	{
-		if (disposed) return;
-		disposed = true;
-		ShapeCapsule_dtor(self);
-	}
-
 	/// <summary>
 	/// Adopts an existing native pointer; the public constructors call the native create function
 	/// and then come here.

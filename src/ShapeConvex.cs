@@ -3,7 +3,8 @@ namespace Dravorix
 	public class ShapeConvex : Shape
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Declared but never read or written in the code shown, so disposal state is not tracked
+		/// here.
 		/// </summary>
 		bool disposed;
 
@@ -49,13 +50,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal extern static int ShapeConvex_setObject(System.Runtime.InteropServices.HandleRef self, System.Runtime.InteropServices.HandleRef obj, int surface, float error);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			ShapeConvex_dtor(self);
-		}
 
 		/// <summary>
 		/// Wraps an existing native pointer; the public constructors funnel their created pointers

@@ -50,13 +50,6 @@ public unsafe class ShapeCylinder : Shape {
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode, EntryPoint="ShapeCylinder_getHeight")]
 	internal static extern float ShapeCylinder_getHeight(HandleRef self);
 
-	protected override void DeleteNativeObject()
-	{
-		if (disposed) return;
-		disposed = true;
-		ShapeCylinder_dtor(self);
-	}
-
 	/// <summary>
 	/// Adopts a native pointer as is; the public constructors reach it after the native create
 	/// call.

@@ -55,13 +55,6 @@ public unsafe class ShapeSphere : Shape {
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Unicode, EntryPoint="ShapeSphere_getCenter")]
 	internal static extern void ShapeSphere_getCenter(HandleRef self,out dvec3 ret);
 
-	protected override void DeleteNativeObject()
-	{
-		if (disposed) return;
-		disposed = true;
-		ShapeSphere_dtor(self);
-	}
-
 	/// <summary>
 	/// Wraps an existing native pointer without creating a new shape; the public constructors all
 	/// route through here after the native create call.

@@ -16,7 +16,7 @@ namespace Dravorix
 	public class Socket : Stream
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Declared here but never read or set in this class.
 		/// </summary>
 		private bool disposed;
 
@@ -31,13 +31,6 @@ namespace Dravorix
 		// native methods
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Socket_getPtr(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			Socket_dtor(self);
-		}
 		/// <summary>
 		/// Returns the address of the native object, which can differ from the handle passed in.
 		/// Equality compares these addresses.

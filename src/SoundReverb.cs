@@ -184,12 +184,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void SoundReverb_getThreshold(HandleRef self, out vec3 ret);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			SoundReverb_dtor(self);
-		}
-
 
 
 

@@ -189,13 +189,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void SoundSource_stop(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			SoundSource_dtor(self);
-		}
-
 		internal SoundSource(IntPtr ptr) : base(ptr) { }
 
 		/// <summary>

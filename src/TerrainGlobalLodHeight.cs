@@ -84,13 +84,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static int TerrainGlobalLodHeight_getCollisionMask(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			TerrainGlobalLodHeight_dtor(self);
-		}
 		
 		/// <summary>
 		/// This wraps an existing engine pointer through the base constructor, the same way the

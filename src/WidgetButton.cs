@@ -84,13 +84,6 @@ namespace Dravorix
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WidgetButton_getStyleTexture(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetButton_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps an existing native pointer without creating a new widget. Both public constructors
 		/// route their create result through here.

@@ -71,13 +71,6 @@ namespace Dravorix
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WidgetCanvas_create_1();
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetCanvas_dtor(self);
-		}
 		/// <summary>
 		/// This constructor only wraps an existing native pointer and creates nothing. It is
 		/// internal so that only this assembly, which knows where the pointer came from, can build

@@ -83,13 +83,6 @@ namespace Dravorix
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WidgetCheckBox_getText(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetCheckBox_dtor(self);
-		}
-
 		/// <summary>
 		/// Takes ownership of a pointer already returned by the native library; no native object is
 		/// created here.

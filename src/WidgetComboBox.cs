@@ -139,12 +139,6 @@ namespace Dravorix {
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Wrapper.UTF8Marshaler))]
 		internal static extern string WidgetComboBox_getStyleTextureBorder(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetComboBox_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps a native pointer that already exists. The public constructors pass the pointer
 		/// returned by the native create calls through here into the base Widget.

@@ -9,7 +9,7 @@ namespace Dravorix
 	public class WidgetDialogFile : WidgetDialog
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// The disposed field is never read or written by any code in this class.
 		/// </summary>
 		bool disposed;
 		
@@ -106,12 +106,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", EntryPoint = "WidgetDialogFile_getFilter", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Wrapper.UTF8Marshaler))]
 		internal static extern string WidgetDialogFile_getFilter(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetDialogFile_dtor(self);
-		}
 		/// @endcond
 		
 		internal WidgetDialogFile(IntPtr ptr) : base(ptr) {}

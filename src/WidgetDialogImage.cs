@@ -9,7 +9,7 @@ namespace Dravorix
 	public class WidgetDialogImage : WidgetDialog
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// The disposed field is never read or written by any code in this class.
 		/// </summary>
 		bool disposed;
 		
@@ -89,12 +89,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", EntryPoint = "WidgetDialogImage_getTexture", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Wrapper.UTF8Marshaler))]
 		internal static extern string WidgetDialogImage_getTexture(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetDialogImage_dtor(self);
-		}
 		/// @endcond
 		
 		internal WidgetDialogImage(IntPtr ptr) : base(ptr) {}

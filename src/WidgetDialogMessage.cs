@@ -39,12 +39,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WidgetDialogMessage_deleteForcePtr(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetDialogMessage_dtor(self);
-		}
 		
 		#endregion
 		#region Engine Constructors and Destructors

@@ -40,12 +40,6 @@ namespace Dravorix {
 		internal static extern void WidgetDragArea_setBackgroundColor(System.Runtime.InteropServices.HandleRef self, in vec4 color);
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void WidgetDragArea_getBackgroundColor(System.Runtime.InteropServices.HandleRef self, out vec4 ret);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetDragArea_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer without creating a new widget. The public constructors

@@ -126,13 +126,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WidgetEditLine_getText(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetEditLine_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps an existing native pointer without creating a widget. The public constructors
 		/// route through here after the native create call returns the pointer.

@@ -90,12 +90,6 @@ public class WidgetEditText : Widget {
 		internal static extern void WidgetEditText_setText(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]string text);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)][return:MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WidgetEditText_getText(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetEditText_dtor(self);
-		}
 		/// <summary>
 		/// Wraps an existing native pointer without creating a new widget; the public constructors
 		/// below route through here with the pointer returned by the native create call.

@@ -32,12 +32,6 @@ namespace Dravorix {
 		internal static extern IntPtr WidgetExtern_create_1(int class_id);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int WidgetExtern_getClassID(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetExtern_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer without creating a widget. The public constructors

@@ -49,12 +49,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		extern internal static int WidgetGridBox_getColumnRatio(System.Runtime.InteropServices.HandleRef self, int num);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetGridBox_dtor(self);
-		}
 		/// <summary>
 		/// Wraps a pointer the native side already returned; the creating constructors below chain
 		/// here with the result of their create call.

@@ -67,13 +67,6 @@ namespace Dravorix
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WidgetIcon_getText(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetIcon_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps a native pointer that already exists and creates nothing. The public constructors
 		/// and code that receives pointers from the native library go through here.

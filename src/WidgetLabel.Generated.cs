@@ -77,13 +77,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport(dllImportPath, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(Dravorix.Wrapper.UTF8Marshaler))]
 		internal extern static string WidgetLabel_getText(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetLabel_dtor(self);
-		}
 		
 		/// <summary>
 		/// This is used by the public constructors and takes a pointer that the native create calls

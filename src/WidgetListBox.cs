@@ -308,12 +308,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 		internal static extern void WidgetListBox_showItem(HandleRef self, int item);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetListBox_dtor(self);
-		}
-
 
 
 		/// <summary>

@@ -10,7 +10,7 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr WidgetManipulator_ctor(System.IntPtr self);
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Only declared here; nothing in this class reads or sets it.
 		/// </summary>
 		private bool disposed = false;
 
@@ -42,12 +42,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void WidgetManipulator_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetManipulator_dtor(self);
-		}
 
 		/// <summary>
 		/// These are bit flags and combine with bitwise OR: MASK_X | MASK_Y is 3, and MASK_XYZ is 1

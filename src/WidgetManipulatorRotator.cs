@@ -9,7 +9,7 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr WidgetManipulatorRotator_ctor(System.IntPtr self);
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Only declared here; nothing in this class reads or sets it.
 		/// </summary>
 		private bool disposed = false;
 
@@ -37,12 +37,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void WidgetManipulatorRotator_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetManipulatorRotator_dtor(self);
-		}
 
 		/// <summary>
 		/// AXIS_UNKNOWN (-1) is never a valid index; check for it before indexing by axis.

@@ -8,7 +8,7 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr WidgetManipulatorScaler_ctor(System.IntPtr self);
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Only declared here; nothing in this class reads or sets it.
 		/// </summary>
 		private bool disposed = false;
 
@@ -36,12 +36,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void WidgetManipulatorScaler_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetManipulatorScaler_dtor(self);
-		}
 
 		/// <summary>
 		/// AXIS_UNKNOWN (-1) falls outside 0 to NUM_AXIS - 1, so guard it before indexing.

@@ -9,7 +9,7 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern System.IntPtr WidgetManipulatorTranslator_ctor(System.IntPtr self);
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Only declared here; nothing in this class reads or sets it.
 		/// </summary>
 		private bool disposed = false;
 
@@ -37,12 +37,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern void WidgetManipulatorTranslator_deleteForcePtr(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetManipulatorTranslator_dtor(self);
-		}
 
 		/// <summary>
 		/// AXIS_UNKNOWN (-1) lies outside the range 0 to NUM_AXIS - 1, so it must be checked before

@@ -142,12 +142,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern IntPtr WidgetMenuBar_getItemMenu(HandleRef self, int item);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetMenuBar_dtor(self);
-		}
-
 
 
 		/// <summary>

@@ -54,15 +54,8 @@ namespace Dravorix
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void WidgetMenuBox_deleteForcePtr(HandleRef self);
 
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetMenuBox_dtor(self);
-		}
-
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Disposal flag kept per instance; it is not read by any member of this class.
 		/// </summary>
 		private bool disposed = false;
 

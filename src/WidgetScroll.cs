@@ -9,7 +9,7 @@ namespace Dravorix {
 	public class WidgetScroll : Widget
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This flag is declared here, but no code in this class reads or sets it.
 		/// </summary>
 		private bool disposed;
 
@@ -107,12 +107,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static extern bool WidgetScroll_isSliderButton(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetScroll_dtor(self);
-		}
 
 		/// <summary>
 		/// Wraps a native pointer that already exists. The public constructors create the native

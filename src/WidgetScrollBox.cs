@@ -126,12 +126,6 @@ namespace Dravorix
 		internal static extern int WidgetScrollBox_getHScrollValue(HandleRef self);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WidgetScrollBox_getHScroll(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetScrollBox_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer; used by the public constructors after the native

@@ -104,16 +104,10 @@ namespace Dravorix {
 
 		[DllImport("DravorixWrapper_double_x64", EntryPoint = "WidgetSlider_getValue", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int WidgetSlider_getValue(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetSlider_dtor(self);
-		}
 		#endregion
 
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Not read or written anywhere in this class.
 		/// </summary>
 		private bool disposed = false;
 

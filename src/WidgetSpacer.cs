@@ -50,16 +50,10 @@ namespace Dravorix {
 
 		[DllImport("DravorixWrapper_double_x64", EntryPoint = "WidgetSpacer_getOrientation", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int WidgetSpacer_getOrientation(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetSpacer_dtor(self);
-		}
 		#endregion
 
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Not read or written anywhere in this class.
 		/// </summary>
 		private bool disposed = false;
 

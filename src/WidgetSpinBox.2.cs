@@ -10,7 +10,7 @@ namespace Dravorix
 	public partial class WidgetSpinBox : Widget
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Declared for the disposal pattern; nothing in this part of the class reads or sets it.
 		/// </summary>
 		private bool disposed = false;
 
@@ -34,13 +34,6 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr WidgetSpinBox_getPtr(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetSpinBox_dtor(self);
-		}
 
 		/// <summary>
 		/// Returns the address the native wrapper reports for this widget, which Equals uses for

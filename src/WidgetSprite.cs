@@ -254,12 +254,6 @@ namespace Dravorix
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float WidgetSprite_getIntersectionImageThreshold(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetSprite_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native sprite pointer without creating a new one. The public

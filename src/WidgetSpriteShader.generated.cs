@@ -63,12 +63,6 @@ namespace Dravorix {
 		/// <returns>Material.</returns>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] internal static extern nint WidgetSpriteShader_getMaterial(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetSpriteShader_dtor(self);
-		}
-
 		/// <summary>Actual pointer to the native object.</summary>
 		/// <returns>Pointer to the object.</returns>
 		public override nint GetPtr() {

@@ -112,12 +112,6 @@ namespace Dravorix {
 		/// <returns><b>true</b> if the video was stopped; otherwise, false.</returns>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool WidgetSpriteVideo_isStopped(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetSpriteVideo_dtor(self);
-		}
-
 		/// <summary>Actual pointer to the native object.</summary>
 		/// <returns>Pointer to the object.</returns>
 		public override nint GetPtr() {

@@ -169,12 +169,6 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WidgetSpriteViewport_renderImage(HandleRef self, HandleRef image);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetSpriteViewport_dtor(self);
-		}
 		/// <summary>
 		/// Wraps a native pointer that already exists; the public constructors get theirs from the
 		/// native create functions and pass it through here.

@@ -151,12 +151,6 @@ namespace Dravorix {
 		[return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WidgetTabBox_getCurrentTabData(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetTabBox_dtor(self);
-		}
-
 		internal WidgetTabBox(IntPtr ptr) : base(ptr) { }
 
 		public override IntPtr GetPtr() {

@@ -219,13 +219,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64")]
 		[return: MarshalAsAttribute(UnmanagedType.U1)]
 		internal static extern bool WidgetTreeBox_isNeedSortChildren(HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WidgetTreeBox_dtor(self);
-		}
 		#endregion
 		
 		

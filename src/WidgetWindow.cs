@@ -10,7 +10,7 @@ namespace Dravorix
 public class WidgetWindow : Widget
 {
 	/// <summary>
-	/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+	/// Declared but never read or written by any member shown in this class.
 	/// </summary>
 	private bool disposed;
 	
@@ -187,13 +187,6 @@ public class WidgetWindow : Widget
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 	internal static extern string WidgetWindow_getText(HandleRef self);
-
-	protected override void DeleteNativeObject()
-	{
-		if (disposed) return;
-		disposed = true;
-		WidgetWindow_dtor(self);
-	}
 
 	/// <summary>
 	/// Wraps an existing native pointer without creating anything; the public constructors funnel

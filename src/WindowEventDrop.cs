@@ -14,7 +14,7 @@ namespace Dravorix
 	public class WindowEventDrop : WindowEvent {
 
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Not read anywhere in this class.
 		/// </summary>
 		private bool disposed;
 
@@ -68,12 +68,6 @@ namespace Dravorix
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WindowEventDrop_getPath(HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WindowEventDrop_dtor(self);
-		}
 		#region Constructors
 		/// <exclude/>
 		internal WindowEventDrop(IntPtr ptr) : base(ptr) { }

@@ -63,13 +63,6 @@ namespace Dravorix
 		internal static extern void WindowEventGeneric_setAction(System.Runtime.InteropServices.HandleRef self,ACTION action);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern ACTION WindowEventGeneric_getAction(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WindowEventGeneric_dtor(self);
-		}
 		
 		/// <summary>
 		/// Used by the public constructors and by native lookups. The pointer is taken as it is.

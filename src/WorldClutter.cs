@@ -122,12 +122,6 @@ namespace Dravorix {
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool WorldClutter_saveStateReferences(HandleRef self, HandleRef stream);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.U1)] internal static extern bool WorldClutter_restoreStateReferences(HandleRef self, HandleRef stream);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WorldClutter_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps an already existing native object; no native object is created here. The public
 		/// constructor and the type hierarchy funnel through this path.

@@ -6,7 +6,7 @@ namespace Dravorix
 	public class WorldExpression : Node
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// The disposed flag is never read in this class; disposal is left to the base Node.
 		/// </summary>
 		private bool disposed = false;
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -86,13 +86,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 		internal static extern bool WorldExpression_isCompiled(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WorldExpression_dtor(self);
-		}
 
 
 		/// <summary>

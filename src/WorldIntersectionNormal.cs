@@ -13,7 +13,8 @@ namespace Dravorix {
 	/// </summary>
 	public class WorldIntersectionNormal : WorldIntersection {
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This field is never read or written in the code shown, and it is separate from any
+		/// disposal flag the base class may keep.
 		/// </summary>
 		private bool disposed;
 		
@@ -78,12 +79,6 @@ namespace Dravorix {
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WorldIntersectionNormal_getNormal(HandleRef self, out vec3 ret);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WorldIntersectionNormal_dtor(self);
-		}
 
 		// constructors
 		internal WorldIntersectionNormal(IntPtr ptr) : base(ptr) {}

@@ -13,7 +13,8 @@ namespace Dravorix {
 	/// </summary>
 	public class WorldIntersectionTexCoord : WorldIntersectionNormal {
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// This field is never used in the code shown, and it hides nothing from the parent's
+		/// private field of the same name.
 		/// </summary>
 		private bool disposed;
 		
@@ -66,12 +67,6 @@ namespace Dravorix {
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WorldIntersectionTexCoord_getTexCoord(HandleRef self, out vec4 ret);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WorldIntersectionTexCoord_dtor(self);
-		}
 
 		// constructors
 		internal WorldIntersectionTexCoord(IntPtr ptr) : base(ptr) {}

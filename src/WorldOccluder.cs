@@ -72,12 +72,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float WorldOccluder_getDistance(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WorldOccluder_dtor(self);
-		}
-
 		/// <summary>
 		/// Wraps an existing native pointer without creating a new object; the public constructors
 		/// route through here with the pointer returned by the native create call.

@@ -82,12 +82,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern float WorldOccluderMesh_getDistance(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WorldOccluderMesh_dtor(self);
-		}
-
 		internal WorldOccluderMesh(IntPtr ptr) : base(ptr) {}
 
 		public override IntPtr GetPtr() {

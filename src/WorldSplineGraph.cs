@@ -60,12 +60,6 @@ namespace Dravorix
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WorldSplineGraph_setSplineGraphName(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Wrapper.UTF8Marshaler))] string name, [MarshalAs(UnmanagedType.I1)] bool force_load);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WorldSplineGraph_dtor(self);
-		}
-
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler,
 		MarshalTypeRef = typeof(Wrapper.UTF8Marshaler))]

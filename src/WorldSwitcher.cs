@@ -6,7 +6,7 @@ namespace Dravorix
 	public class WorldSwitcher : Node
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// The disposed flag is never read here; disposal state belongs to the base Node.
 		/// </summary>
 		private bool disposed = false;
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -50,13 +50,6 @@ namespace Dravorix
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern float WorldSwitcher_getMaxDistance(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WorldSwitcher_dtor(self);
-		}
 
 
 		/// <summary>

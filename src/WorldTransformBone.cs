@@ -6,7 +6,8 @@ namespace Dravorix
 	public class WorldTransformBone : Node
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// The disposed flag is never read in this class, so disposal state is tracked by the base
+		/// Node, not by this field.
 		/// </summary>
 		private bool disposed = false;
 		/// <summary>
@@ -57,13 +58,6 @@ namespace Dravorix
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")]
 		internal static extern string WorldTransformBone_getBoneName(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject()
-		{
-			if (disposed) return;
-			disposed = true;
-			WorldTransformBone_dtor(self);
-		}
 
 
 		/// <summary>

@@ -99,12 +99,6 @@ namespace Dravorix
 		[return: MarshalAs(UnmanagedType.I1)]
 		internal static extern bool WorldTransformPath_isStopped(HandleRef self);
 
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WorldTransformPath_dtor(self);
-		}
-
 		/// <summary>
 		/// Used by the public constructor to adopt the native object returned by the create call.
 		/// </summary>

@@ -95,12 +95,6 @@ namespace Dravorix
 		
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal extern static void WorldTrigger_clearLeaveCallbacks(System.Runtime.InteropServices.HandleRef self);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WorldTrigger_dtor(self);
-		}
 		
 		/// <summary>
 		/// Wraps an existing native pointer without creating a new native trigger, so ownership

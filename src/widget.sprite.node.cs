@@ -11,7 +11,7 @@ namespace Dravorix
 	public class WidgetSpriteNode : WidgetSprite
 	{
 		/// <summary>
-		/// Set by DeleteNativeObject once the native object has been released, so it is released only once.
+		/// Disposal state for this wrapper; nothing shown in this file reads or writes it.
 		/// </summary>
 		private bool disposed;
 		 [DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
@@ -105,12 +105,6 @@ namespace Dravorix
 		internal static extern IntPtr WidgetSpriteNode_getNode(HandleRef self);
 		[DllImport ("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void WidgetSpriteNode_renderImage(HandleRef self, HandleRef image);
-
-		protected override void DeleteNativeObject() {
-			if (disposed) return;
-			disposed = true;
-			WidgetSpriteNode_dtor(self);
-		}
 		
 		/// <summary>
 		/// Used when wrapping a handle the native side already returned, as the public constructors

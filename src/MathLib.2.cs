@@ -287,16 +287,16 @@ public static partial class MathLib {
 	public static bool MoreOrEqual(in ivec4 v0, in ivec4 v1) => MoreOrEqual(v0.x, v1.x) && MoreOrEqual(v0.y, v1.y) && MoreOrEqual(v0.z, v1.z) && MoreOrEqual(v0.w, v1.w);
 
 	// Overloads for xxx++ operator
-	public static float Inc(float v) => v++;
-	public static double Inc(double v) => v++;
-	public static decimal Inc(decimal v) => v++;
+	public static float Inc(float v) => ++v;
+	public static double Inc(double v) => ++v;
+	public static decimal Inc(decimal v) => ++v;
 
-	public static short Inc(short v) { short a = v; v++; return a; }
-	public static ushort Inc(ushort v) { ushort a = v; v++; return a; }
-	public static int Inc(int v) => v++;
-	public static long Inc(long v) => v++;
-	public static ulong Inc(ulong v) => v++;
-	public static byte Inc(byte v) { byte a = v; v++; return a; }
+	public static short Inc(short v) { short a = v; a++; return a; }
+	public static ushort Inc(ushort v) { ushort a = v; a++; return a; }
+	public static int Inc(int v) => ++v;
+	public static long Inc(long v) => ++v;
+	public static ulong Inc(ulong v) => ++v;
+	public static byte Inc(byte v) { byte a = v; a++; return a; }
 
 	public static Vector2 Inc(in Vector2 v) => new(Inc(v.X), Inc(v.Y));
 	public static Vector3 Inc(in Vector3 v) => new(Inc(v.X), Inc(v.Y), Inc(v.Z));
@@ -317,16 +317,16 @@ public static partial class MathLib {
 	public static bvec4 Inc(in bvec4 v) { byte x = Inc(v.x), y = Inc(v.y), z = Inc(v.z), w = Inc(v.w); return new bvec4(x, y, z, w); }
 
 	// Overloads for xxx-- operator
-	public static float Dec(float v) => v--;
-	public static double Dec(double v) => v--;
-	public static decimal Dec(decimal v) => v--;
+	public static float Dec(float v) => --v;
+	public static double Dec(double v) => --v;
+	public static decimal Dec(decimal v) => --v;
 
-	public static short Dec(short v) { short a = v; v--; return a; }
-	public static ushort Dec(ushort v) { ushort a = v; v--; return a; }
-	public static int Dec(int v) => v--;
-	public static long Dec(long v) => v--;
-	public static ulong Dec(ulong v) => v--;
-	public static byte Dec(byte v) { byte a = v; v--; return a; }
+	public static short Dec(short v) { short a = v; a--; return a; }
+	public static ushort Dec(ushort v) { ushort a = v; a--; return a; }
+	public static int Dec(int v) => --v;
+	public static long Dec(long v) => --v;
+	public static ulong Dec(ulong v) => --v;
+	public static byte Dec(byte v) { byte a = v; a--; return a; }
 
 	public static Vector2 Dec(in Vector2 v) => new(Dec(v.X), Dec(v.Y));
 	public static Vector3 Dec(in Vector3 v) => new(Dec(v.X), Dec(v.Y), Dec(v.Z));

@@ -124,7 +124,7 @@ public static partial class MathLib
         float y = Max(v0.y, v1.y);
         float z = Max(v0.z, v1.z);
         float w = Max(v0.w, v1.w);
-        return new quat(x, y, z, w);
+        return new quat(new vec4(x, y, z, w));
     }
 
 		
@@ -600,7 +600,7 @@ public static partial class MathLib
         float y = Min(v0.y, v1.y);
         float z = Min(v0.z, v1.z);
         float w = Min(v0.w, v1.w);
-        return new quat(x, y, z, w);
+        return new quat(new vec4(x, y, z, w));
     }
 
     /// <summary>

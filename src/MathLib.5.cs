@@ -2077,10 +2077,10 @@ namespace Dravorix {
 		
 			if (cosHalfTheta < 0.0f) scale1 = -scale1;
 		
-			return new quat(q0.x * scale0 + q1.x * scale1,
+			return new quat(new vec4(q0.x * scale0 + q1.x * scale1,
 				q0.y * scale0 + q1.y * scale1,
 				q0.z * scale0 + q1.z * scale1,
-				q0.w * scale0 + q1.w * scale1);
+				q0.w * scale0 + q1.w * scale1));
 		}
 		
 		/// <summary>

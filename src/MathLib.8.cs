@@ -1368,7 +1368,7 @@ public static unsafe partial class MathLib
 	/// <returns>The composed 4x4 matrix.</returns>
 	public static mat4 ComposeTransform (in quat q0, in quat q1, in vec3 scale)
 	{
-		float denom = Dot(in q0, in q1); // don't normalize separately to handle near to zero quaternions
+		float denom = Dot(in q0, in q0); // don't normalize separately to handle near to zero quaternions
 		float denomInv = Rcp(in denom) * 2.0f;
 
 		float scaleX = scale.x;

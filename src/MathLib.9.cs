@@ -170,7 +170,7 @@ public static partial class MathLib
 		// mostly along z, (-y, x, 0) would be short, so (0, -z, y) is used instead. Both choices
 		// are perpendicular to v, and v must be non-zero for Rsqrt.
 		if (Abs(v.z) > 0.7f) {
-			float l = v.Length2;
+			float l = v.y * v.y + v.z * v.z;
 			float rl = Rsqrt(l);
 			tangent.vec.X = 0f;
 			tangent.vec.Y = -v.z * rl;
@@ -180,7 +180,7 @@ public static partial class MathLib
 			binormal.vec.Z = v.x * tangent.y;
 		}
 		else {
-			float l = v.Length2;
+			float l = v.x * v.x + v.y * v.y;
 			float rl = Rsqrt(l);
 			tangent.vec.X = -v.y * rl;
 			tangent.vec.Y = v.x * rl;
@@ -193,7 +193,7 @@ public static partial class MathLib
 
 	public static void OrthoBasis(in dvec3 v, out dvec3 tangent, out dvec3 binormal) {
 		if (Abs(v.z) > 0.7) {
-			double l = v.Length2;
+			double l = v.y * v.y + v.z * v.z;
 			double rl = Rsqrt(l);
 			tangent.x = 0.0;
 			tangent.y = -v.z * rl;
@@ -203,7 +203,7 @@ public static partial class MathLib
 			binormal.z = v.x * tangent.y;
 		}
 		else {
-			double l = v.Length2;
+			double l = v.x * v.x + v.y * v.y;
 			double rl = Rsqrt(l);
 			tangent.x = -v.y * rl;
 			tangent.y = v.x * rl;
@@ -511,8 +511,8 @@ public static partial class MathLib
 		if (direction_axis == 0) {
 			x = 1.0f / direction.X;
 
-			y = direction.Z * x;
-			z = direction.Y * x;
+			y = direction.Y * x;
+			z = direction.Z * x;
 
 			s = (a.Y - (y * a.X));
 			t = (a.Z - (z * a.X));

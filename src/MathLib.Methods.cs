@@ -813,7 +813,7 @@ namespace Dravorix
 			// calculate values
 			change = current - target;
 			original_target = target;
-			max_delta = max_speed * max_speed;
+			max_delta = max_speed * smooth_time;
 			// The gap to the target is clamped to ±max_delta and target is pulled in to match.
 			// original_target is kept for the overshoot test.
 			change = Clamp(change, -max_delta, max_delta);
@@ -893,7 +893,7 @@ namespace Dravorix
 			// calculate values
 			change = current - target;
 			original_target = target;
-			max_delta = max_speed * max_speed;
+			max_delta = max_speed * smooth_time;
 			change = Clamp(change, -max_delta, max_delta);
 			target = current - change;
 			change_velocity = (current_velocity + output_x * change) * delta_time;

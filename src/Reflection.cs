@@ -127,7 +127,7 @@ namespace Dravorix {
 		internal extern static string Reflection_getConstantName(HandleRef self,int num);
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static Variable Reflection_getConstantValue(HandleRef self,int num);
+		internal extern static IntPtr Reflection_getConstantValue(HandleRef self,int num);
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(Dravorix.Wrapper.UTF8Marshaler))]
@@ -468,7 +468,7 @@ namespace Dravorix {
 		}
 		
 		public Variable GetConstantValue(int num) {
-			return Reflection_getConstantValue(self,num);
+			return new Variable(Reflection_getConstantValue(self,num));
 		}
 		
 		/// <summary>

@@ -103,13 +103,13 @@ namespace Dravorix
 				/// count from the array's Length.
 				/// </summary>
 				[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-				internal extern static uint TeslaSuit_Suit_hapticPointHit(System.Runtime.InteropServices.HandleRef _self, ulong map_id, Dravorix.Plugins.TeslaSuit.Suit.point_hit[] hits, int hits_length);
+				internal extern static uint TeslaSuit_Suit_hapticPointHit(System.Runtime.InteropServices.HandleRef _self, ulong map_id, Dravorix.Plugins.TeslaSuit.Suit.point_hit_native[] hits, int hits_length);
 				[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-				internal extern static uint TeslaSuit_Suit_hapticCircleHit(System.Runtime.InteropServices.HandleRef _self, ulong map_id, Dravorix.Plugins.TeslaSuit.Suit.circle_hit[] hits, int hits_length);
+				internal extern static uint TeslaSuit_Suit_hapticCircleHit(System.Runtime.InteropServices.HandleRef _self, ulong map_id, Dravorix.Plugins.TeslaSuit.Suit.circle_hit_native[] hits, int hits_length);
 				[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-				internal extern static uint TeslaSuit_Suit_hapticPolyHit(System.Runtime.InteropServices.HandleRef _self, ulong map_id, Dravorix.Plugins.TeslaSuit.Suit.poly_hit[] hits, int hits_length);
+				internal extern static uint TeslaSuit_Suit_hapticPolyHit(System.Runtime.InteropServices.HandleRef _self, ulong map_id, Dravorix.Plugins.TeslaSuit.Suit.poly_hit_native[] hits, int hits_length);
 				[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-				internal extern static uint TeslaSuit_Suit_hapticCacheHit(System.Runtime.InteropServices.HandleRef _self, ulong map_id, Dravorix.Plugins.TeslaSuit.Suit.cache_hit[] hits, int hits_length);
+				internal extern static uint TeslaSuit_Suit_hapticCacheHit(System.Runtime.InteropServices.HandleRef _self, ulong map_id, Dravorix.Plugins.TeslaSuit.Suit.cache_hit_native[] hits, int hits_length);
 				[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 				internal extern static uint TeslaSuit_Suit_updateMul(System.Runtime.InteropServices.HandleRef _self, ulong map_id, ulong asset_id, in Dravorix.Plugins.TeslaSuit.Suit.mul_conf mul);
 				[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -653,6 +653,50 @@ namespace Dravorix
 					public short y;
 					public short z;
 				}
+				/// <summary>
+				/// Native forms of the hit structs for the four Haptic...Hit calls: field for field
+				/// the same, except that each points array crosses as a pointer to its pinned
+				/// elements beside its count.
+				/// </summary>
+				[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+				internal struct hit_info_native
+				{
+					public TSP_HIT_EVENT event_type;
+					public uint count;
+					public System.IntPtr points;
+				}
+				[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+				internal struct poly_2d_native
+				{
+					public ulong id;
+					public uint count;
+					public System.IntPtr points;
+				}
+				[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+				internal struct point_hit_native
+				{
+					public vec2 point;
+					public hit_info_native info;
+				}
+				[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+				internal struct circle_hit_native
+				{
+					public vec2 center;
+					public float radius;
+					public hit_info_native info;
+				}
+				[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+				internal struct poly_hit_native
+				{
+					public poly_2d_native poly;
+					public hit_info_native info;
+				}
+				[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+				internal struct cache_hit_native
+				{
+					public uint shape_id;
+					public hit_info_native hit;
+				}
 				public ulong GetID()
 				{
 					return TeslaSuit_Suit_getID(self);
@@ -797,19 +841,101 @@ namespace Dravorix
 				/// </summary>
 				public uint HapticPointHit(ulong map_id, point_hit[] hits)
 				{
-					return TeslaSuit_Suit_hapticPointHit(self, map_id, hits, hits.Length);
+					var handles = new System.Collections.Generic.List<System.Runtime.InteropServices.GCHandle>();
+					try
+					{
+						var native_hits = new point_hit_native[hits.Length];
+						for (int i = 0; i < hits.Length; i++)
+						{
+							native_hits[i].point = hits[i].point;
+							native_hits[i].info = PinHitInfo(hits[i].info, handles);
+						}
+						return TeslaSuit_Suit_hapticPointHit(self, map_id, native_hits, hits.Length);
+					}
+					finally
+					{
+						FreePoints(handles);
+					}
 				}
 				public uint HapticCircleHit(ulong map_id, circle_hit[] hits)
 				{
-					return TeslaSuit_Suit_hapticCircleHit(self, map_id, hits, hits.Length);
+					var handles = new System.Collections.Generic.List<System.Runtime.InteropServices.GCHandle>();
+					try
+					{
+						var native_hits = new circle_hit_native[hits.Length];
+						for (int i = 0; i < hits.Length; i++)
+						{
+							native_hits[i].center = hits[i].center;
+							native_hits[i].radius = hits[i].radius;
+							native_hits[i].info = PinHitInfo(hits[i].info, handles);
+						}
+						return TeslaSuit_Suit_hapticCircleHit(self, map_id, native_hits, hits.Length);
+					}
+					finally
+					{
+						FreePoints(handles);
+					}
 				}
 				public uint HapticPolyHit(ulong map_id, poly_hit[] hits)
 				{
-					return TeslaSuit_Suit_hapticPolyHit(self, map_id, hits, hits.Length);
+					var handles = new System.Collections.Generic.List<System.Runtime.InteropServices.GCHandle>();
+					try
+					{
+						var native_hits = new poly_hit_native[hits.Length];
+						for (int i = 0; i < hits.Length; i++)
+						{
+							native_hits[i].poly.id = hits[i].poly.id;
+							native_hits[i].poly.count = hits[i].poly.count;
+							native_hits[i].poly.points = PinPoints(hits[i].poly.points, handles);
+							native_hits[i].info = PinHitInfo(hits[i].info, handles);
+						}
+						return TeslaSuit_Suit_hapticPolyHit(self, map_id, native_hits, hits.Length);
+					}
+					finally
+					{
+						FreePoints(handles);
+					}
 				}
 				public uint HapticCacheHit(ulong map_id, cache_hit[] hits)
 				{
-					return TeslaSuit_Suit_hapticCacheHit(self, map_id, hits, hits.Length);
+					var handles = new System.Collections.Generic.List<System.Runtime.InteropServices.GCHandle>();
+					try
+					{
+						var native_hits = new cache_hit_native[hits.Length];
+						for (int i = 0; i < hits.Length; i++)
+						{
+							native_hits[i].shape_id = hits[i].shape_id;
+							native_hits[i].hit = PinHitInfo(hits[i].hit, handles);
+						}
+						return TeslaSuit_Suit_hapticCacheHit(self, map_id, native_hits, hits.Length);
+					}
+					finally
+					{
+						FreePoints(handles);
+					}
+				}
+				/// <summary>
+				/// Pins points until FreePoints releases the handle added to handles, and returns
+				/// the address of its first element, or zero for a null array.
+				/// </summary>
+				private static System.IntPtr PinPoints(vec2[] points, System.Collections.Generic.List<System.Runtime.InteropServices.GCHandle> handles)
+				{
+					var handle = System.Runtime.InteropServices.GCHandle.Alloc(points, System.Runtime.InteropServices.GCHandleType.Pinned);
+					handles.Add(handle);
+					return handle.AddrOfPinnedObject();
+				}
+				private static hit_info_native PinHitInfo(in hit_info info, System.Collections.Generic.List<System.Runtime.InteropServices.GCHandle> handles)
+				{
+					hit_info_native res;
+					res.event_type = info.event_type;
+					res.count = info.count;
+					res.points = PinPoints(info.points, handles);
+					return res;
+				}
+				private static void FreePoints(System.Collections.Generic.List<System.Runtime.InteropServices.GCHandle> handles)
+				{
+					foreach (var handle in handles)
+						handle.Free();
 				}
 				/// <summary>
 				/// Applies a frequency, amplitude, pulse width and temperature multiplier to one

@@ -147,5 +147,27 @@ namespace Dravorix.Tests
 				Assert.Equal(1, MathLib.RandColor().w);
 			}
 		}
+
+		// Worked results for six math slips, one or two checks each.
+		[Fact]
+		public void MathSlipsGiveTheWorkedResults()
+		{
+			Near(0.7071, 0.7071, 0, MathLib.Slerp(quat.IDENTITY, new quat(new vec3(0, 0, 1), 90), 0.5f) * new vec3(1, 0, 0));
+			Assert.Equal(new quat(new vec4(1, 1, 0, 0)), MathLib.Max(new quat(new vec4(1, 0, 0, 0)), new quat(new vec4(0, 1, 0, 0))));
+			MathLib.DecomposeTransform(MathLib.Translate(new vec3(1, 2, 3)), out quat q0, out quat q1, out vec3 s);
+			mat4 m = MathLib.ComposeTransform(q0, q1, s);
+			Near(1, 2, 3, new vec3(m.m03, m.m13, m.m23));
+			Assert.True(MathLib.RayTriangleIntersection(new vec3(0, 0, 0), new vec3(1, 0.5f, 0.1f), new vec3(4, 1.5f, 0), new vec3(4, 2.5f, 0), new vec3(4, 2, 1)));
+			vec3 v = new vec3(0.6f, 0, 0.8f);
+			MathLib.OrthoBasis(v, out vec3 tangent, out vec3 binormal);
+			Near(0, -1, 0, tangent);
+			Near(0, MathLib.Dot(v, binormal));
+			float velocity = 0;
+			Near(0.0345, MathLib.SmoothDamp(0f, 10f, ref velocity, 1f, 2f, 0.1f));
+			Near(0.6552, velocity);
+			ivec2 iv = new ivec2(3, 4);
+			iv++;
+			Assert.Equal(new ivec2(4, 5), iv);
+		}
 	}
 }

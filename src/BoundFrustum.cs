@@ -229,7 +229,8 @@ namespace Dravorix
 		/// <summary>
 		/// Adding radius to w moves each plane by radius along its normal, which is a distance of
 		/// exactly radius only when the normal has unit length. A positive radius loosens every
-		/// plane test by that amount. bound_box is then rebuilt from the eight corner points.
+		/// plane test by that amount. The eight corner points are then moved onto the shifted
+		/// planes, and bound_box is rebuilt from them.
 		/// </summary>
 		public void Expand(in float radius)
 		{
@@ -240,6 +241,14 @@ namespace Dravorix
 			plane_4.w += radius;
 			plane_5.w += radius;
 
+			point_0 = expand_corner(point_0, plane_0, plane_2, plane_4, radius);
+			point_1 = expand_corner(point_1, plane_1, plane_2, plane_4, radius);
+			point_2 = expand_corner(point_2, plane_0, plane_3, plane_4, radius);
+			point_3 = expand_corner(point_3, plane_1, plane_3, plane_4, radius);
+			point_4 = expand_corner(point_4, plane_0, plane_2, plane_5, radius);
+			point_5 = expand_corner(point_5, plane_1, plane_2, plane_5, radius);
+			point_6 = expand_corner(point_6, plane_0, plane_3, plane_5, radius);
+			point_7 = expand_corner(point_7, plane_1, plane_3, plane_5, radius);
 			update_bounds();
 		}
 
@@ -570,6 +579,20 @@ namespace Dravorix
 				MathLib.Dot(plane, bf.point_2) > 0 || MathLib.Dot(plane, bf.point_3) > 0 ||
 				MathLib.Dot(plane, bf.point_4) > 0 || MathLib.Dot(plane, bf.point_5) > 0 ||
 				MathLib.Dot(plane, bf.point_6) > 0 || MathLib.Dot(plane, bf.point_7) > 0;
+		}
+
+		/// <summary>
+		/// Corner i lies on plane_0 or plane_1 by bit 0 of i, on plane_2 or plane_3 by bit 1 and on
+		/// plane_4 or plane_5 by bit 2. The corner on planes a, b and c is moved by the offset
+		/// whose dot product with each of their normals is -radius, so it stays on all three after
+		/// their w has grown by radius.
+		/// </summary>
+		static vec3 expand_corner(in vec3 point, in vec4 a, in vec4 b, in vec4 c, float radius)
+		{
+			vec3 bc = MathLib.Cross(b.xyz, c.xyz);
+			vec3 ca = MathLib.Cross(c.xyz, a.xyz);
+			vec3 ab = MathLib.Cross(a.xyz, b.xyz);
+			return point - (bc + ca + ab) * (radius / MathLib.Dot(a.xyz, bc));
 		}
 
 		/// <summary>

@@ -750,12 +750,12 @@ namespace Dravorix
 						if(field_type == typeof(bool))
 						{
 							bool value = (bool)field_value;
-							// Inside a struct value, a bool equal to its default is written as
-							// false instead of being skipped, but it does not mark the parent as
+							// Inside a struct value, a bool equal to its default is written with
+							// its value instead of being skipped, but it does not mark the parent as
 							// changed.
 							if(parent_default_object != null && field_default_value != null && value == (bool)field_default_value)
 							{
-								parameter_xml.BoolData = false;
+								parameter_xml.BoolData = value;
 							}
 							else
 							{
@@ -876,12 +876,13 @@ namespace Dravorix
 						else if(field_type == typeof(string))
 						{
 							// Strings, references, enums and asset links are written when they
-							// differ but do not set need_save_parent, so on their own they do not
-							// keep a struct value from being cleared.
+							// differ and then set need_save_parent, so a struct value holding them
+							// is kept.
 							string value = (string)field_value;
 							if(parent_default_object == null || field_default_value == null || value != (string)field_default_value)
 							{
 								parameter_xml.Data = value;
+								need_save_parent = true;
 							}
 						}
 						else if(field_type == typeof(Property))
@@ -890,6 +891,7 @@ namespace Dravorix
 							if(parent_default_object == null || field_default_value == null || value.GUID.ToString() != ((Property)field_default_value).GUID.ToString())
 							{
 								parameter_xml.Data = value.GUID.ToString();
+								need_save_parent = true;
 							}
 						}
 						else if(field_type == typeof(Material))
@@ -898,6 +900,7 @@ namespace Dravorix
 							if(parent_default_object == null || field_default_value == null || value.GUID.ToString() != ((Material)field_default_value).GUID.ToString())
 							{
 								parameter_xml.Data = value.GUID.ToString();
+								need_save_parent = true;
 							}
 						}
 						else if(field_type == typeof(Node))
@@ -906,6 +909,7 @@ namespace Dravorix
 							if(parent_default_object == null || field_default_value == null || value.ID != ((Node)field_default_value).ID)
 							{
 								parameter_xml.Data = value.ID.ToString();
+								need_save_parent = true;
 							}
 						}
 						else if(field_type.IsEnum)
@@ -914,6 +918,7 @@ namespace Dravorix
 							if(parent_default_object == null || field_default_value == null || !value.Equals(field_default_value))
 							{
 								parameter_xml.SetIntData(Convert.ToInt32(value), 10);
+								need_save_parent = true;
 							}
 						}
 						else if(IsStructType(field_type, field_attribute))
@@ -936,6 +941,7 @@ namespace Dravorix
 							if(parent_default_object == null || field_default_value == null || guid != ((AssetLinkNode)field_default_value).GUID)
 							{
 								parameter_xml.Data = "guid://" + guid.GetString();
+								need_save_parent = true;
 							}
 						}
 
@@ -945,6 +951,7 @@ namespace Dravorix
 							if(parent_default_object == null || field_default_value == null || guid != ((AssetLink)field_default_value).GUID)
 							{
 								parameter_xml.Data = "guid://" + guid.GetString();
+								need_save_parent = true;
 							}
 						}
 
@@ -954,6 +961,7 @@ namespace Dravorix
 							if(parent_default_object == null || field_default_value == null || value.Hash != ((Curve2d)field_default_value).Hash)
 							{
 								value.Save(parameter_xml.AddChild("curve"));
+								need_save_parent = true;
 							}
 						}
 					}

@@ -25,7 +25,8 @@ namespace CIGI
 		/// </summary>
 		static internal IntPtr self = IntPtr.Zero;
 		/// <summary>
-		/// Set after the first GetPlugin call so the native getter is not called again.
+		/// Set once GetPlugin has fetched a non-zero pointer, so the native getter is not called
+		/// again.
 		/// </summary>
 		static internal bool loaded = false;
 	
@@ -93,15 +94,15 @@ namespace CIGI
 		
 		#region Interface 
 		/// <summary>
-		/// Fetches the native connector once and caches it. Every Interface member calls this first
-		/// so self is never passed before it has been resolved.
+		/// Fetches the native connector until it is non-zero and caches it. Every Interface member
+		/// calls this first so self is never passed before it has been resolved.
 		/// </summary>
 		static internal void GetPlugin()
 		{
 			if(!loaded){
 				self = CIGIConnector_Connector_get();
 			}
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 		
 		/// <summary>
@@ -295,6 +296,8 @@ namespace CIGI
 		/// </summary>
 		public static IntPtr AddOnConnectCallback(OnConnectDelegate func)
 		{
+			GetPlugin();
+			
 			if (func == null)
 				return IntPtr.Zero;
 			
@@ -319,11 +322,13 @@ namespace CIGI
 		/// </summary>
 		public static bool RemoveOnConnectCallback(IntPtr id)
 		{
+			GetPlugin();
 			return Connector_removeOnConnectCallback(self, id);
 		}
 		
 		public static void ClearOnConnectCallbacks()
 		{
+			GetPlugin();
 			Connector_clearOnConnectCallbacks(self);
 		}
 		
@@ -359,11 +364,13 @@ namespace CIGI
 		/// </summary>
 		public static bool RemoveOnReceivePacketCallback(IntPtr id)
 		{
+			GetPlugin();
 			return Connector_removeOnReceivePacketCallback(self, id);
 		}
 		
 		public static void ClearOnReceivePacketCallbacks()
 		{
+			GetPlugin();
 			Connector_clearOnReceivePacketCallbacks(self);
 		}
 

@@ -73,7 +73,7 @@ public partial class DSPType {
 		return Equals(obj as DSPType);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 	
 	/// <summary>

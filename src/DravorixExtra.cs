@@ -104,11 +104,13 @@ namespace Dravorix{
 		}
 
 		/// <summary>
-		/// Once cleared, any later native callback dereferences a null package.
+		/// Clears the static package only while it still refers to this instance, so a newer
+		/// package keeps receiving the callbacks.
 		/// </summary>
 		~Package()
 		{
-			package = null;
+			if (package == this)
+				package = null;
 		}
 
 		public virtual int GetNumFiles()

@@ -71,7 +71,7 @@ public partial class FMODEnums {
 		return Equals(obj as FMODEnums);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 	
 	/// <summary>

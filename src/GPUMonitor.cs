@@ -129,8 +129,8 @@ namespace Dravorix
 					return false;
 				}
 
-				// Identity is the native address alone. GetHashCode hashes the HandleRef instead,
-				// so equal wrappers should not be assumed to hash alike.
+				// Identity is the native address alone. GetHashCode hashes the same address,
+				// so equal wrappers hash alike.
 				return self.Handle == other.self.Handle;
 			}
 
@@ -141,7 +141,7 @@ namespace Dravorix
 
 			public override int GetHashCode()
 			{
-				return self.GetHashCode();
+				return self.Handle.GetHashCode();
 			}
 
 			/// <summary>

@@ -73,7 +73,7 @@ public partial class Geometry {
 		return Equals(obj as Geometry);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 }
 		}

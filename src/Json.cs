@@ -265,7 +265,7 @@ namespace Dravorix
 		internal extern static int Json_save(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))] string path);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static void Json_read(HandleRef self, out bool val);
+		internal extern static void Json_read(HandleRef self, [MarshalAs(UnmanagedType.I1)] out bool val);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void Json_read_1(HandleRef self, out int val);
@@ -408,7 +408,7 @@ namespace Dravorix
 		/// sees only a pointer.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static void Json_write_16(HandleRef self, bool[] val, int val_length);
+		internal extern static void Json_write_16(HandleRef self, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I1)] bool[] val, int val_length);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void Json_write_17(HandleRef self, int[] val, int val_length);
@@ -468,7 +468,7 @@ namespace Dravorix
 		internal extern static void Json_read_30(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))] string name, out UGUID val);
 		
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal extern static void Json_read_31(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))] string name, out bool val);
+		internal extern static void Json_read_31(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))] string name, [MarshalAs(UnmanagedType.I1)] out bool val);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal extern static void Json_read_32(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dravorix.Wrapper.UTF8Marshaler))] string name, out int val);
@@ -2518,10 +2518,10 @@ namespace Dravorix
 				// A count of zero skips the loop, and the collection stays empty.
 				for (int n = 0; n < val_size; n++)
 				{
-					// Elements are packed back to back, so element n sits at n times the
-					// marshalled size of one element.
-					IntPtr curElement = IntPtr.Add(val_, n * Marshal.SizeOf(typeof(bool)));
-					val.Add((bool)Marshal.PtrToStructure(curElement, typeof(bool)));
+					// Elements are packed back to back as one-byte native bools, so element n
+					// sits at offset n.
+					IntPtr curElement = IntPtr.Add(val_, n * sizeof(byte));
+					val.Add(Marshal.ReadByte(curElement) != 0);
 				}
 			}
 			finally

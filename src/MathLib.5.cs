@@ -646,7 +646,7 @@ namespace Dravorix {
 		/// <returns>
 		/// The clamped value.
 		/// </returns>
-		public static dvec2 Clamp(in dvec2 value, in dvec2 min, in vec2 max) {
+		public static dvec2 Clamp(in dvec2 value, in dvec2 min, in dvec2 max) {
 			var x = Math.Clamp(value.x, min.x, max.x);
 			var y = Math.Clamp(value.y, min.y, max.y);
 			return new dvec2(x, y);
@@ -926,7 +926,7 @@ namespace Dravorix {
 		/// <returns>
 		/// The clamped value.
 		/// </returns>
-		public static dvec4 Clamp(in dvec4 value, in double min, in float max) {
+		public static dvec4 Clamp(in dvec4 value, in double min, in double max) {
 			var x = Math.Clamp(value.x, min, max);
 			var y = Math.Clamp(value.y, min, max);
 			var z = Math.Clamp(value.z, min, max);

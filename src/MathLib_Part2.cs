@@ -97,8 +97,9 @@ namespace Dravorix
 		}
 		static Random()
 		{
+			System.Random gen = new System.Random((int)CalcRandomSeed());
 			for (int i = 0; i < 1024; i++)
-				rands[i].seed = CalcRandomSeed();
+				rands[i].seed = (uint)gen.Next();
 		}
 		/// <summary>
 		/// Gets a reference to the random value for use in the current thread.

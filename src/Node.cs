@@ -3670,7 +3670,7 @@ namespace Dravorix
 			/// <summary>
 			/// A number of the obstacle types.
 			/// </summary>
-			NUM_OBSTACLES = -1,
+			NUM_OBSTACLES = 3,
 			
 			/// <summary>
 			/// A number of the sound types.

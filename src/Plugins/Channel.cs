@@ -206,7 +206,7 @@ namespace Dravorix.Plugins
 			public override bool Equals(object obj) { return this.Equals(obj as Channel); }
 
 			// hashcode override
-			public override int GetHashCode() { return self.GetHashCode(); }
+			public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 
 			protected void InternalSetPaused(bool paused) {

@@ -69,11 +69,11 @@ namespace Dravorix.Plugins
 				}
 				public override bool Equals(object obj) { return Equals(obj as CigiEventNotify); }
 				/// <summary>
-				/// Hashes the HandleRef, not the raw handle used by Equals.
+				/// Hashes the raw handle used by Equals.
 				/// </summary>
 				public override int GetHashCode()
 				{
-					return self.GetHashCode();
+					return self.Handle.GetHashCode();
 				}
 
 				// foreign methods

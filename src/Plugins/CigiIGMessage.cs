@@ -65,7 +65,7 @@ namespace Dravorix.Plugins
 				public override bool Equals(object obj) { return Equals(obj as CigiIGMessage); }
 				public override int GetHashCode()
 				{
-					return self.GetHashCode();
+					return self.Handle.GetHashCode();
 				}
 
 				// foreign methods

@@ -77,12 +77,12 @@ namespace Dravorix.Plugins
 				}
 				public override bool Equals(object obj) { return Equals(obj as CigiSegmentNotify); }
 				/// <summary>
-				/// Hashes the HandleRef, which also folds in the wrapper object, so two wrappers
-				/// that compare equal may still hash differently.
+				/// Hashes the native handle, so two wrappers that compare equal also hash
+				/// the same.
 				/// </summary>
 				public override int GetHashCode()
 				{
-					return self.GetHashCode();
+					return self.Handle.GetHashCode();
 				}
 
 				// foreign methods

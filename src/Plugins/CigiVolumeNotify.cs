@@ -72,12 +72,11 @@ namespace Dravorix.Plugins
 				}
 				public override bool Equals(object obj) { return Equals(obj as CigiVolumeNotify); }
 				/// <summary>
-				/// Hash comes from the HandleRef rather than from the handle alone, which Equals
-				/// compares.
+				/// Hash comes from the native handle alone, which Equals compares.
 				/// </summary>
 				public override int GetHashCode()
 				{
-					return self.GetHashCode();
+					return self.Handle.GetHashCode();
 				}
 
 				// foreign methods

@@ -140,9 +140,8 @@ namespace Dravorix.Plugins.FMOD {
 
 		/// <exclude />
 		public override int GetHashCode() {
-			// The hash comes from the HandleRef struct, which also holds the wrapper reference,
-			// while Equals only compares handles.
-			return self.GetHashCode();
+			// The hash comes from the native handle alone, matching the handle comparison in Equals.
+			return self.Handle.GetHashCode();
 		}
 
 

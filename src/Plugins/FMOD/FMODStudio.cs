@@ -160,9 +160,9 @@ namespace Dravorix.Plugins.FMOD
 		
 		public override int GetHashCode()
 		{
-			// Hashes the HandleRef, which is not the value Equals compares, so equal wrappers need
-			// not share a hash; keep this in mind before using them as dictionary keys.
-			return self.GetHashCode();
+			// Hashes the native handle, the same value Equals compares, so equal wrappers share
+			// a hash and can be used as dictionary keys.
+			return self.Handle.GetHashCode();
 		}
 		
 		/// <summary>

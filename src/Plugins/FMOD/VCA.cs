@@ -90,7 +90,7 @@ namespace Dravorix.Plugins.FMOD {
 
 		/// <exclude />
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 

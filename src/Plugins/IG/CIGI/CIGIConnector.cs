@@ -69,8 +69,8 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override int GetHashCode()
 		{
-			// The hash is derived from the HandleRef, not computed from the packet's contents.
-			return self.GetHashCode();
+			// The hash is derived from the native handle, not computed from the packet's contents.
+			return self.Handle.GetHashCode();
 		}
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -257,7 +257,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -383,7 +383,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -684,7 +684,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		[System.Runtime.InteropServices.DllImport("DravorixWrapper_double_x64", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -923,7 +923,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 

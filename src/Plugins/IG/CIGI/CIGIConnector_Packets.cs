@@ -65,7 +65,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		public override  bool Equals(object obj)
 		{ return Equals(obj as CigiStartOfFrame); }
 		public override  int GetHashCode()
-		{ return self.GetHashCode(); }
+		{ return self.Handle.GetHashCode(); }
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CIGIConnector_CigiStartOfFrame_setDatabase")]
 		unsafe internal static extern void CIGIConnector_CigiStartOfFrame_setDatabase(HandleRef self, Int32 db);
 		/// <summary>
@@ -138,7 +138,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		public override  bool Equals(object obj)
 		{ return Equals(obj as CigiHatHotResponse); }
 		public override  int GetHashCode()
-		{ return self.GetHashCode(); }
+		{ return self.Handle.GetHashCode(); }
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CIGIConnector_CigiHatHotResponse_setHatHotID")]
 		unsafe internal static extern void CIGIConnector_CigiHatHotResponse_setHatHotID(HandleRef self, Int32 id);
 		public  void SetHatHotID(Int32 id){
@@ -193,7 +193,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		public override  bool Equals(object obj)
 		{ return Equals(obj as CigiHatHotExtResponse); }
 		public override  int GetHashCode()
-		{ return self.GetHashCode(); }
+		{ return self.Handle.GetHashCode(); }
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CIGIConnector_CigiHatHotExtResponse_setHatHotID")]
 		unsafe internal static extern void CIGIConnector_CigiHatHotExtResponse_setHatHotID(HandleRef self, Int32 id);
 		public  void SetHatHotID(Int32 id){
@@ -266,7 +266,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		public override  bool Equals(object obj)
 		{ return Equals(obj as CigiLosResponse); }
 		public override  int GetHashCode()
-		{ return self.GetHashCode(); }
+		{ return self.Handle.GetHashCode(); }
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CIGIConnector_CigiLosResponse_setLosID")]
 		unsafe internal static extern void CIGIConnector_CigiLosResponse_setLosID(HandleRef self, Int32 id);
 		public  void SetLosID(Int32 id){
@@ -335,7 +335,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		public override  bool Equals(object obj)
 		{ return Equals(obj as CigiLosExtResponse); }
 		public override  int GetHashCode()
-		{ return self.GetHashCode(); }
+		{ return self.Handle.GetHashCode(); }
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CIGIConnector_CigiLosExtResponse_setLosID")]
 		unsafe internal static extern void CIGIConnector_CigiLosExtResponse_setLosID(HandleRef self, Int32 id);
 		public  void SetLosID(Int32 id){

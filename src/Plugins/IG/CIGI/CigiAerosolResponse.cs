@@ -86,8 +86,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		public override int GetHashCode()
 		{
-			// The hash follows the HandleRef, so it stays consistent with Equals.
-			return self.GetHashCode();
+			// The hash follows the native handle, so it stays consistent with Equals.
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

@@ -72,7 +72,7 @@ namespace Dravorix.Plugins.IG.CIGI {
 			return (this.self.Handle == other.self.Handle);
 		}
 		public override bool Equals(object obj) { return this.Equals(obj as CigiEnvironmentRequest); }
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		protected int InternalGetRequestID() {
 			return CIGIConnector_CigiEnvironmentRequest_getRequestID(self);

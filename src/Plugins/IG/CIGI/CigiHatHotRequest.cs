@@ -104,11 +104,11 @@ public class CigiHatHotRequest : CigiHostPacket
 	}
 
 	/// <summary>
-	/// The hash follows the HandleRef, which keeps it consistent with handle-based equality.
+	/// The hash follows the native handle, which keeps it consistent with handle-based equality.
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 	protected int InternalGetHatHotID()
 	{

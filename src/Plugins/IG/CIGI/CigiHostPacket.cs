@@ -149,9 +149,9 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// Returns the HashCode for this object.
 		/// </summary>
 		public override int GetHashCode() {
-			// The hash comes from the HandleRef, while Equals compares only the Handle. Any change
+			// The hash comes from the Handle, which is also what Equals compares. Any change
 			// here must keep equal pointers hashing alike.
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

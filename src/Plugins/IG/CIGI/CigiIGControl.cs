@@ -147,8 +147,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// Returns the HashCode for this object.
 		/// </summary>
 		public override int GetHashCode() {
-			// The hash comes from the derived HandleRef, to match the derived Equals.
-			return self.GetHashCode();
+			// The hash comes from the derived pointer, to match the derived Equals.
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

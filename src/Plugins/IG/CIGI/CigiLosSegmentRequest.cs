@@ -119,11 +119,11 @@ public class CigiLosSegmentRequest : CigiHostPacket
 	}
 
 	/// <summary>
-	/// Hashing the HandleRef keeps equal handles producing the same hash.
+	/// Hashing the native handle keeps equal handles producing the same hash.
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 	protected int InternalGetLosID()
 	{

@@ -116,11 +116,11 @@ public class CigiLosVectorRequest : CigiHostPacket
 	}
 
 	/// <summary>
-	/// Hash follows the HandleRef so equal handles hash alike.
+	/// Hash follows the native handle so equal handles hash alike.
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 	protected int InternalGetLosID()
 	{

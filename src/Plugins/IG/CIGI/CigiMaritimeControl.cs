@@ -58,10 +58,9 @@ namespace Dravorix.Plugins.IG.CIGI
 		public bool Equals(CigiMaritimeControl other) { return ((object)other == null) ? false : self.Handle == other.self.Handle; }
 		public override bool Equals(object obj) { return Equals(obj as CigiMaritimeControl); }
 		/// <summary>
-		/// Hash comes from the HandleRef struct, not the address alone, so it may differ between
-		/// equal wrappers.
+		/// Hash comes from the native address alone, so equal wrappers hash alike.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		protected int InternalGetRegionID() { return CIGIConnector_CigiMaritimeControl_getRegionID(self); }
 		public int RegionID { get { return InternalGetRegionID(); } }

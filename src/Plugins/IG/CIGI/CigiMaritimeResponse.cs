@@ -89,8 +89,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		public override int GetHashCode()
 		{
-			// The hash is based on the HandleRef, so equal wrappers hash alike.
-			return self.GetHashCode();
+			// The hash is based on the native pointer, so equal wrappers hash alike.
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

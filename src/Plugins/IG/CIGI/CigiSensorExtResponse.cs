@@ -102,8 +102,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		public override int GetHashCode()
 		{
-			// Hashes the HandleRef, which matches the handle-based equality.
-			return self.GetHashCode();
+			// Hashes the native handle, which matches the handle-based equality.
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

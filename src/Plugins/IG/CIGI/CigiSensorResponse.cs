@@ -99,9 +99,9 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		public override int GetHashCode()
 		{
-			// The hash comes from the HandleRef, so wrappers that compare equal should also hash
+			// The hash comes from the native handle, so wrappers that compare equal also hash
 			// alike.
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

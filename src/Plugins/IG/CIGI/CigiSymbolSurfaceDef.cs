@@ -94,10 +94,10 @@ namespace Dravorix.Plugins.IG.CIGI {
 		}
 		public override bool Equals(object obj) { return this.Equals(obj as CigiSymbolSurfaceDef); }
 		/// <summary>
-		/// The hash comes from the HandleRef rather than from field values, so it does not change
+		/// The hash comes from the native pointer rather than from field values, so it does not change
 		/// as the packet's fields change.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		/// <summary>
 		/// Each property makes a fresh native call on every access. Read a value once into a local

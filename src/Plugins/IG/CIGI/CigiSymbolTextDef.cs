@@ -75,7 +75,7 @@ namespace Dravorix.Plugins.IG.CIGI {
 			return (this.self.Handle == other.self.Handle);
 		}
 		public override bool Equals(object obj) { return this.Equals(obj as CigiSymbolTextDef); }
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 		protected int InternalGetSymbolID() {
 			return CIGIConnector_CigiSymbolTextDef_getSymbolID(self);

@@ -83,8 +83,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		public override int GetHashCode()
 		{
-			// The hash follows the HandleRef, matching the handle-based Equals.
-			return self.GetHashCode();
+			// The hash follows the native handle, matching the handle-based Equals.
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

@@ -77,10 +77,10 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override bool Equals(object obj) { return this.Equals(obj as CigiTrajectoryDef); }
 		/// <summary>
-		/// Hashes the HandleRef rather than just the pointer, so it may not match Equals for
-		/// separate wrappers of the same pointer.
+		/// Hashes just the pointer, so it matches Equals for separate wrappers of the same
+		/// pointer.
 		/// </summary>
-		public override int GetHashCode() { return this.self.GetHashCode(); }
+		public override int GetHashCode() { return this.self.Handle.GetHashCode(); }
 
 		//int getEntityID ( ) const
 		protected int InternalGetEntityID()

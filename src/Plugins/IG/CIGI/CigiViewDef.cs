@@ -104,10 +104,10 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override bool Equals(object obj) { return this.Equals(obj as CigiViewDef); }
 		/// <summary>
-		/// Based on the HandleRef, which is not guaranteed to agree with pointer-based Equals
-		/// across distinct wrappers.
+		/// Based on the native pointer, so it agrees with pointer-based Equals across distinct
+		/// wrappers.
 		/// </summary>
-		public override int GetHashCode() { return this.self.GetHashCode(); }
+		public override int GetHashCode() { return this.self.Handle.GetHashCode(); }
 
 		//int getViewID ( ) const
 		protected int InternalGetViewID()

@@ -80,9 +80,9 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		public override bool Equals(object obj) { return this.Equals(obj as CigiVolumeDef); }
 		/// <summary>
-		/// Hashes the HandleRef, which may not match pointer-based Equals across separate wrappers.
+		/// Hashes the native pointer, consistent with pointer-based Equals across separate wrappers.
 		/// </summary>
-		public override int GetHashCode() { return this.self.GetHashCode(); }
+		public override int GetHashCode() { return this.self.Handle.GetHashCode(); }
 
 		//int getEntityID ( ) const
 		protected int InternalGetEntityID()

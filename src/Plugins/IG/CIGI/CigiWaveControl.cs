@@ -65,10 +65,9 @@ namespace Dravorix.Plugins.IG.CIGI
 		public bool Equals(CigiWaveControl other) { return ((object)other == null) ? false : self.Handle == other.self.Handle; }
 		public override bool Equals(object obj) { return Equals(obj as CigiWaveControl); }
 		/// <summary>
-		/// Based on the HandleRef struct rather than the address alone, so equal wrappers may not
-		/// hash alike.
+		/// Based on the native address alone, so equal wrappers hash alike.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		protected int InternalGetRegionID() { return CIGIConnector_CigiWaveControl_getRegionID(self); }
 		public int RegionID { get { return InternalGetRegionID(); } }

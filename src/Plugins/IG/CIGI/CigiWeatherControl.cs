@@ -104,10 +104,10 @@ namespace Dravorix.Plugins.IG.CIGI
 		public bool Equals(CigiWeatherControl other) { return ((object)other == null) ? false : self.Handle == other.self.Handle; }
 		public override bool Equals(object obj) { return Equals(obj as CigiWeatherControl); }
 		/// <summary>
-		/// Hashes the HandleRef struct, which includes the wrapper reference, so equal wrappers
-		/// over the same pointer may produce different hash codes.
+		/// Hashes the native address only, so equal wrappers over the same pointer
+		/// produce the same hash code.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		/// <summary>
 		/// Integer fields are passed through as raw values from the packet; no range check or enum

@@ -101,8 +101,8 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		public override int GetHashCode()
 		{
-			// The hash follows the HandleRef, so it matches the handle-based equality.
-			return self.GetHashCode();
+			// The hash follows the native handle, so it matches the handle-based equality.
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

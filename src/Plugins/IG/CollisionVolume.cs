@@ -170,9 +170,8 @@ namespace Dravorix.Plugins.IG
 		/// @return Hash code.
 		public override int GetHashCode()
 		{
-			// HandleRef is a struct, so this hashes the wrapper object and the native handle; two
-			// equal wrappers over one pointer can still produce different hashes.
-			return self.GetHashCode();
+			// Hash only the native handle, so equal wrappers over one pointer share a hash.
+			return self.Handle.GetHashCode();
 		}
 
 		protected int InternalGetID()

@@ -268,11 +268,11 @@ public partial class Entity {
 	}
 
 	/// <summary>
-	/// Hashes the HandleRef struct as a whole, which includes its wrapper reference as well as its
-	/// handle. Equal wrappers can therefore produce different hash codes.
+	/// Hashes the native handle only, matching Equals, so equal wrappers produce the same hash
+	/// code.
 	/// </summary>
 	public override int GetHashCode() {
-		return this.self.GetHashCode();
+		return this.self.Handle.GetHashCode();
 	}
 
 	protected long InternalGetID() {

@@ -84,10 +84,10 @@ namespace Dravorix.Plugins.IG {
 		}
 		
 		/// <summary>
-		/// Uses the HandleRef hash, so wrappers equal by pointer may still hash differently.
+		/// Uses the native pointer hash, so wrappers equal by pointer hash the same.
 		/// </summary>
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		

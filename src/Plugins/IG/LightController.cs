@@ -85,8 +85,8 @@ namespace Dravorix.Plugins.IG
 
 		public override int GetHashCode()
 		{
-			// Hashes the whole HandleRef rather than only the pointer that Equals compares.
-			return self.GetHashCode();
+			// Hashes only the pointer, matching what Equals compares.
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

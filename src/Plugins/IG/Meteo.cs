@@ -137,7 +137,7 @@ namespace Dravorix.Plugins.IG {
 		}
 
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		public bool RemoveRegion(long id) {

@@ -98,7 +98,7 @@ namespace Dravorix.Plugins.IG {
 		}
 
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		protected vec3 InternalGetSpeed() {
 			vec3 tmp_result;

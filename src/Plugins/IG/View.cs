@@ -182,7 +182,7 @@ namespace Dravorix.Plugins.IG
 		
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		protected int InternalGetID()

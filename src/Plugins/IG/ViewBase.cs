@@ -197,11 +197,11 @@ namespace Dravorix.Plugins.IG
 		}
 		
 		/// <summary>
-		/// The hash comes from the same HandleRef field that Equals compares.
+		/// The hash comes from the same native handle that Equals compares.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		/// <summary>

@@ -310,11 +310,11 @@ namespace Dravorix.Plugins.IG
 		}
 
 		/// <summary>
-		/// The hash is taken from the HandleRef struct.
+		/// The hash is taken from the native handle held in the HandleRef struct.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 	}
 }

@@ -268,7 +268,7 @@ namespace Dravorix.Plugins.IG
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>
@@ -348,9 +348,9 @@ namespace Dravorix.Plugins.IG
 					case WEATHER_LAYER_TYPE.PRECIPITATION: return new WeatherLayerPrecipitation(cast_ptr);
 				}
 				// A type value outside the three enum members still yields a usable wrapper. It is
-				// a base WeatherLayer over the incoming pointer, so callers never get null for a
+				// a base WeatherLayer over the cast pointer, so callers never get null for a
 				// non-zero pointer.
-				return new WeatherLayer(ptr);
+				return new WeatherLayer(cast_ptr);
 			}
 		}
 

@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using Dravorix;
 namespace Dravorix.Plugins {
 	/// <summary>
-	/// Static access point for the native hand-tracking plugin; every call except GetHands first
-	/// makes sure the native handle has been fetched.
+	/// Static access point for the native hand-tracking plugin; every call first makes sure the
+	/// native handle has been fetched.
 	/// </summary>
 	public class LeapMotion {
 		/// <summary>
@@ -164,12 +164,12 @@ namespace Dravorix.Plugins {
 		internal static extern IntPtr LeapMotion_LeapMotion_getImage(IntPtr self, int num);
 		
 		/// <summary>
-		/// Lazily fetches the native handle; later calls reuse self even if the first fetch
-		/// returned a null pointer, because loaded is set either way.
+		/// Lazily fetches the native handle; later calls reuse self once a fetch returned a
+		/// non-null pointer, and fetch again while it is null.
 		/// </summary>
 		internal static void GetPlugin() {
 			if (!loaded) self = LeapMotion_LeapMotion_get();
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 		
 		protected static bool InternalIsConnected() {
@@ -282,8 +282,8 @@ namespace Dravorix.Plugins {
 			// Clear then SeekSet(0) resets both content and read position before the native side
 			// writes the new frame.
 			blob.Clear();
-			// Unlike the other members this does not call GetPlugin, so self is only set if
-			// another member ran first.
+			// Like the other members this calls GetPlugin, so self is set before use.
+			GetPlugin();
 			LeapMotion_saveHandsToStream(self, Stream.GetSelf(blob));
 			blob.SeekSet(0);
 			hands.Clear();

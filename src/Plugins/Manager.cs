@@ -110,14 +110,14 @@ public partial class Manager
 	/// </summary>
 	internal static IntPtr self = IntPtr.Zero;
 	/// <summary>
-	/// Set after the first GetPlugin, so the native getter runs only once per process. Later calls
-	/// reuse the cached pointer.
+	/// Set once GetPlugin has fetched a non-zero pointer, so the native getter is not called
+	/// again. Later calls reuse the cached pointer.
 	/// </summary>
 	internal static bool loaded = false;
 	/// <summary>
 	/// Every wrapper that calls native code with self runs this first, so a property or method can
-	/// be the first call the program makes. The flag is set even if the getter returned zero, so a
-	/// zero pointer is never fetched again.
+	/// be the first call the program makes. The flag is set only if the getter returned non-zero,
+	/// so a zero pointer is fetched again.
 	/// </summary>
 	internal static void GetPlugin()
 	{
@@ -127,7 +127,7 @@ public partial class Manager
 			// requested.
 			self = IG_Manager_get();
 		}
-		loaded = true;
+		loaded = self != IntPtr.Zero;
 	}
 
 	#region Class Methods
@@ -1267,7 +1267,7 @@ public partial class Manager
 			bool ret = IG_Manager_getIntersection(self, in p0, in p1, mask, out ret_intersections_ptr, out ret_intersections_size);
 			for(int ret_intersections_i = 0; ret_intersections_i < (int)ret_intersections_size; ret_intersections_i++)
 			{
-				IntPtr el_ptr = IntPtr.Add(ret_intersections_ptr, ret_intersections_i * Marshal.SizeOf(typeof(IntPtr)));
+				IntPtr el_ptr = IntPtr.Add(ret_intersections_ptr, ret_intersections_i * Marshal.SizeOf(typeof(Manager.IGIntersection)));
 				ret_intersections.Add((Manager.IGIntersection)Marshal.PtrToStructure(el_ptr, typeof(Manager.IGIntersection)));
 			}
 			// The native result is returned as it stands. The collection is filled from the count,
@@ -1460,19 +1460,20 @@ public partial class Manager
 	}
 
 	/// <summary>
-	/// An instance method, unlike the static add method. It reads the static self field and does
-	/// not call GetPlugin first.
+	/// An instance method, unlike the static add method. It reads the static self field.
 	/// </summary>
 	public bool RemoveOnUserMessageReceivedCallback(IntPtr id)
 	{
+		GetPlugin();
 		return Manager_removeOnUserMessageReceivedCallback(self, id);
 	}
 
 	/// <summary>
-	/// An instance method that uses the static self field as it stands.
+	/// An instance method that uses the static self field.
 	/// </summary>
 	public void ClearOnUserMessageReceivedCallbacks()
 	{
+		GetPlugin();
 		Manager_clearOnUserMessageReceivedCallbacks(self);
 	}
 
@@ -1481,6 +1482,7 @@ public partial class Manager
 	/// </summary>
 	public static IntPtr AddOnCreateViewCallback(OnCreateViewDelegate func)
 	{
+		GetPlugin();
 		// A null delegate yields IntPtr.Zero, which cannot be told apart from a failed
 		// registration.
 		if (func == null)
@@ -1505,7 +1507,7 @@ public partial class Manager
 	/// <param name="id">Identifier of the callback for the view.</param>
 	public static bool RemoveOnCreateViewCallback(IntPtr id)
 	{
-		// Does not call GetPlugin first, so it relies on an earlier call having set self.
+		GetPlugin();
 		return Manager_removeOnCreateViewCallback(self, id);
 	}
 
@@ -1514,7 +1516,7 @@ public partial class Manager
 	/// </summary>
 	public static void ClearOnCreateViewCallbacks()
 	{
-		// Does not call GetPlugin first, so it relies on an earlier call having set self.
+		GetPlugin();
 		Manager_clearOnCreateViewCallbacks(self);
 	}
 
@@ -1523,6 +1525,7 @@ public partial class Manager
 	/// </summary>
 	public static IntPtr AddOnCreateViewGroupCallback(OnCreateViewGroupDelegate func)
 	{
+		GetPlugin();
 		if (func == null)
 		{
 			return IntPtr.Zero;
@@ -1545,6 +1548,7 @@ public partial class Manager
 	/// <param name="id">Identifier of the callback for the group of views.</param>
 	public static bool RemoveOnCreateViewGroupCallback(IntPtr id)
 	{
+		GetPlugin();
 		return Manager_removeOnCreateViewGroupCallback(self, id);
 	}
 
@@ -1553,6 +1557,7 @@ public partial class Manager
 	/// </summary>
 	public static void ClearOnCreateViewGroupCallbacks()
 	{
+		GetPlugin();
 		Manager_clearOnCreateViewGroupCallbacks(self);
 	}
 
@@ -1561,6 +1566,7 @@ public partial class Manager
 	/// </summary>
 	public static IntPtr AddOnCreateEntityCallback(OnCreateEntityDelegate func)
 	{
+		GetPlugin();
 		if (func == null)
 		{
 			return IntPtr.Zero;
@@ -1583,6 +1589,7 @@ public partial class Manager
 	/// <param name="id">Identifier of the callback for the entity.</param>
 	public static bool RemoveOnCreateEntityCallback(IntPtr id)
 	{
+		GetPlugin();
 		return Manager_removeOnCreateEntityCallback(self, id);
 	}
 
@@ -1591,6 +1598,7 @@ public partial class Manager
 	/// </summary>
 	public static void ClearOnCreateEntityCallbacks()
 	{
+		GetPlugin();
 		Manager_clearOnCreateEntityCallbacks(self);
 	}
 
@@ -1599,6 +1607,7 @@ public partial class Manager
 	/// </summary>
 	public static IntPtr AddOnCollisionVolumeDetectedCallback(OnCollisionVolumeDetectedDelegate func)
 	{
+		GetPlugin();
 		if (func == null)
 		{
 			return IntPtr.Zero;
@@ -1621,6 +1630,7 @@ public partial class Manager
 	/// <param name="id">Identifier of the callback that is called when the volume of entity detects collision.</param>
 	public static bool RemoveOnCollisionVolumeDetectedCallback(IntPtr id)
 	{
+		GetPlugin();
 		return Manager_removeOnCollisionVolumeDetectedCallback(self, id);
 	}
 
@@ -1629,6 +1639,7 @@ public partial class Manager
 	/// </summary>
 	public static void ClearOnCollisionVolumeDetectedCallbacks()
 	{
+		GetPlugin();
 		Manager_clearOnCollisionVolumeDetectedCallbacks(self);
 	}
 
@@ -1637,6 +1648,7 @@ public partial class Manager
 	/// </summary>
 	public static IntPtr AddOnCollisionSegmentDetectedCallback(OnCollisionSegmentDetectedDelegate func)
 	{
+		GetPlugin();
 		if (func == null)
 		{
 			return IntPtr.Zero;
@@ -1659,6 +1671,7 @@ public partial class Manager
 	/// <param name="id">Identifier of the callback that is called when segment of entity detects collision.</param>
 	public static bool RemoveOnCollisionSegmentDetectedCallback(IntPtr id)
 	{
+		GetPlugin();
 		return Manager_removeOnCollisionSegmentDetectedCallback(self, id);
 	}
 
@@ -1667,6 +1680,7 @@ public partial class Manager
 	/// </summary>
 	public static void ClearOnCollisionSegmentDetectedCallbacks()
 	{
+		GetPlugin();
 		Manager_clearOnCollisionSegmentDetectedCallbacks(self);
 	}
 
@@ -1675,6 +1689,7 @@ public partial class Manager
 	/// </summary>
 	public static IntPtr AddOnIGReadyCallback(OnIGReadyDelegate func)
 	{
+		GetPlugin();
 		if (func == null)
 		{
 			return IntPtr.Zero;
@@ -1697,6 +1712,7 @@ public partial class Manager
 	/// <param name="id">Identifier of the callback that is called when IG is initialized and ready to work.</param>
 	public static bool RemoveOnIGReadyCallback(IntPtr id)
 	{
+		GetPlugin();
 		return Manager_removeOnIGReadyCallback(self, id);
 	}
 
@@ -1705,6 +1721,7 @@ public partial class Manager
 	/// </summary>
 	public static void ClearOnIGReadyCallbacks()
 	{
+		GetPlugin();
 		Manager_clearOnIGReadyCallbacks(self);
 	}
 
@@ -1713,6 +1730,7 @@ public partial class Manager
 	/// </summary>
 	public static IntPtr AddOnSlaveConnectedCallback(OnSlaveConnectedDelegate func)
 	{
+		GetPlugin();
 		if (func == null)
 		{
 			return IntPtr.Zero;
@@ -1735,6 +1753,7 @@ public partial class Manager
 	/// <param name="id">Identifier of the callback that is called when slave is connected.</param>
 	public static bool RemoveOnSlaveConnectedCallback(IntPtr id)
 	{
+		GetPlugin();
 		return Manager_removeOnSlaveConnectedCallback(self, id);
 	}
 
@@ -1743,6 +1762,7 @@ public partial class Manager
 	/// </summary>
 	public static void ClearOnSlaveConnectedCallbacks()
 	{
+		GetPlugin();
 		Manager_clearOnSlaveConnectedCallbacks(self);
 	}
 
@@ -1751,6 +1771,7 @@ public partial class Manager
 	/// </summary>
 	public static IntPtr AddOnSlaveDisconnectedCallback(OnSlaveDisconnectedDelegate func)
 	{
+		GetPlugin();
 		if (func == null)
 		{
 			return IntPtr.Zero;
@@ -1773,6 +1794,7 @@ public partial class Manager
 	/// <param name="id">Identifier of the callback that is called when slave is disconnected.</param>
 	public static bool RemoveOnSlaveDisconnectedCallback(IntPtr id)
 	{
+		GetPlugin();
 		return Manager_removeOnSlaveDisconnectedCallback(self, id);
 	}
 
@@ -1781,6 +1803,7 @@ public partial class Manager
 	/// </summary>
 	public static void ClearOnSlaveDisconnectedCallbacks()
 	{
+		GetPlugin();
 		Manager_clearOnSlaveDisconnectedCallbacks(self);
 	}
 }

@@ -149,11 +149,11 @@ namespace Dravorix.Plugins
 			return Equals(obj as SSLSocket);
 		}
 		/// <summary>
-		/// Hashes the HandleRef struct rather than the pointer alone, so equal wrappers are not
-		/// guaranteed to share a hash code; keep this in mind before using them as dictionary keys.
+		/// Hashes the native pointer alone, so equal wrappers share a hash code and can be used
+		/// as dictionary keys.
 		/// </summary>
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		public int Open(int port) {

@@ -79,7 +79,7 @@ namespace Dravorix.Plugins
 			public override bool Equals(object obj) { return this.Equals(obj as Sound); }
 
 			// hashcode override
-			public override int GetHashCode() { return self.GetHashCode(); }
+			public override int GetHashCode() { return self.Handle.GetHashCode(); }
 
 
 

@@ -112,7 +112,7 @@ namespace Dravorix.Plugins
 			{
 				self = Steam_Steam_get();
 			}
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 		#endregion
 		#region AppID
@@ -732,6 +732,7 @@ namespace Dravorix.Plugins
 		/// <param name="func">Callback function.</param>
 		public static IntPtr AddCallback(CALLBACK_INDEX callback, Callback0Delegate func)
 		{
+			GetPlugin();
 			if (func == null)
 				return IntPtr.Zero;
 			GCHandle handle = GCHandle.Alloc(func);
@@ -760,6 +761,7 @@ namespace Dravorix.Plugins
 		/// <param name="func">Callback function.</param>
 		public static IntPtr AddCallback(CALLBACK_INDEX callback, Callback1Delegate func)
 		{
+			GetPlugin();
 			if (func == null)
 				return IntPtr.Zero;
 			GCHandle handle = GCHandle.Alloc(func);
@@ -788,6 +790,7 @@ namespace Dravorix.Plugins
 		/// <param name="func">Callback function.</param>
 		public static IntPtr AddCallback(CALLBACK_INDEX callback, Callback2Delegate func)
 		{
+			GetPlugin();
 			if (func == null)
 				return IntPtr.Zero;
 			GCHandle handle = GCHandle.Alloc(func);
@@ -816,6 +819,7 @@ namespace Dravorix.Plugins
 		/// <param name="func">Callback function.</param>
 		public static IntPtr AddCallback(CALLBACK_INDEX callback, Callback3Delegate func)
 		{
+			GetPlugin();
 			if (func == null)
 				return IntPtr.Zero;
 			GCHandle handle = GCHandle.Alloc(func);
@@ -839,6 +843,7 @@ namespace Dravorix.Plugins
 		/// <param name="id">Callback ID returned by AddCallback.</param>
 		public static bool RemoveCallback(CALLBACK_INDEX callback, IntPtr id)
 		{
+			GetPlugin();
 			bool __ret = Steam_removeCallback(self, callback, id);
 			return __ret;
 		}
@@ -855,6 +860,7 @@ namespace Dravorix.Plugins
 		/// <param name="callback">Callback type.</param>
 		public static void ClearCallbacks(CALLBACK_INDEX callback)
 		{
+			GetPlugin();
 			Steam_clearCallbacks(self, callback);
 		}
 		

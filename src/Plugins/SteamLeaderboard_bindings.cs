@@ -138,7 +138,7 @@ namespace Dravorix.Plugins
 			return Equals(obj as SteamLeaderboard);
 		}
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		protected int InternalGetID() {
 			unsafe{

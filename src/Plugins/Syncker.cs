@@ -182,11 +182,11 @@ namespace Dravorix.Plugins
 			}
 			
 			/// <summary>
-			/// The hash comes from the HandleRef rather than from the pointer Equals compares, so
-			/// equal wrappers are not proven to share a hash.
+			/// The hash comes from the same native pointer that Equals compares, so equal wrappers
+			/// share a hash.
 			/// </summary>
 			public override int GetHashCode() {
-				return self.GetHashCode();
+				return self.Handle.GetHashCode();
 			}
 
             protected Int64 InternalGetID() {
@@ -423,23 +423,23 @@ namespace Dravorix.Plugins
 			/// </summary>
 			static internal IntPtr self = IntPtr.Zero;
 			/// <summary>
-			/// Set once the plugin has been fetched, so later calls do not call into native code
-			/// again.
+			/// Set once a non-zero plugin pointer has been fetched, so later calls do not call into
+			/// native code again.
 			/// </summary>
 			static internal bool loaded = false;
 
 			#endregion
 			
 			/// <summary>
-			/// loaded becomes true even if the native call returned zero, so a zero pointer stays
-			/// cached and is never fetched again.
+			/// loaded becomes true only if the native call returned non-zero, so a zero pointer is
+			/// fetched again.
 			/// </summary>
 			internal static void GetPlugin()
 			{
 				if (!loaded) {
 					self = Syncker_Manager_get();
 				}
-				loaded = true;
+				loaded = self != IntPtr.Zero;
 			}
 			protected static bool InternalGetArgIsMaster() {
 				GetPlugin();

@@ -79,9 +79,9 @@ namespace Dravorix.Plugins.Syncker
 
 		public override int GetHashCode()
 		{
-			// The HandleRef hash is used, which can differ for two wrappers that Equals reports
-			// equal, so these objects are not reliable dictionary keys.
-			return self.GetHashCode();
+			// The native pointer hash is used, matching Equals, so wrappers around the same
+			// pointer produce the same hash code.
+			return self.Handle.GetHashCode();
 		}
 
 		#region Constants

@@ -116,7 +116,7 @@ public partial class SuitManager {
 		}
 
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		public IntPtr AddCallback(CALLBACK_INDEX callback, Callback0Delegate func) {

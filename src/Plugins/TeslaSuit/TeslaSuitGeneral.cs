@@ -108,9 +108,9 @@ public class TeslaSuitGeneral {
 		internal static void GetPlugin() {
 			// get TeslaSuit_TeslaSuitGeneral pointer
 			if (loaded == false) self = TeslaSuit_TeslaSuitGeneral_get();
-			// loaded is set even when the fetched pointer is zero, so a zero pointer is never
+			// loaded is set only when the fetched pointer is non-zero, so a zero pointer is
 			// fetched again.
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 
 		public static void SetErrorsLog(bool flag) {
@@ -209,19 +209,16 @@ public class TeslaSuitGeneral {
 			return result;
 		}
 
-		/// <summary>
-		/// This uses the cached self directly without calling GetPlugin, so it acts on whatever
-		/// pointer earlier calls have loaded.
-		/// </summary>
 		public static bool RemoveCallback(CALLBACK_INDEX callback, IntPtr id) {
+			GetPlugin();
 			return TeslaSuitGeneral_removeCallback(self, callback, id);
 		}
 
 		/// <summary>
-		/// This also uses the cached self without calling GetPlugin. It affects only callbacks
-		/// registered under the given index.
+		/// This affects only callbacks registered under the given index.
 		/// </summary>
 		public static void ClearCallbacks(CALLBACK_INDEX callback) {
+			GetPlugin();
 			TeslaSuitGeneral_clearCallbacks(self, callback);
 		}
 

@@ -60,9 +60,9 @@ namespace Dravorix.Plugins {
 		}
 		public override bool Equals(object obj) { return Equals(obj as UltraleapBone); }
 		/// <summary>
-		/// Hashes the HandleRef struct, while Equals compares only the pointer.
+		/// Hashes only the native pointer, matching Equals.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		protected UltraleapFinger InternalGetFinger() {
 			return new UltraleapFinger(Ultraleap_UltraleapBone_getFinger(self));

@@ -237,7 +237,7 @@ namespace Dravorix.Plugins
 		}
 		public override int GetHashCode()
 		{
-			return this.self.GetHashCode();
+			return this.self.Handle.GetHashCode();
 		}
 		protected bool InternalIsStatusConnected()
 		{

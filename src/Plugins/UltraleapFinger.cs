@@ -57,9 +57,9 @@ namespace Dravorix.Plugins {
 		}
 		public override bool Equals(object obj) { return Equals(obj as UltraleapFinger); }
 		/// <summary>
-		/// Hash comes from the HandleRef struct, whereas Equals looks only at the native pointer.
+		/// Hash comes from the native pointer, the same value that Equals compares.
 		/// </summary>
-		public override int GetHashCode() { return self.GetHashCode(); }
+		public override int GetHashCode() { return self.Handle.GetHashCode(); }
 		
 		protected TYPE InternalGetType() {
 			return Ultraleap_UltraleapFinger_getType(self);

@@ -194,7 +194,7 @@ namespace Dravorix.Plugins
 		}
 		// Hash
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		#endregion

@@ -100,7 +100,7 @@ namespace Dravorix.Plugins
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		#region MAIN PROPERTIES

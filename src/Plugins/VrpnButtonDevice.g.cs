@@ -93,7 +93,7 @@ namespace Dravorix.Plugins
 
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		#region MAIN METHODS

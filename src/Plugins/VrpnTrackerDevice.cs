@@ -73,11 +73,11 @@ namespace Dravorix.Plugins {
 		}
 		
 		/// <summary>
-		/// Hashes the HandleRef rather than the pointer alone, so wrappers that are equal by
-		/// pointer need not share a hash code.
+		/// Hashes the native pointer alone, so wrappers that are equal by pointer share a hash
+		/// code.
 		/// </summary>
 		public override int GetHashCode() {
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		

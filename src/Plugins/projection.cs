@@ -197,13 +197,13 @@ namespace Dravorix.Plugins
 		/// </summary>
 		internal static void GetPlugin()
 		{
-			// The native getter runs at most once. After it, loaded stays true and self is never
-			// read again from the library.
+			// The native getter runs until it returns a non-zero handle. After that, loaded stays
+			// true and self is never read again from the library.
 			if (!loaded)
 				self = Projection_Projection_get();
-			// This is set whether or not the getter returned IntPtr.Zero, so a zero handle from
-			// the first call is the one passed to every later native call.
-			loaded = true;
+			// This is set only when the getter returned a non-zero handle, so a zero handle is
+			// fetched again on the next call.
+			loaded = self != System.IntPtr.Zero;
 		}
 		
 		/// <summary>

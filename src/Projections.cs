@@ -184,7 +184,7 @@ namespace Dravorix
 
 				public override int GetHashCode()
 				{
-					return self.GetHashCode();
+					return self.Handle.GetHashCode();
 
 				}
 

@@ -239,8 +239,8 @@ namespace Dravorix
 
 				public override int GetHashCode()
 				{
-					// This hashes the HandleRef struct, not just the handle that Equals compares.
-					return self.GetHashCode();
+					// This hashes the native handle, the same value that Equals compares.
+					return self.Handle.GetHashCode();
 				}
 				/// @endcond
 

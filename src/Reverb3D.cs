@@ -74,7 +74,7 @@ public partial class Reverb3D {
 		return Equals(obj as Reverb3D);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 }
 		}

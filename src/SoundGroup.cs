@@ -78,7 +78,7 @@ public partial class SoundGroup {
 		return Equals(obj as SoundGroup);
 	}
 	public override int GetHashCode() {
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 }
 		}

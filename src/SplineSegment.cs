@@ -879,10 +879,10 @@ namespace Dravorix
 		/// </summary>
 		/// <param name="src">Pointer to source segment.</param>
 		/// <param name="copy_endpoints_data">1 to use start and end points data from source segment, 0 to use target segment.</param>
-		public void Copy(Dravorix.SplineSegment? src, int copy_endpoints_data = 1)
+		public void Copy(Dravorix.SplineSegment? src, int copy_endpoints_data = 0)
 		{
 			// A null src becomes the empty segment handle from GetSelf. The flag is passed as an
-			// int, and the managed default of 1 is what callers get when they leave it out.
+			// int, and the managed default of 0 is what callers get when they leave it out.
 			SplineSegment.SplineSegment_copy(self, SplineSegment.GetSelf(src), copy_endpoints_data);
 		}
 		

@@ -915,7 +915,7 @@ namespace Dravorix
 		public int ReadToken(char[] str, int size) { return Stream_readToken_1(self, str, size); }
 		[SecurityCritical, SuppressUnmanagedCodeSecurity]
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-		internal static extern int Stream_readToken_1(HandleRef self, char[] str, int size);
+		internal static extern int Stream_readToken_1(HandleRef self, [In, Out] char[] str, int size);
 		
 		/// <summary>
 		///  Reads a line from the stream. The line is terminated by '\x0d\x0a' symbol.
@@ -1188,7 +1188,7 @@ namespace Dravorix
 		[SecurityCritical, SuppressUnmanagedCodeSecurity]
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		internal static extern void Stream_read_4(HandleRef self, out bool val);
+		internal static extern void Stream_read_4(HandleRef self, [MarshalAsAttribute(UnmanagedType.U1)] out bool val);
 		
 		/// <summary>
 		///  Writes bool into the stream.

@@ -248,7 +248,7 @@ namespace Dravorix
 				}
 				public override int GetHashCode()
 				{
-					return self.GetHashCode();
+					return self.Handle.GetHashCode();
 				}
 				/// <summary>
 				/// Custom marshaler used by callback delegates so native code can pass a bare suit
@@ -329,15 +329,15 @@ namespace Dravorix
 				/// caller supplies.
 				/// </summary>
 				[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-				public delegate void Callback2Delegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Dravorix.Plugins.TeslaSuit.Suit suit, mocap_data[] arg2, uint arg3);
+				public delegate void Callback2Delegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Dravorix.Plugins.TeslaSuit.Suit suit, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex = 2)] mocap_data[] arg2, uint arg3);
 				[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-				public delegate void Callback3Delegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Dravorix.Plugins.TeslaSuit.Suit suit, fifo_data[] arg2, uint arg3);
+				public delegate void Callback3Delegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Dravorix.Plugins.TeslaSuit.Suit suit, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex = 2)] fifo_data[] arg2, uint arg3);
 				[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
 				public delegate void Callback4Delegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Dravorix.Plugins.TeslaSuit.Suit suit, ecg_buffer[] arg2);
 				[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
 				public delegate void Callback5Delegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Dravorix.Plugins.TeslaSuit.Suit suit, gsr[] arg2);
 				[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.Cdecl)]
-				public delegate void Callback6Delegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Dravorix.Plugins.TeslaSuit.Suit suit, short arg2, float[] arg3, uint arg4);
+				public delegate void Callback6Delegate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Plugins.TeslaSuit.Suit+Marshaler")] Dravorix.Plugins.TeslaSuit.Suit suit, short arg2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex = 3)] float[] arg3, uint arg4);
 				/// <summary>
 				/// Values are sent to and received from native code as plain integers, so the
 				/// numbers must not be renumbered.
@@ -507,11 +507,14 @@ namespace Dravorix
 					public uint local_time_position_ms;
 					public uint duration;
 					/// <summary>
-					/// The three bools use default struct marshalling rather than the U1 width
+					/// The three bools are marshalled as single bytes, matching the U1 width
 					/// given to parameters above.
 					/// </summary>
+					[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 					public bool is_static;
+					[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 					public bool looped;
+					[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 					public bool is_playing;
 				}
 				[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]

@@ -354,6 +354,14 @@ namespace Dravorix
 			plane_3.w += radius;
 			plane_4.w += radius;
 			plane_5.w += radius;
+			point_0 = expand_corner(point_0, plane_0, plane_2, plane_4, radius);
+			point_1 = expand_corner(point_1, plane_1, plane_2, plane_4, radius);
+			point_2 = expand_corner(point_2, plane_0, plane_3, plane_4, radius);
+			point_3 = expand_corner(point_3, plane_1, plane_3, plane_4, radius);
+			point_4 = expand_corner(point_4, plane_0, plane_2, plane_5, radius);
+			point_5 = expand_corner(point_5, plane_1, plane_2, plane_5, radius);
+			point_6 = expand_corner(point_6, plane_0, plane_3, plane_5, radius);
+			point_7 = expand_corner(point_7, plane_1, plane_3, plane_5, radius);
 			update_bounds();
 		}
 
@@ -724,6 +732,18 @@ namespace Dravorix
 					MathLib.Dot(plane, bf.point_5) > 0.0 ||
 					MathLib.Dot(plane, bf.point_6) > 0.0 ||
 					MathLib.Dot(plane, bf.point_7) > 0.0;
+		}
+
+		/// <summary>
+		/// Moves a corner onto planes a, b and c after their w has grown by radius, as in
+		/// BoundFrustum.
+		/// </summary>
+		static dvec3 expand_corner(in dvec3 point, in dvec4 a, in dvec4 b, in dvec4 c, double radius)
+		{
+			dvec3 bc = MathLib.Cross(b.xyz, c.xyz);
+			dvec3 ca = MathLib.Cross(c.xyz, a.xyz);
+			dvec3 ab = MathLib.Cross(a.xyz, b.xyz);
+			return point - (bc + ca + ab) * (radius / MathLib.Dot(a.xyz, bc));
 		}
 
 		/// <summary>

@@ -100,11 +100,11 @@ public class CigiPositionRequest : CigiHostPacket
 	}
 
 	/// <summary>
-	/// Hash taken from the HandleRef to stay consistent with handle equality.
+	/// Hash taken from the native handle to stay consistent with handle equality.
 	/// </summary>
 	public override int GetHashCode()
 	{
-		return self.GetHashCode();
+		return self.Handle.GetHashCode();
 	}
 	protected int InternalGetObjectID()
 	{

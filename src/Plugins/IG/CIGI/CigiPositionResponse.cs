@@ -96,7 +96,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		}
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 
 		/// <summary>

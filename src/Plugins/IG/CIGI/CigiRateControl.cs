@@ -112,7 +112,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		
 		public override int GetHashCode()
 		{
-			return self.GetHashCode();
+			return self.Handle.GetHashCode();
 		}
 		
 		protected int InternalGetEntityID()

@@ -30,8 +30,8 @@ namespace Dravorix
 			internal extern static IntPtr GPUMonitor_GPUMonitorPlugin_getMonitor(IntPtr self, int num);
 
 			/// <summary>
-			/// Runs the fetch only once. A zero result is cached too, and the check and set are not
-			/// synchronized.
+			/// Runs the fetch until it gives a non-zero result, which is then cached. The check and
+			/// set are not synchronized.
 			/// </summary>
 			internal static void GetPlugin()
 			{
@@ -40,7 +40,7 @@ namespace Dravorix
 					self = GPUMonitor_GPUMonitorPlugin_get();
 				}
 
-				loaded = true;
+				loaded = self != IntPtr.Zero;
 			}
 
 			/// <summary>

@@ -91,8 +91,8 @@ namespace Dravorix
 			internal extern static FACE_DETECTION_RESULT Kinect_Kinect_getFaceProperty(IntPtr self, int face, FACE_PROPERTY property);
 
 			/// <summary>
-			/// Runs the fetch only once. A zero result is cached too, and the check and set are not
-			/// synchronized.
+			/// Runs the fetch until it gives a non-zero result, which is then cached. The check and
+			/// set are not synchronized.
 			/// </summary>
 			internal static void GetPlugin()
 			{
@@ -101,7 +101,7 @@ namespace Dravorix
 					self = Kinect_Kinect_get();
 				}
 
-				loaded = true;
+				loaded = self != IntPtr.Zero;
 			}
 
 			/// <summary>

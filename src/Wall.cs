@@ -48,9 +48,8 @@ namespace Dravorix
 			internal extern static void Wall_Wall_setCamera(IntPtr self, int x, int y, HandleRef camera);
 
 			/// <summary>
-			/// Fetches the native handle once. Later calls reuse it even if the first fetch
-			/// returned a zero pointer, because loaded is set regardless of the result. The check
-			/// and set are not synchronized.
+			/// Fetches the native handle until it is non-zero. Later calls reuse it, because loaded
+			/// is set only for a non-zero result. The check and set are not synchronized.
 			/// </summary>
 			internal static void GetPlugin()
 			{
@@ -59,7 +58,7 @@ namespace Dravorix
 					self = Wall_Wall_get();
 				}
 
-				loaded = true;
+				loaded = self != IntPtr.Zero;
 			}
 
 			/// <summary>

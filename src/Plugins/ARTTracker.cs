@@ -258,15 +258,15 @@ namespace Dravorix.Plugins
 		internal static extern  ARTTracker.ERROR ARTTracker_ARTTracker_getLastDataError(IntPtr self)  ;
 		
 		/// <summary>
-		/// Lazily fetches the native instance. loaded is set even if the call yields a zero handle,
-		/// so there is no retry and later calls pass that same handle on.
+		/// Lazily fetches the native instance. loaded is set only if the call yields a non-zero
+		/// handle, so a zero handle is fetched again on the next call.
 		/// </summary>
 		internal static void GetPlugin() {
 			if (!loaded)
 			{
 				self = ARTTracker_ARTTracker_get();
 			}
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 		
 		/// <summary>

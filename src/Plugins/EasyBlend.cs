@@ -58,11 +58,11 @@ namespace Dravorix.Plugins
 
 		internal static void GetPlugin()
 		{
-			// The native handle is fetched once and reused for every later call; if the first
-			// fetch returns IntPtr.Zero, loaded is still set, so zero is kept and never retried.
+			// The native handle is reused for every later call once a fetch returns it; if a
+			// fetch returns IntPtr.Zero, loaded stays unset, so the next call fetches again.
 			if (!loaded)
 				self = EasyBlend_EasyBlend_get();
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 
 

@@ -329,19 +329,16 @@ namespace Dravorix.Plugins
 		// Plugin
 		internal static void GetPlugin()
 		{
-			// The native handle is fetched only on the first call and kept for the rest of the
+			// The native handle is fetched until it is non-zero and then kept for the rest of the
 			// process; every wrapper below goes through this method before touching self, so self
-			// is never passed to native code before it has been asked for once. Whatever the first
-			// fetch returns is reused, because loaded is set even when the handle comes back as
-			// zero.
+			// is never passed to native code before it has been asked for once.
 			if (!loaded)
 			{
 				self = Oculus_Oculus_get();
 			}
-			// Setting the flag outside the branch has the same effect as setting it inside, since
-			// after the first call it is already true; only the first call ever reaches the native
-			// getter.
-			loaded = true;
+			// The flag is set only for a non-zero handle, so a zero handle is fetched again on the
+			// next call.
+			loaded = self != System.IntPtr.Zero;
 		}
 
 		/// <summary>

@@ -241,7 +241,7 @@ public class OpenVR {
 		if(!loaded) {
 			self = OpenVR_OpenVR_get();
 		}
-		loaded = true;
+		loaded = self != 0;
 	}
 	protected static void InternalSetViewportMode(Dravorix.Plugins.OpenVR.VIEWPORT mode) {
 		GetPlugin();

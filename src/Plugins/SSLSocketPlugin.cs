@@ -24,13 +24,13 @@ namespace Dravorix.Plugins
 		}
 		
 		/// <summary>
-		/// The native getter runs only once; later calls reuse the cached pointer even if it came
-		/// back zero, and the unsynchronized check lets two threads both fetch it.
+		/// The native getter runs until it returns a non-zero pointer, which later calls reuse; the
+		/// unsynchronized check lets two threads both fetch it.
 		/// </summary>
 		internal static void GetPlugin() {
 			if (!loaded)
 				self = SSLSocket_SSLSocketPlugin_get();
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 		/// <summary>
 		/// Frees the native socket; the managed wrapper keeps its old pointer afterwards, so it

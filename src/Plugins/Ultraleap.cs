@@ -17,15 +17,14 @@ namespace Dravorix.Plugins
 		{
 			if (!loaded)
 			{
-				// The native handle is fetched at most once and reused by every wrapper below; a
-				// zero handle returned here is still cached because loaded is set regardless, so
-				// later calls pass it straight to the plugin.
+				// The native handle is fetched until it is non-zero and then reused by every
+				// wrapper below.
 				self = Ultraleap_Ultraleap_get();
 			}
-			// Setting loaded outside the check means no retry happens after the first call, and
-			// the check-then-set pair is not guarded, so two threads entering together may both
-			// call the native getter.
-			loaded = true;
+			// loaded is set only for a non-zero handle, so a zero handle is fetched again, and the
+			// check-then-set pair is not guarded, so two threads entering together may both call
+			// the native getter.
+			loaded = self != IntPtr.Zero;
 		}
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern IntPtr Ultraleap_Ultraleap_get();

@@ -326,17 +326,17 @@ namespace Dravorix.Plugins
 		internal static extern bool Varjo_Varjo_isVisualizerEnabled(IntPtr self);
 		
 		/// <summary>
-		/// Fetches the native plugin handle the first time it is needed; later calls reuse the
-		/// stored self. Every wrapper below calls this before touching self, so no separate
-		/// initialisation step is required.
+		/// Fetches the native plugin handle the first time it is needed, and again while it is
+		/// zero; later calls reuse the stored self. Every wrapper below calls this before touching
+		/// self, so no separate initialisation step is required.
 		/// </summary>
 		internal static void GetPlugin() {
-			// Only the first call reaches Varjo_Varjo_get; loaded stays true for the rest of the
-			// process.
+			// Varjo_Varjo_get is called until it returns a non-zero handle; loaded then stays true
+			// for the rest of the process.
 			if(!loaded) {
 				self = Varjo_Varjo_get();
 			}
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 		
 		protected static string InternalGetHMDName() {

@@ -15,15 +15,15 @@ namespace Dravorix.Plugins {
 		internal static bool loaded;
 
 		/// <summary>
-		/// Fetches the plugin once and caches it. loaded is set even when the native call returns a
-		/// null pointer, so a failed lookup is never retried. The check and the set are not
+		/// Fetches the plugin and caches it. loaded is set only when the native call returns a
+		/// non-null pointer, so a failed lookup is retried. The check and the set are not
 		/// synchronized between threads.
 		/// </summary>
 		internal static void GetPlugin() {
 			if (!loaded)
 				self = VrpnClient_VrpnClient_get();
 
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 
 		

@@ -30,10 +30,10 @@ namespace Dravorix.Plugins.FMOD
 		
 		internal static void GetPlugin()
 		{
-			// The native getter runs only on the first call, and loaded is set even if it returns
-			// a zero pointer, so a failed first lookup is not retried.
+			// The native getter runs until it returns a non-zero pointer, so a failed lookup is
+			// retried on the next call.
 			if (!loaded) self = FMOD_FMOD_get();
-			loaded = true;
+			loaded = self != IntPtr.Zero;
 		}
 		
 		internal static FMODCore InternalGetCore()

@@ -2703,7 +2703,7 @@ namespace Dravorix {
 		}
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void Xml_readChildData(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, out bool val);
+		internal static extern void Xml_readChildData(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, [MarshalAs(UnmanagedType.U1)] out bool val);
 
 		/// <summary>
 		/// Finds a child node by the name and read bool value from data of the node.
@@ -2930,7 +2930,7 @@ namespace Dravorix {
 		}
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern void Xml_readArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, out bool val);
+		internal static extern void Xml_readArg(HandleRef self, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dravorix.Wrapper+UTF8Marshaler")] string name, [MarshalAs(UnmanagedType.U1)] out bool val);
 
 		/// <summary>
 		/// Finds a argument by the name and read bool value from data of the node if it exists.

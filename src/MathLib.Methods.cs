@@ -135,7 +135,7 @@ namespace Dravorix
 			return vector;
 		}
 
-		public static dvec2 ClampLength(in dvec2 vector, in float max_length)
+		public static dvec2 ClampLength(in dvec2 vector, in double max_length)
 		{
 			var length_2 = Length2(vector);
 			if (length_2 > Pow2(max_length))

@@ -39,6 +39,20 @@ namespace Dravorix.Tests
 			Assert.True(f.Inside(new vec3(1, 1, -50)));
 		}
 
+		// Expand loosens the planes and rebuilds the box tested before them from corners moved
+		// onto the loosened planes, in both precisions.
+		[Fact]
+		public void ExpandedFrustumHoldsWhatItsLoosenedPlanesAccept()
+		{
+			WorldBoundFrustum bf = new WorldBoundFrustum(MathLib.Perspective(90, 1, 1, 100), MathLib.Translate(new dvec3(0, 0, 0)));
+			BoundFrustum f = new BoundFrustum(bf);
+			Assert.False(bf.Inside(new dvec3(0, 0, -110)));
+			bf.Expand(1);
+			f.Expand(1);
+			Assert.True(bf.Inside(new dvec3(0, 0, -110)));
+			Assert.True(f.Inside(new vec3(0, 0, -110)));
+		}
+
 		// inside_plane over a box: a box partly in view counts, one wholly beside it does not.
 		[Theory]
 		[InlineData(4, 6, true)]

@@ -148,6 +148,13 @@ namespace Dravorix.Tests
 			}
 		}
 
+		// Each thread has its own slot, seeded apart from the others, so threads draw apart.
+		[Fact]
+		public void ThreadSlotsDrawApart()
+		{
+			Assert.NotEqual(Dravorix.Random.rands[1000].UInt(), Dravorix.Random.rands[1001].UInt());
+		}
+
 		// Worked results for six math slips, one or two checks each.
 		[Fact]
 		public void MathSlipsGiveTheWorkedResults()

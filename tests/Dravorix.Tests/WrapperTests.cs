@@ -39,5 +39,16 @@ namespace Dravorix.Tests
 			Assert.Empty(imports.Where(i => i.library != "DravorixWrapper_double_x64"));
 			Assert.Contains(imports, i => i.name.StartsWith("OpenVR."));
 		}
+
+		// Two wrappers that a marshaler makes over one native pointer are equal and hash alike.
+		[Fact]
+		public void WrappersOverOnePointerHashAlike()
+		{
+			var marshaler = Dravorix.Plugins.IG.Entity.Marshaler.GetInstance("");
+			object a = marshaler.MarshalNativeToManaged(new IntPtr(0x1000));
+			object b = marshaler.MarshalNativeToManaged(new IntPtr(0x1000));
+			Assert.Equal(a, b);
+			Assert.Contains(b, new System.Collections.Generic.HashSet<object> { a });
+		}
 	}
 }

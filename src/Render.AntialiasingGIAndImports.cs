@@ -3416,7 +3416,7 @@ namespace Dravorix
 		[return: MarshalAs(UnmanagedType.U1)]
 		private static extern bool Render_isTAA();
 
-		// called by Render.3.cs
+		// called by Render.CameraEffects.cs
 		[SuppressUnmanagedCodeSecurity]
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setSSSSSTAAPixelOffset(float offset);
@@ -4064,12 +4064,12 @@ namespace Dravorix
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setChromaticAberrationIntensity(float intensity);
 
-		// called by Render.4.cs
+		// called by Render.PostEffects.cs
 		[SuppressUnmanagedCodeSecurity]
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern IntPtr Render_getColorCorrectionRamp();
 
-		// called by Render.5.cs
+		// called by Render.LightsShadows.cs
 		[SuppressUnmanagedCodeSecurity]
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setLightsInterleaved([MarshalAs(UnmanagedType.U1)] bool interleaved);
@@ -4641,7 +4641,7 @@ namespace Dravorix
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setLandscapeTerrainStreamingPerLods([MarshalAs(UnmanagedType.U1)] bool lods);
 
-		// called by Render.6.cs
+		// called by Render.LandscapeWaterClouds.cs
 		[SuppressUnmanagedCodeSecurity]
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -5204,7 +5204,7 @@ namespace Dravorix
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern int Render_getCloudsDynamicCoverageResolution();
 
-		// called by Render.7.cs
+		// called by Render.SettingsAndStats.cs
 		[SuppressUnmanagedCodeSecurity]
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
 		private static extern void Render_setCloudsInterleavedRendering(int rendering);

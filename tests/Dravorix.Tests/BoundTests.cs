@@ -6,7 +6,7 @@ namespace Dravorix.Tests
 {
 	public class BoundTests
 	{
-		// job 4: bounding volumes
+		// Bounding volumes
 		[Fact]
 		public void BoxFromPointsHoldsWhatLiesBetween()
 		{

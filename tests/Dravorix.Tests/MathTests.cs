@@ -14,7 +14,7 @@ namespace Dravorix.Tests
 			for (int i = 0; i < 16; i++) Near(i % 5 == 0 ? 1 : 0, e[i]);
 		}
 
-		// job 1: vector math
+		// Vector math
 		[Fact]
 		public void VectorMath()
 		{
@@ -28,7 +28,7 @@ namespace Dravorix.Tests
 			Assert.True(new ivec2(2, 3) > new ivec2(1, 2) && new ivec2(1, 2) <= new ivec2(1, 3) && !(new ivec2(1, 2) > new ivec2(2, 3)));
 		}
 
-		// job 2: matrix and quaternion math
+		// Matrix and quaternion math
 		[Fact]
 		public void RotationAboutZTakesXToY()
 		{
@@ -85,7 +85,7 @@ namespace Dravorix.Tests
 			Near(1, m.Determinant);
 		}
 
-		// job 3: geometric queries
+		// Geometric queries
 		[Fact]
 		public void RayThroughTriangleHitsWhereComputed()
 		{
@@ -155,9 +155,9 @@ namespace Dravorix.Tests
 			Assert.NotEqual(Dravorix.Random.rands[1000].UInt(), Dravorix.Random.rands[1001].UInt());
 		}
 
-		// Worked results for six math slips, one or two checks each.
+		// Worked results for Slerp, quat Max, ComposeTransform, ray-triangle, OrthoBasis, SmoothDamp and ++.
 		[Fact]
-		public void MathSlipsGiveTheWorkedResults()
+		public void MathFunctionsGiveTheWorkedResults()
 		{
 			Near(0.7071, 0.7071, 0, MathLib.Slerp(quat.IDENTITY, new quat(new vec3(0, 0, 1), 90), 0.5f) * new vec3(1, 0, 0));
 			Assert.Equal(new quat(new vec4(1, 1, 0, 0)), MathLib.Max(new quat(new vec4(1, 0, 0, 0)), new quat(new vec4(0, 1, 0, 0))));

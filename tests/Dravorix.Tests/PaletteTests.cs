@@ -5,7 +5,7 @@ namespace Dravorix.Tests
 {
 	public class PaletteTests
 	{
-		// job 5: Palette
+		// Palette
 		[Fact]
 		public void ColorsAreSetAndReadByNameAndIndex()
 		{

@@ -62,8 +62,8 @@ namespace Dravorix
 		{
 			// Starts from the empty state so that the first point sets both bounds; the points
 			// must lie within ±1E+9 to take effect.
-			minimum = (vec3)1E+9f;
-			maximum = (vec3)(-1E+9f);
+			minimum = (vec3)MathLib.INFINITY;
+			maximum = (vec3)(-MathLib.INFINITY);
 			Expand(points);
 		}
 		public BoundBox(in BoundBox bb)
@@ -104,8 +104,8 @@ namespace Dravorix
 		//Transformation matrix
 		//************************************
 
-		public static BoundBox operator *(in mat4 m, in BoundBox bs) { return new BoundBox(bs, m); }
-		public static BoundBox operator *(in dmat4 m, in BoundBox bs) { return new BoundBox(bs, m); }
+		public static BoundBox operator *(in mat4 m, in BoundBox bb) { return new BoundBox(bb, m); }
+		public static BoundBox operator *(in dmat4 m, in BoundBox bb) { return new BoundBox(bb, m); }
 
 		public void Set(in vec3 min_, in vec3 max_)
 		{
@@ -115,8 +115,8 @@ namespace Dravorix
 
 		public void Set(vec3[] points)
 		{
-			minimum = (vec3)1E+9f;
-			maximum = (vec3)(-1E+9f);
+			minimum = (vec3)MathLib.INFINITY;
+			maximum = (vec3)(-MathLib.INFINITY);
 			Expand(points);
 		}
 
@@ -140,16 +140,16 @@ namespace Dravorix
 
 		public void Clear()
 		{
-			minimum = (vec3)1E+9f;
-			maximum = (vec3)(-1E+9f);
+			minimum = (vec3)MathLib.INFINITY;
+			maximum = (vec3)(-MathLib.INFINITY);
 		}
 
-		public bool Equals(BoundBox other) { return MathLib.Equals(this, other, 1E-06f); }
-		public bool EqualsNearly(in BoundBox other, in float epsilon = 1E-06f) { return MathLib.EqualsNearly(this, other, epsilon); }
+		public bool Equals(BoundBox other) { return MathLib.Equals(this, other, MathLib.EPSILON); }
+		public bool EqualsNearly(in BoundBox other, in float epsilon = MathLib.EPSILON) { return MathLib.EqualsNearly(this, other, epsilon); }
 		public override bool Equals(object obj)
 		{
 			if(obj is not BoundBox) return false;
-			return MathLib.Equals(this, (BoundBox)obj, 1E-06f);
+			return MathLib.Equals(this, (BoundBox)obj, MathLib.EPSILON);
 		}
 		public override int GetHashCode()
 		{
@@ -195,8 +195,8 @@ namespace Dravorix
 			// with the new points. An empty array leaves the box empty.
 			if(!Valid)
 			{
-				minimum = (vec3)1E+9f;
-				maximum = (vec3)(-1E+9f);
+				minimum = (vec3)MathLib.INFINITY;
+				maximum = (vec3)(-MathLib.INFINITY);
 			}
 
 			foreach(vec3 p in points)
@@ -437,13 +437,13 @@ namespace Dravorix
 
 		public float Distance()
 		{
-			if(!Valid) return 1E+9f;
+			if(!Valid) return MathLib.INFINITY;
 			return DistanceValid();
 		}
 
 		public float Distance(in vec3 point)
 		{
-			if(!Valid) return 1E+9f;
+			if(!Valid) return MathLib.INFINITY;
 			return DistanceValid(point);
 		}
 

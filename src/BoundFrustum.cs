@@ -160,10 +160,10 @@ namespace Dravorix
 		/// </summary>
 		public bool Equals(BoundFrustum other)
 		{
-			return MathLib.Equals(this, other, 1e-6f);
+			return MathLib.Equals(this, other, MathLib.EPSILON);
 		}
 
-		public bool EqualsNearly(in BoundFrustum other, in float epsilon = 1e-6f)
+		public bool EqualsNearly(in BoundFrustum other, in float epsilon = MathLib.EPSILON)
 		{
 			return MathLib.EqualsNearly(this, other, epsilon);
 		}
@@ -171,7 +171,7 @@ namespace Dravorix
 		public override bool Equals(object obj)
 		{
 			if (!(obj is BoundFrustum)) return false;
-			return MathLib.Equals(this, (BoundFrustum)obj, 1e-6f);
+			return MathLib.Equals(this, (BoundFrustum)obj, MathLib.EPSILON);
 		}
 
 		public override int GetHashCode()

@@ -114,12 +114,12 @@ namespace Dravorix
 		/// Equality is tolerant, with an epsilon of 1E-06, yet GetHashCode hashes the exact data,
 		/// so two spheres that compare equal can hash differently.
 		/// </summary>
-		public bool Equals(BoundSphere other) { return MathLib.Equals(this, other, 1E-06f); }
-		public bool EqualsNearly(in BoundSphere other, in float epsilon = 1E-06f) { return MathLib.EqualsNearly(this, other, epsilon); }
+		public bool Equals(BoundSphere other) { return MathLib.Equals(this, other, MathLib.EPSILON); }
+		public bool EqualsNearly(in BoundSphere other, in float epsilon = MathLib.EPSILON) { return MathLib.EqualsNearly(this, other, epsilon); }
 		public override bool Equals(object obj)
 		{
 			if(obj is not BoundSphere) return false;
-			return MathLib.Equals(this, (BoundSphere)obj, 1E-06f);
+			return MathLib.Equals(this, (BoundSphere)obj, MathLib.EPSILON);
 		}
 		public override int GetHashCode() { return data.GetHashCode(); }
 

@@ -159,14 +159,14 @@ namespace Dravorix
 		public float Distance()
 		{
 			// Returns 1E+9 as a far-away sentinel for an invalid sphere.
-			if(!Valid) return 1E+9f;
+			if(!Valid) return MathLib.INFINITY;
 			return DistanceValid();
 		}
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public float Distance(in vec3 point)
 		{
-			if(!Valid) return 1E+9f;
+			if(!Valid) return MathLib.INFINITY;
 			return DistanceValid(point);
 		}
 

@@ -623,21 +623,21 @@ namespace Dravorix
 		public static mat4 Ortho(float l, float r, float b, float t, float n, float f)
 		{
 			mat4 dest;
-			float rsl = r - l;
-			float rst = t - b;
-			float rfn = f - n;
-			dest.m00 = 2f / rsl;
+			float width = r - l;
+			float height = t - b;
+			float depth = f - n;
+			dest.m00 = 2f / width;
 			dest.m01 = 0f;
 			dest.m02 = 0f;
-			dest.m03 = -(r + l) / rsl;
+			dest.m03 = -(r + l) / width;
 			dest.m10 = 0f;
-			dest.m11 = 2f / rst;
+			dest.m11 = 2f / height;
 			dest.m12 = 0f;
-			dest.m13 = -(t + b) / rst;
+			dest.m13 = -(t + b) / height;
 			dest.m20 = 0f;
 			dest.m21 = 0f;
-			dest.m22 = -2f / rfn;
-			dest.m23 = -(f + n) / rfn;
+			dest.m22 = -2f / depth;
+			dest.m23 = -(f + n) / depth;
 			dest.m30 = 0f;
 			dest.m31 = 0f;
 			dest.m32 = 0f;
@@ -653,21 +653,21 @@ namespace Dravorix
 		public static mat4 Frustum(float l, float r, float b, float t, float n, float f)
 		{
 			mat4 dest;
-			float rsl = r - l;
-			float rst = t - b;
-			float rfn = f - n;
-			dest.m00 = 2f * n / rsl;
+			float width = r - l;
+			float height = t - b;
+			float depth = f - n;
+			dest.m00 = 2f * n / width;
 			dest.m01 = 0f;
-			dest.m02 = (r + l) / rsl;
+			dest.m02 = (r + l) / width;
 			dest.m03 = 0f;
 			dest.m10 = 0f;
-			dest.m11 = 2f * n / rst;
-			dest.m12 = (t + b) / rst;
+			dest.m11 = 2f * n / height;
+			dest.m12 = (t + b) / height;
 			dest.m13 = 0f;
 			dest.m20 = 0f;
 			dest.m21 = 0f;
-			dest.m22 = -(f + n) / rfn;
-			dest.m23 = -2f * f * n / rfn;
+			dest.m22 = -(f + n) / depth;
+			dest.m23 = -2f * f * n / depth;
 			dest.m30 = 0f;
 			dest.m31 = 0f;
 			dest.m32 = -1f;
@@ -683,29 +683,28 @@ namespace Dravorix
 		public static mat4 Perspective(float fov, float aspect, float n, float f)
 		{
 			mat4 result;
-			float tangent = 1f;
-			float aspect2 = aspect;
+			float half_height = 1f;
+			float half_width = aspect;
 			float angle = 90f;
-			float epsilon = EPSILON;
-			if (!Equals(fov, angle, epsilon))
+			if (!Equals(fov, angle, EPSILON))
 			{
 				angle = fov * DEG2RAD * 0.5f;
-				tangent = Tan(angle);
-				aspect2 = tangent * aspect;
+				half_height = Tan(angle);
+				half_width = half_height * aspect;
 			}
-			float rfn = f - n;
-			result.m00 = 1f / aspect2;
+			float depth = f - n;
+			result.m00 = 1f / half_width;
 			result.m01 = 0f;
 			result.m02 = 0f;
 			result.m03 = 0f;
 			result.m10 = 0f;
-			result.m11 = 1f / tangent;
+			result.m11 = 1f / half_height;
 			result.m12 = 0f;
 			result.m13 = 0f;
 			result.m20 = 0f;
 			result.m21 = 0f;
-			result.m22 = -(f + n) / rfn;
-			result.m23 = -2f * f * n / rfn;
+			result.m22 = -(f + n) / depth;
+			result.m23 = -2f * f * n / depth;
 			result.m30 = 0f;
 			result.m31 = 0f;
 			result.m32 = -1f;
@@ -729,25 +728,25 @@ namespace Dravorix
 
 		/// <summary>
 		/// Turns an off-center frustum into a centered one that still covers it. For a Frustum
-		/// matrix, n comes to r/near and n2 to l/near. Example: l = -1, r = 3, near = 1 gives m00 =
-		/// 0.5 and m02 = 0.5, so n = 3, n2 = -1, max = 3 and m00 = 1/3. The depth terms are kept,
-		/// and m00 and m11 must be nonzero.
+		/// matrix, right comes to r/near and left to l/near. Example: l = -1, r = 3, near = 1 gives
+		/// m00 = 0.5 and m02 = 0.5, so right = 3, left = -1, half_width = 3 and m00 = 1/3. The depth
+		/// terms are kept, and m00 and m11 must be nonzero.
 		/// </summary>
 		public static mat4 SymmetryProjection(in mat4 projection)
 		{
-			float n = (projection.m02 + 1f) / projection.m00;
-			float d = (projection.m12 + 1f) / projection.m11;
-			float n2 = n - 2f / projection.m00;
-			float d2 = d - 2f / projection.m11;
-			float max = Max(Abs(n), Abs(n2));
-			float max2 = Max(Abs(d), Abs(d2));
+			float right = (projection.m02 + 1f) / projection.m00;
+			float top = (projection.m12 + 1f) / projection.m11;
+			float left = right - 2f / projection.m00;
+			float bottom = top - 2f / projection.m11;
+			float half_width = Max(Abs(right), Abs(left));
+			float half_height = Max(Abs(top), Abs(bottom));
 			mat4 result;
-			result.m00 = 1f / max;
+			result.m00 = 1f / half_width;
 			result.m01 = 0f;
 			result.m02 = 0f;
 			result.m03 = 0f;
 			result.m10 = 0f;
-			result.m11 = 1f / max2;
+			result.m11 = 1f / half_height;
 			result.m12 = 0f;
 			result.m13 = 0f;
 			result.m20 = 0f;

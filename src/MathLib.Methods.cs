@@ -257,7 +257,7 @@ namespace Dravorix
 		// AreCollinear
 		public static bool AreCollinear(in System.Numerics.Vector3 v0, in System.Numerics.Vector3 v1) => Cross(v0, v1).Length() < EPSILON;
 		public static bool AreCollinear(in vec3 v0, in vec3 v1) => Cross(v0, v1).Length < EPSILON;
-		public static bool AreCollinear(in dvec3 v0, in dvec3 v1) => Cross(v0, v1).Length < 1.0e-6f;
+		public static bool AreCollinear(in dvec3 v0, in dvec3 v1) => Cross(v0, v1).Length < EPSILON;
 
 		// Angle
 		public static float Angle(in System.Numerics.Vector2 from, in System.Numerics.Vector2 to)
@@ -518,35 +518,35 @@ namespace Dravorix
 			var b = 1.0f;
 			// Parameter 1 is tested first, so a time matching the end of the curve returns the end
 			// value.
-			var ca = bezier_func(times, b) - time;
-			if (Abs(ca) < EPSILON)
+			var fb = bezier_func(times, b) - time;
+			if (Abs(fb) < EPSILON)
 				return bezier_func(values, b);
 			var fa = bezier_func(times, a) - time;
 			// When time matches the start, or both endpoints lie on the same side of time, the
 			// value at parameter 0 is returned.
-			if (Abs(fa) < EPSILON || (fa * ca) > 0.0f)
+			if (Abs(fa) < EPSILON || (fa * fb) > 0.0f)
 				return bezier_func(values, a);
 			// Each pass halves [a, b], so after 20 passes the bracket is 2^-20, about 9.5e-7,
 			// wide.
 			for (int i = 0; i < 20; i++)
 			{
-				var current = (a + b) * 0.5f;
-				var cc = bezier_func(times, current) - time;
-				var fc = fa * cc;
-				// fa and cc of opposite sign mean the crossing lies in [a, current].
-				if (fc < 0.0f)
+				var mid = (a + b) * 0.5f;
+				var f_mid = bezier_func(times, mid) - time;
+				var sign_product = fa * f_mid;
+				// fa and f_mid of opposite sign mean the crossing lies in [a, mid].
+				if (sign_product < 0.0f)
 				{
-					b = current;
-					ca = cc;
+					b = mid;
+					fb = f_mid;
 				}
-				else if (fc > 0.0f)
+				else if (sign_product > 0.0f)
 				{
-					a = current;
-					fa = cc;
+					a = mid;
+					fa = f_mid;
 				}
 				else
 				{
-					return bezier_func(values, current);
+					return bezier_func(values, mid);
 				}
 			}
 			return bezier_func(values, (a + b) * 0.5f);
@@ -556,30 +556,30 @@ namespace Dravorix
 		{
 			var a = 0.0;
 			var b = 1.0;
-			var ca = bezier_func(times, b) - time;
-			if (Abs(ca) < EPSILON)
+			var fb = bezier_func(times, b) - time;
+			if (Abs(fb) < EPSILON)
 				return bezier_func(values, b);
 			var fa = bezier_func(times, a) - time;
-			if (Abs(fa) < EPSILON || (fa * ca) > 0.0f)
+			if (Abs(fa) < EPSILON || (fa * fb) > 0.0f)
 				return bezier_func(values, a);
 			for (int i = 0; i < 20; i++)
 			{
-				var current = (a + b) * 0.5;
-				var cc = bezier_func(times, current) - time;
-				var fc = fa * cc;
-				if (fc < 0.0)
+				var mid = (a + b) * 0.5;
+				var f_mid = bezier_func(times, mid) - time;
+				var sign_product = fa * f_mid;
+				if (sign_product < 0.0)
 				{
-					b = current;
-					ca = cc;
+					b = mid;
+					fb = f_mid;
 				}
-				else if (fc > 0.0)
+				else if (sign_product > 0.0)
 				{
-					a = current;
-					fa = cc;
+					a = mid;
+					fa = f_mid;
 				}
 				else
 				{
-					return bezier_func(values, current);
+					return bezier_func(values, mid);
 				}
 			}
 			return bezier_func(values, (a + b) * 0.5);
@@ -588,29 +588,23 @@ namespace Dravorix
 		// Repeat
 		public static float Repeat(in float t, in float length)
 		{
-			var t_temp = t;
-			var length_temp = t / length;
-			var clamped = t_temp - Floor(length_temp) * length;
-			float zero = 0;
-			return Clamp(clamped, zero, length);
+			var periods = t / length;
+			var clamped = t - Floor(periods) * length;
+			return Clamp(clamped, 0.0f, length);
 		}
 
 		public static double Repeat(in double t, in double length)
 		{
-			var t_temp = t;
-			var length_temp = t / length;
-			var clamped = t_temp - Floor(length_temp) * length;
-			double zero = 0;
-			return Clamp(clamped, zero, length);
+			var periods = t / length;
+			var clamped = t - Floor(periods) * length;
+			return Clamp(clamped, 0.0, length);
 		}
 
 		public static decimal Repeat(in decimal t, in decimal length)
 		{
-			var t_temp = t;
-			var length_temp = t / length;
-			var clamped = t_temp - Floor(length_temp) * length;
-			var zero = decimal.Zero;
-			return Clamp(clamped, zero, length);
+			var periods = t / length;
+			var clamped = t - Floor(periods) * length;
+			return Clamp(clamped, decimal.Zero, length);
 		}
 
 		// PingPong
@@ -798,10 +792,9 @@ namespace Dravorix
 			float max_delta;
 			float original_target;
 
-			var bounds_epsilon = MathLib.BOUNDS_EPSILON;
 			// Math.Max keeps smooth_time from dropping below BOUNDS_EPSILON before it is used as a
 			// divisor.
-			smooth_time = Math.Max(bounds_epsilon, smooth_time);
+			smooth_time = Math.Max(MathLib.BOUNDS_EPSILON, smooth_time);
 
 			// calculate tension
 			output_x = 2.0f / smooth_time;
@@ -842,8 +835,7 @@ namespace Dravorix
 			float change_velocity;
 			float temp;
 
-			var bounds_epsilon = MathLib.BOUNDS_EPSILON;
-			smooth_time = Math.Max(bounds_epsilon, smooth_time);
+			smooth_time = Math.Max(MathLib.BOUNDS_EPSILON, smooth_time);
 
 			// calculate tension
 			output_x = 2.0f / smooth_time;

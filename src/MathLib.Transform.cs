@@ -328,8 +328,7 @@ public static unsafe partial class MathLib
 	public static mat4 Translate (in float x, in float y = 0.0f, in float z = 0.0f)
 	{
 		// y and z default to 0, so Translate(5) moves along x only.
-		vec3 temp = new vec3(in x, in y, in z);
-		return Translate(in temp);
+		return Translate(new vec3(in x, in y, in z));
 	}
 
 	/// <summary>
@@ -390,8 +389,7 @@ public static unsafe partial class MathLib
 	/// <returns>Translated matrix.</returns>
 	public static dmat4 Translate (in double x, in double y = 0.0, in double z = 0.0)
 	{
-		dvec3 temp = new dvec3(in x, in y, in z);
-		return Translate(in temp);
+		return Translate(new dvec3(in x, in y, in z));
 	}
 
 	/// <summary>
@@ -710,8 +708,7 @@ public static unsafe partial class MathLib
 	/// <returns>Rotated matrix.</returns>
 	public static mat3 Rotate3 (in float x, in float y, in float z, in float angle)
 	{
-		vec3 temp = new vec3(in x, in y, in z);
-		return Rotate3(in temp, in angle);
+		return Rotate3(new vec3(in x, in y, in z), in angle);
 	}
 
 	/// <summary>
@@ -781,8 +778,7 @@ public static unsafe partial class MathLib
 	/// <returns>Rotated matrix.</returns>
 	public static mat4 Rotate (in float x, in float y, in float z, in float angle)
 	{
-		vec3 temp = new vec3(in x, in y, in z);
-		return Rotate(in temp, in angle);
+		return Rotate(new vec3(in x, in y, in z), in angle);
 	}
 
 	/// <summary>
@@ -847,8 +843,7 @@ public static unsafe partial class MathLib
 	/// <returns>Rotated matrix.</returns>
 	public static dmat4 Rotate (in double x, in double y, in double z, in double angle)
 	{
-		dvec3 temp = new dvec3(in x, in y, in z);
-		return Rotate(in temp, in angle);
+		return Rotate(new dvec3(in x, in y, in z), in angle);
 	}
 
 	/// <summary>

@@ -14,50 +14,50 @@ namespace Dravorix
 		/// dropped at compile time. PI is stored as 3.14159274, slightly above the true value, and
 		/// everything derived from it inherits that rounding.
 		/// </summary>
-		public const float PI = (float)3.1415926535897931f;
+		public const float PI = 3.1415926535897931f;
 		/// <summary>
 		/// PI2 and TAU hold the same value, 6.28318548, a full turn in radians.
 		/// </summary>
-		public const float PI2 = (float)(2.0f * 3.1415926535897931f);
-		public const float TAU = (float)(2.0f * 3.1415926535897931f);
+		public const float PI2 = 2.0f * 3.1415926535897931f;
+		public const float TAU = 2.0f * 3.1415926535897931f;
 		/// <summary>
 		/// PI05 is a quarter turn, about 1.57079637 radians.
 		/// </summary>
-		public const float PI05 = (float)(0.5f * 3.1415926535897931f);
+		public const float PI05 = 0.5f * 3.1415926535897931f;
 		/// <summary>
 		/// LOG2 and LOG10 are natural logarithms of 2 and 10. Math.Log(x) / LOG2 therefore gives
 		/// the base-2 logarithm: for x = 8 that is 2.0794 / 0.6931 = 3.
 		/// </summary>
-		public const float LOG2 = (float)0.69314718055994529f;
-		public const float LOG10 = (float)2.3025850929940459f;
-		public const float SQRT2 = (float)1.4142135623730951f;
+		public const float LOG2 = 0.69314718055994529f;
+		public const float LOG10 = 2.3025850929940459f;
+		public const float SQRT2 = 1.4142135623730951f;
 		/// <summary>
 		/// Multiply degrees by DEG2RAD to get radians: 180 * DEG2RAD ≈ 3.1415927 and 90 * DEG2RAD ≈
 		/// 1.5707964.
 		/// </summary>
-		public const float DEG2RAD = (float)(2.0f * 3.1415926535897931f / 360.0f);
+		public const float DEG2RAD = 2.0f * 3.1415926535897931f / 360.0f;
 		/// <summary>
 		/// Multiply radians by RAD2DEG to get degrees: 1 * RAD2DEG ≈ 57.29578, and PI * RAD2DEG ≈
 		/// 180.
 		/// </summary>
-		public const float RAD2DEG = (float)(360.0f / (2.0f * 3.1415926535897931f));
+		public const float RAD2DEG = 360.0f / (2.0f * 3.1415926535897931f);
 		/// <summary>
 		/// EPSILON is the default tolerance of every Equals and EqualsNearly overload here. It is
 		/// absolute, so it loses meaning for large values. Floats near 1000 are spaced about 6.1e-5
 		/// apart, so two distinct values there always differ by more than 1e-6, and Equals then
 		/// acts as an exact comparison.
 		/// </summary>
-		public const float EPSILON = (float)1.0e-6f;
+		public const float EPSILON = 1.0e-6f;
 		/// <summary>
 		/// INFINITY is the finite value 1e9, not float.PositiveInfinity. Sums and products with it
 		/// stay finite and compare normally, and any magnitude above 1e9 exceeds it.
 		/// </summary>
-		public const float INFINITY = (float)1.0e+9f;
-		public const float GOLDEN_RATIO = (float)1.6180339887498948f;
+		public const float INFINITY = 1.0e+9f;
+		public const float GOLDEN_RATIO = 1.6180339887498948f;
 		/// <summary>
 		/// BOUNDS_EPSILON is 100 times EPSILON.
 		/// </summary>
-		public const float BOUNDS_EPSILON = (float)1.0e-4f;
+		public const float BOUNDS_EPSILON = 1.0e-4f;
 
 		/// <summary>
 		/// Each thread gets its own float_to_int. This way a write followed by a read in the bit
@@ -724,7 +724,7 @@ namespace Dravorix
 			// a2 must be widened to ulong before the shift. In C#, a shift of a 32-bit operand
 			// takes its count modulo 32, so a2 << 32 on a uint would leave a2 unchanged and the OR
 			// would merge the two halves. Example: a1 = 1, a2 = 2 gives 0x0000000200000001.
-			return ((ulong)a2 << 32) | (uint)a1;
+			return ((ulong)a2 << 32) | a1;
 		}
 
 		/// <summary>
@@ -1140,7 +1140,7 @@ namespace Dravorix
 
 			// If a - b overflows, diff becomes infinity and the next check rejects it. For
 			// example, float.MaxValue and -float.MaxValue are not nearly equal.
-			var diff = (float)System.Math.Abs(a - b);
+			var diff = System.Math.Abs(a - b);
 
 			// Any difference above 0.1 is rejected whatever the magnitudes, so large values never
 			// reach the relative test. For example, 1e6 and 1000000.125 differ by only 1.25e-7
@@ -1157,7 +1157,7 @@ namespace Dravorix
 			if(a == 0.0f || b == 0.0f || diff < 1.1754944e-38f) return diff < epsilon * 1.1754944e-38f;
 
 			// use both relative and abolute error
-			return diff / (float)System.Math.Min(System.Math.Abs(a) + System.Math.Abs(b), float.MaxValue) < epsilon;
+			return diff / System.Math.Min(System.Math.Abs(a) + System.Math.Abs(b), float.MaxValue) < epsilon;
 		}
 
 		/// <summary>
@@ -1174,7 +1174,7 @@ namespace Dravorix
 			// 9.99999997e-7 rather than exactly 1e-6.
 			if(a.Equals(b)) return true; // shortcut
 
-			var diff = (double)System.Math.Abs(a - b);
+			var diff = System.Math.Abs(a - b);
 
 			// The 0.1 cut-off is absolute for doubles too. Doubles near 1e15 are spaced 0.125
 			// apart, so two distinct neighbours there always return false.
@@ -1186,7 +1186,7 @@ namespace Dravorix
 			if(a == 0.0f || b == 0.0f || diff < 2.2250738585072014e-308) return diff < epsilon * 2.2250738585072014e-308;
 
 			// use both relative and abolute error
-			return diff / (double)System.Math.Min(System.Math.Abs(a) + System.Math.Abs(b), double.MaxValue) < epsilon;
+			return diff / System.Math.Min(System.Math.Abs(a) + System.Math.Abs(b), double.MaxValue) < epsilon;
 		}
 
 		/// <summary>
@@ -1462,7 +1462,7 @@ namespace Dravorix
 		{
 			// System.Math.Abs on a float already returns a float. It turns -0.0f into 0.0f and
 			// leaves NaN as NaN.
-			return (float)System.Math.Abs(x);
+			return System.Math.Abs(x);
 		}
 
 		/// <summary>
@@ -1472,7 +1472,7 @@ namespace Dravorix
 		/// <returns> Absolute value of a value. </returns>
 		public static double Abs(in double x)
 		{
-			return (double)System.Math.Abs(x);
+			return System.Math.Abs(x);
 		}
 
 		/// <summary>
@@ -1493,7 +1493,7 @@ namespace Dravorix
 		{
 			// System.Math.Abs throws OverflowException for int.MinValue, because +2147483648 does
 			// not fit in an int. Callers that pass arbitrary ints must allow for that.
-			return (int)System.Math.Abs(x);
+			return System.Math.Abs(x);
 		}
 
 		#endregion

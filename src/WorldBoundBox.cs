@@ -25,8 +25,8 @@ namespace Dravorix
 
 		public void Clear()
 		{
-			minimum = (dvec3)1E+9;
-			maximum = (dvec3)(-1E+9);
+			minimum = (dvec3)MathLib.INFINITY;
+			maximum = (dvec3)(-MathLib.INFINITY);
 		}
 
 		public void Expand(in dvec3 point)

@@ -104,11 +104,10 @@ namespace Dravorix
 
 		public bool Equals(WorldBoundSphere other)
 		{
-			double epsilon = 1e-6f;
-			return MathLib.Equals(this, other, epsilon);
+			return MathLib.Equals(this, other, MathLib.EPSILON);
 		}
 
-		public bool EqualsNearly(in WorldBoundSphere other, in double epsilon = 1e-6f)
+		public bool EqualsNearly(in WorldBoundSphere other, in double epsilon = MathLib.EPSILON)
 		{
 			return MathLib.EqualsNearly(this, other, epsilon);
 		}
@@ -116,8 +115,7 @@ namespace Dravorix
 		public override bool Equals(object obj)
 		{
 			if (!(obj is WorldBoundSphere)) return false;
-			double epsilon = 1e-6f;
-			return MathLib.Equals(this, (WorldBoundSphere)obj, epsilon);
+			return MathLib.Equals(this, (WorldBoundSphere)obj, MathLib.EPSILON);
 		}
 
 		public override int GetHashCode()
@@ -289,13 +287,13 @@ namespace Dravorix
 		/// </summary>
 		public double Distance()
 		{
-			if (!Valid) return 1e9;
+			if (!Valid) return MathLib.INFINITY;
 			return DistanceValid();
 		}
 
 		public double Distance(in dvec3 point)
 		{
-			if (!Valid) return 1e9;
+			if (!Valid) return MathLib.INFINITY;
 			return DistanceValid(point);
 		}
 

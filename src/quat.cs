@@ -579,8 +579,8 @@ namespace Dravorix
 		/// Equality is component-wise within 1e-6. It is not transitive, and q and -q compare
 		/// unequal even though they describe the same rotation.
 		/// </summary>
-		public static bool operator==(in quat v0, in quat v1) { return MathLib.Equals(v0, v1, 1e-06f); }
-		public static bool operator!=(in quat v0, in quat v1) { return !MathLib.Equals(v0, v1, 1e-06f); }
+		public static bool operator==(in quat v0, in quat v1) { return MathLib.Equals(v0, v1, MathLib.EPSILON); }
+		public static bool operator!=(in quat v0, in quat v1) { return !MathLib.Equals(v0, v1, MathLib.EPSILON); }
 		public static bool operator>(in quat v0, in quat v1) { return MathLib.More(v0, v1); }
 		public static bool operator<(in quat v0, in quat v1) { return MathLib.Less(v0, v1); }
 		public static bool operator>=(in quat v0, in quat v1) { return MathLib.MoreOrEqual(v0, v1); }
@@ -819,14 +819,14 @@ namespace Dravorix
 			return MathLib.Angle(this, axis);
 		}
 
-		public bool Equals(quat other) { return MathLib.Equals(this, other, 1e-06f); }
-		public bool EqualsNearly(in quat other, in float epsilon = 1e-06f) { return MathLib.EqualsNearly(this, other, epsilon); }
+		public bool Equals(quat other) { return MathLib.Equals(this, other, MathLib.EPSILON); }
+		public bool EqualsNearly(in quat other, in float epsilon = MathLib.EPSILON) { return MathLib.EqualsNearly(this, other, epsilon); }
 
 		public override bool Equals(object obj)
 		{
 			if (!(obj is quat))
 				return false;
-			return MathLib.Equals(this, (quat)obj, 1e-06f);
+			return MathLib.Equals(this, (quat)obj, MathLib.EPSILON);
 		}
 
 		public override int GetHashCode()

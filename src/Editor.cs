@@ -93,7 +93,7 @@ public class Editor {
 	/// </summary>
 	[DllImport("DravorixWrapper_double_x64", CallingConvention=CallingConvention.Cdecl)]
 	[return: MarshalAs(UnmanagedType.I1)]
-	internal static extern bool Editor_getIntersection_8(in WorldBoundFrustum bs, out IntPtr nodes, out int nodes_size, [MarshalAs(UnmanagedType.I1)] bool use_handlers);
+	internal static extern bool Editor_getIntersection_8(in WorldBoundFrustum bf, out IntPtr nodes, out int nodes_size, [MarshalAs(UnmanagedType.I1)] bool use_handlers);
 
 	///<summary>
 	///Checks if the editor is loaded and can be used.

@@ -508,12 +508,12 @@ namespace Dravorix
 			// The handle keeps the delegate reachable so the function pointer given to native code
 			// stays valid. The handle's address is passed along as well, so native code can carry
 			// it with the registration.
-			var dlgt = GCHandle.Alloc(func);
-			var ret = ImageConverter_addBeginCallback(self, Marshal.GetFunctionPointerForDelegate<BeginDelegate>(func), GCHandle.ToIntPtr(dlgt));
+			var gch = GCHandle.Alloc(func);
+			var ret = ImageConverter_addBeginCallback(self, Marshal.GetFunctionPointerForDelegate<BeginDelegate>(func), GCHandle.ToIntPtr(gch));
 			// A zero id means registration failed, so nothing will call through the pointer and
 			// the handle is released at once. On success the handle stays allocated here, which
 			// keeps the delegate alive while it is registered.
-			if (ret == IntPtr.Zero) dlgt.Free();
+			if (ret == IntPtr.Zero) gch.Free();
 			return ret;
 		}
 
@@ -546,11 +546,11 @@ namespace Dravorix
 			if (func == null) return IntPtr.Zero;
 			// Same pinning rule as for begin callbacks: the GCHandle keeps the delegate alive for
 			// as long as native code may call it.
-			var dlgt = GCHandle.Alloc(func);
-			var ret = ImageConverter_addEndCallback(self, Marshal.GetFunctionPointerForDelegate<EndDelegate>(func), GCHandle.ToIntPtr(dlgt));
+			var gch = GCHandle.Alloc(func);
+			var ret = ImageConverter_addEndCallback(self, Marshal.GetFunctionPointerForDelegate<EndDelegate>(func), GCHandle.ToIntPtr(gch));
 			// On a zero id the registration failed, so the handle is freed here. Otherwise it
 			// stays allocated with the registration.
-			if (ret == IntPtr.Zero) dlgt.Free();
+			if (ret == IntPtr.Zero) gch.Free();
 			return ret;
 		}
 

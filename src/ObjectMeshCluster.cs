@@ -148,7 +148,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool ObjectMeshCluster_detachClusterWorldTransformsFromSphere(HandleRef self, in WorldBoundSphere bb, out IntPtr transforms, out int transforms_size);
+		internal static extern bool ObjectMeshCluster_detachClusterWorldTransformsFromSphere(HandleRef self, in WorldBoundSphere bs, out IntPtr transforms, out int transforms_size);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -156,7 +156,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool ObjectMeshCluster_removeClusterTransformsFromSphere(HandleRef self, in WorldBoundSphere bb);
+		internal static extern bool ObjectMeshCluster_removeClusterTransformsFromSphere(HandleRef self, in WorldBoundSphere bs);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern int ObjectMeshCluster_getNumSurfaceTargets(HandleRef self, int surface);
@@ -170,7 +170,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal static extern bool ObjectMeshCluster_getInstancesFromSphere(HandleRef self, in WorldBoundSphere bb, out IntPtr instances, out int instances_size);
+		internal static extern bool ObjectMeshCluster_getInstancesFromSphere(HandleRef self, in WorldBoundSphere bs, out IntPtr instances, out int instances_size);
 
 		internal ObjectMeshCluster(IntPtr ptr) : base(ptr) {}
 

@@ -216,7 +216,7 @@ public enum	TYPE : int {
 	// public void 	setID(	int id)
 	protected void InternalSetID(	int id)
 	{
-		Shape_setID(self, (int)id);
+		Shape_setID(self, id);
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static void Shape_setID(HandleRef self, int id);
@@ -225,7 +225,7 @@ public enum	TYPE : int {
 	protected int InternalGetID()
 	{
 		int __ret = Shape_getID(self);
-		return (int)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static int Shape_getID(HandleRef self);
@@ -245,7 +245,7 @@ public enum	TYPE : int {
 	protected Shape.TYPE InternalGetType()
 	{
 		Shape.TYPE __ret = Shape_getType(self);
-		return (Shape.TYPE)(__ret);
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static Shape.TYPE Shape_getType(HandleRef self);
@@ -291,7 +291,7 @@ public enum	TYPE : int {
 	protected int InternalGetNumber()
 	{
 		int __ret = Shape_getNumber(self);
-		return (int)(__ret);
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static int Shape_getNumber(HandleRef self);
@@ -440,7 +440,7 @@ public enum	TYPE : int {
 	// public void 	setPhysicsIntersectionMask(	int mask)
 	protected void InternalSetPhysicsIntersectionMask(	int mask)
 	{
-		Shape_setPhysicsIntersectionMask(self, (int)mask);
+		Shape_setPhysicsIntersectionMask(self, mask);
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static void Shape_setPhysicsIntersectionMask(HandleRef self, int mask);
@@ -449,7 +449,7 @@ public enum	TYPE : int {
 	protected int InternalGetPhysicsIntersectionMask()
 	{
 		int __ret = Shape_getPhysicsIntersectionMask(self);
-		return (int)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static int Shape_getPhysicsIntersectionMask(HandleRef self);
@@ -468,7 +468,7 @@ public enum	TYPE : int {
 	// public void 	setCollisionMask(	int mask)
 	protected void InternalSetCollisionMask(	int mask)
 	{
-		Shape_setCollisionMask(self, (int)mask);
+		Shape_setCollisionMask(self, mask);
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static void Shape_setCollisionMask(HandleRef self, int mask);
@@ -477,7 +477,7 @@ public enum	TYPE : int {
 	protected int InternalGetCollisionMask()
 	{
 		int __ret = Shape_getCollisionMask(self);
-		return (int)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static int Shape_getCollisionMask(HandleRef self);
@@ -496,7 +496,7 @@ public enum	TYPE : int {
 	// public void 	setExclusionMask(	int mask)
 	protected void InternalSetExclusionMask(	int mask)
 	{
-		Shape_setExclusionMask(self, (int)mask);
+		Shape_setExclusionMask(self, mask);
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static void Shape_setExclusionMask(HandleRef self, int mask);
@@ -505,7 +505,7 @@ public enum	TYPE : int {
 	protected int InternalGetExclusionMask()
 	{
 		int __ret = Shape_getExclusionMask(self);
-		return (int)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static int Shape_getExclusionMask(HandleRef self);
@@ -524,7 +524,7 @@ public enum	TYPE : int {
 	// public void 	setMass(	float mass)
 	protected void InternalSetMass(	float mass)
 	{
-		Shape_setMass(self, (float)mass);
+		Shape_setMass(self, mass);
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static void Shape_setMass(HandleRef self, float mass);
@@ -533,7 +533,7 @@ public enum	TYPE : int {
 	protected float InternalGetMass()
 	{
 		float __ret = Shape_getMass(self);
-		return (float)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static float Shape_getMass(HandleRef self);
@@ -552,7 +552,7 @@ public enum	TYPE : int {
 	// public void 	setDensity(	float density)
 	protected void InternalSetDensity(	float density)
 	{
-		Shape_setDensity(self, (float)density);
+		Shape_setDensity(self, density);
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static void Shape_setDensity(HandleRef self, float density);
@@ -561,7 +561,7 @@ public enum	TYPE : int {
 	protected float InternalGetDensity()
 	{
 		float __ret = Shape_getDensity(self);
-		return (float)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static float Shape_getDensity(HandleRef self);
@@ -580,7 +580,7 @@ public enum	TYPE : int {
 	// public void 	setFriction(	float friction)
 	protected void InternalSetFriction(	float friction)
 	{
-		Shape_setFriction(self, (float)friction);
+		Shape_setFriction(self, friction);
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static void Shape_setFriction(HandleRef self, float friction);
@@ -589,7 +589,7 @@ public enum	TYPE : int {
 	protected float InternalGetFriction()
 	{
 		float __ret = Shape_getFriction(self);
-		return (float)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static float Shape_getFriction(HandleRef self);
@@ -608,7 +608,7 @@ public enum	TYPE : int {
 	// public void 	setRestitution(	float restitution)
 	protected void InternalSetRestitution(	float restitution)
 	{
-		Shape_setRestitution(self, (float)restitution);
+		Shape_setRestitution(self, restitution);
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static void Shape_setRestitution(HandleRef self, float restitution);
@@ -617,7 +617,7 @@ public enum	TYPE : int {
 	protected float InternalGetRestitution()
 	{
 		float __ret = Shape_getRestitution(self);
-		return (float)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static float Shape_getRestitution(HandleRef self);
@@ -654,7 +654,7 @@ public enum	TYPE : int {
 	protected float InternalGetVolume()
 	{
 		float __ret = Shape_getVolume(self);
-		return (float)__ret;
+		return __ret;
 	}
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 	extern internal static float Shape_getVolume(HandleRef self);
@@ -807,7 +807,7 @@ public enum	TYPE : int {
 	public void 	SetVelocity(	in vec3 velocity, float ifps) {
 		// The ifps argument is passed unchanged alongside the velocity, and zero is not checked
 		// for here.
-		Shape_setVelocity(self, in velocity, (float)ifps);
+		Shape_setVelocity(self, in velocity, ifps);
 	}
 
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
@@ -835,7 +835,7 @@ public enum	TYPE : int {
 		// The two result arrays are passed straight to native code, so their lengths must be large
 		// enough for whatever native code writes into them.
 		int __ret = Shape_getIntersection(self, in p0, in p1, ret_point, ret_normal);
-		return (int)__ret;
+		return __ret;
 	}
 
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
@@ -845,7 +845,7 @@ public enum	TYPE : int {
 	public int 	GetIntersection(	in dvec3 p0, in dvec3 p1, PhysicsIntersection intersection) {
 		// A null intersection argument is passed as the shared empty handle through GetSelf.
 		int __ret = Shape_getIntersection_1(self, in p0, in p1, PhysicsIntersection.GetSelf(intersection));
-		return (int)__ret;
+		return __ret;
 	}
 
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
@@ -856,7 +856,7 @@ public enum	TYPE : int {
 		// The PhysicsIntersectionNormal argument goes through PhysicsIntersection.GetSelf, which
 		// implies it is usable wherever a PhysicsIntersection is expected.
 		int __ret = Shape_getIntersection_2(self, in p0, in p1, PhysicsIntersection.GetSelf(intersection));
-		return (int)__ret;
+		return __ret;
 	}
 
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
@@ -884,7 +884,7 @@ public enum	TYPE : int {
 				IntPtr buffer = (IntPtr)Marshal.PtrToStructure(IntPtr.Add(contacts_local, contacts_i * Marshal.SizeOf(typeof(IntPtr))), typeof(IntPtr));
 				contacts.Add(new ShapeContact(buffer));
 			}
-			return (int)__ret;
+			return __ret;
 		}
 		finally {
 			// The native pointer array is released in finally, so it is freed even if building a
@@ -913,7 +913,7 @@ public enum	TYPE : int {
 				IntPtr buffer = (IntPtr)Marshal.PtrToStructure(IntPtr.Add(contacts_local, contacts_i * Marshal.SizeOf(typeof(IntPtr))), typeof(IntPtr));
 				contacts.Add(new ShapeContact(buffer));
 			}
-			return (int)__ret;
+			return __ret;
 		}
 		finally {
 			// The pointer array is freed here on every path, including when an exception is thrown
@@ -961,7 +961,7 @@ public enum	TYPE : int {
 	public int 	SaveState(	Stream stream) {
 		// The native result comes back as an int, and this method returns it unchanged.
 		int __ret = Shape_saveState(self, Stream.GetSelf(stream));
-		return (int)__ret;
+		return __ret;
 	}
 
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
@@ -972,7 +972,7 @@ public enum	TYPE : int {
 		// The native result is returned as an int, with no managed check that the state was
 		// actually restored.
 		int __ret = Shape_restoreState(self, Stream.GetSelf(stream));
-		return (int)__ret;
+		return __ret;
 	}
 
 	[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]

@@ -136,11 +136,11 @@ namespace Dravorix
 		
 		
 		/// <exclude/>
-		public const int TYPE_ERROR = (int)0;
+		public const int TYPE_ERROR = 0;
 		/// <exclude/>
-		public const int TYPE_WARNING = (int)1;
+		public const int TYPE_WARNING = 1;
 		/// <exclude/>
-		public const int TYPE_INFORMATION = (int)2;
+		public const int TYPE_INFORMATION = 2;
 		
 
 		#region Support

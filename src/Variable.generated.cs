@@ -711,27 +711,27 @@ public class Variable
 	/// </summary>
 	public Variable(Variable v)
 	{
-		self = new HandleRef(this, Variable_ctor_Variable(Variable.GetSelf((Variable)v)));
+		self = new HandleRef(this, Variable_ctor_Variable(Variable.GetSelf(v)));
 	}
 
 	public Variable(int v)
 	{
-		self = new HandleRef(this, Variable_ctor_int((int)v));
+		self = new HandleRef(this, Variable_ctor_int(v));
 	}
 
 	public Variable(long v)
 	{
-		self = new HandleRef(this, Variable_ctor_long((long)v));
+		self = new HandleRef(this, Variable_ctor_long(v));
 	}
 
 	public Variable(float v)
 	{
-		self = new HandleRef(this, Variable_ctor_float((float)v));
+		self = new HandleRef(this, Variable_ctor_float(v));
 	}
 
 	public Variable(double v)
 	{
-		self = new HandleRef(this, Variable_ctor_double((double)v));
+		self = new HandleRef(this, Variable_ctor_double(v));
 	}
 
 	public Variable(vec2 v)
@@ -796,7 +796,7 @@ public class Variable
 
 	public Variable(string s)
 	{
-		self = new HandleRef(this, Variable_ctor_string((string)s));
+		self = new HandleRef(this, Variable_ctor_string(s));
 	}
 
 	public Variable(UGUID guid)
@@ -810,7 +810,7 @@ public class Variable
 	/// </summary>
 	public Variable(IntPtr interpreter, string type_name, IntPtr obj, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_type_name((IntPtr)interpreter, (string)type_name, (IntPtr)obj, (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_type_name(interpreter, type_name, obj, append, manage));
 	}
 
 	/// <summary>
@@ -819,32 +819,32 @@ public class Variable
 	/// </summary>
 	public Variable(IntPtr interpreter, TypeInfo type_info, IntPtr obj, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_TypeInfo((IntPtr)interpreter, (HandleRef)(Dravorix.TypeInfo.GetSelf((TypeInfo)type_info)), (IntPtr)obj, (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_TypeInfo(interpreter, Dravorix.TypeInfo.GetSelf(type_info), obj, append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Xml xml, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Xml((IntPtr)interpreter, (HandleRef)(Xml.GetSelf((Xml)xml)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Xml(interpreter, Xml.GetSelf(xml), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Gui gui, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Gui((IntPtr)interpreter, (HandleRef)(Gui.GetSelf((Gui)gui)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Gui(interpreter, Gui.GetSelf(gui), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Path path, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Path((IntPtr)interpreter, (HandleRef)(Path.GetSelf((Path)path)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Path(interpreter, Path.GetSelf(path), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Mesh mesh, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Mesh((IntPtr)interpreter, (HandleRef)(Mesh.GetSelf((Mesh)mesh)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Mesh(interpreter, Mesh.GetSelf(mesh), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Node node, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Node((IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)node)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Node(interpreter, Node.GetSelf(node), append, manage));
 	}
 
 	/// <summary>
@@ -853,92 +853,92 @@ public class Variable
 	/// </summary>
 	public Variable(IntPtr interpreter, Light light, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Light((IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)light)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Light(interpreter, Node.GetSelf((Node)light), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Decal decal, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Decal((IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)decal)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Decal(interpreter, Node.GetSelf((Node)decal), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Object obj, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Object((IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)obj)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Object(interpreter, Node.GetSelf((Node)obj), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Player player, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Player((IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)player)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Player(interpreter, Node.GetSelf((Node)player), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Image image, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Image((IntPtr)interpreter, (HandleRef)(Image.GetSelf((Image)image)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Image(interpreter, Image.GetSelf(image), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Stream stream, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Stream((IntPtr)interpreter, (HandleRef)(Stream.GetSelf((Stream)stream)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Stream(interpreter, Stream.GetSelf(stream), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Controls controls, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Controls((IntPtr)interpreter, (HandleRef)(Controls.GetSelf((Controls)controls)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Controls(interpreter, Controls.GetSelf(controls), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Material material, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Material((IntPtr)interpreter, (HandleRef)(Material.GetSelf((Material)material)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Material(interpreter, Material.GetSelf(material), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Property property, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Property((IntPtr)interpreter, (HandleRef)(Property.GetSelf((Property)property)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Property(interpreter, Property.GetSelf(property), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, PropertyParameter property_parameter, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_PropertyParameter((IntPtr)interpreter, (HandleRef)(PropertyParameter.GetSelf((PropertyParameter)property_parameter)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_PropertyParameter(interpreter, PropertyParameter.GetSelf(property_parameter), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Widget widget, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Widget((IntPtr)interpreter, (HandleRef)(Widget.GetSelf((Widget)widget)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Widget(interpreter, Widget.GetSelf(widget), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Camera camera, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Camera((IntPtr)interpreter, (HandleRef)(Camera.GetSelf((Camera)camera)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Camera(interpreter, Camera.GetSelf(camera), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Ellipsoid ellipsoid, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Ellipsoid((IntPtr)interpreter, (HandleRef)(Ellipsoid.GetSelf((Ellipsoid)ellipsoid)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Ellipsoid(interpreter, Ellipsoid.GetSelf(ellipsoid), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Body body, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Body((IntPtr)interpreter, (HandleRef)(Body.GetSelf((Body)body)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Body(interpreter, Body.GetSelf(body), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Shape shape, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Shape((IntPtr)interpreter, (HandleRef)(Shape.GetSelf((Shape)shape)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Shape(interpreter, Shape.GetSelf(shape), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, Joint joint, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_Joint((IntPtr)interpreter, (HandleRef)(Joint.GetSelf((Joint)joint)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_Joint(interpreter, Joint.GetSelf(joint), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, TerrainGlobalLods terrain_global_lods, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_TerrainGlobalLods((IntPtr)interpreter, (HandleRef)(TerrainGlobalLods.GetSelf((TerrainGlobalLods)terrain_global_lods)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_TerrainGlobalLods(interpreter, TerrainGlobalLods.GetSelf(terrain_global_lods), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, TerrainGlobalLod terrain_global_lod, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_TerrainGlobalLod((IntPtr)interpreter, (HandleRef)(TerrainGlobalLod.GetSelf((TerrainGlobalLod)terrain_global_lod)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_TerrainGlobalLod(interpreter, TerrainGlobalLod.GetSelf(terrain_global_lod), append, manage));
 	}
 
 	/// <summary>
@@ -947,24 +947,24 @@ public class Variable
 	/// </summary>
 	public Variable(IntPtr interpreter, TerrainGlobalLodHeight terrain_global_lod_height, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_TerrainGlobalLodHeight((IntPtr)interpreter, (HandleRef)(TerrainGlobalLod.GetSelf((TerrainGlobalLodHeight)terrain_global_lod_height)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_TerrainGlobalLodHeight(interpreter, (HandleRef)(TerrainGlobalLod.GetSelf((TerrainGlobalLodHeight)terrain_global_lod_height)), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, TerrainGlobalDetail terrain_global_detail, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_TerrainGlobalDetail((IntPtr)interpreter, (HandleRef)(TerrainGlobalDetail.GetSelf((TerrainGlobalDetail)terrain_global_detail)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_TerrainGlobalDetail(interpreter, TerrainGlobalDetail.GetSelf(terrain_global_detail), append, manage));
 	}
 
 	public Variable(IntPtr interpreter, RenderEnvironmentPreset render_environment_preset, bool append = false, bool manage = false)
 	{
-		self = new HandleRef(this, Variable_ctor_RenderEnvironmentPreset((IntPtr)interpreter, (HandleRef)(RenderEnvironmentPreset.GetSelf((RenderEnvironmentPreset)render_environment_preset)), (bool)append, (bool)manage));
+		self = new HandleRef(this, Variable_ctor_RenderEnvironmentPreset(interpreter, RenderEnvironmentPreset.GetSelf(render_environment_preset), append, manage));
 	}
 
 	public Variable.TYPE Type
 	{
 		get
 		{
-			Variable.TYPE retValue = (Variable.TYPE)Variable_getType(self);
+			Variable.TYPE retValue = Variable_getType(self);
 
 			return retValue;
 		}
@@ -974,7 +974,7 @@ public class Variable
 	{
 		get
 		{
-			string retValue = (string)Variable_getTypeName(self);
+			string retValue = Variable_getTypeName(self);
 
 			return retValue;
 		}
@@ -988,7 +988,7 @@ public class Variable
 	{
 		get
 		{
-			string retValue = (string)Variable_getTypeInfo(self);
+			string retValue = Variable_getTypeInfo(self);
 
 			return retValue;
 		}
@@ -1001,7 +1001,7 @@ public class Variable
 	/// </summary>
 	public void Set(Variable v)
 	{
-		Variable_set(self, Variable.GetSelf((Variable)v));
+		Variable_set(self, Variable.GetSelf(v));
 	}
 
 	/// <summary>
@@ -1223,7 +1223,7 @@ public class Variable
 
 		set
 		{
-			Variable_setInt(self, (int)value);
+			Variable_setInt(self, value);
 		}
 	}
 
@@ -1238,7 +1238,7 @@ public class Variable
 
 		set
 		{
-			Variable_setLong(self, (long)value);
+			Variable_setLong(self, value);
 		}
 	}
 
@@ -1253,7 +1253,7 @@ public class Variable
 
 		set
 		{
-			Variable_setFloat(self, (float)value);
+			Variable_setFloat(self, value);
 		}
 	}
 
@@ -1268,7 +1268,7 @@ public class Variable
 
 		set
 		{
-			Variable_setDouble(self, (double)value);
+			Variable_setDouble(self, value);
 		}
 	}
 
@@ -1475,14 +1475,14 @@ public class Variable
 	{
 		get
 		{
-			string retValue = (string)Variable_getString(self);
+			string retValue = Variable_getString(self);
 
 			return retValue;
 		}
 
 		set
 		{
-			Variable_setString(self, (string)value);
+			Variable_setString(self, value);
 		}
 	}
 
@@ -1512,14 +1512,14 @@ public class Variable
 	/// </summary>
 	public void SetUserClass(Variable.TYPE type, int number, int instance)
 	{
-		Variable_setUserClass(self, type, (int)number, (int)instance);
+		Variable_setUserClass(self, type, number, instance);
 	}
 
 	public Variable.TYPE UserClassType
 	{
 		get
 		{
-			Variable.TYPE retValue = (Variable.TYPE)Variable_getUserClassType(self);
+			Variable.TYPE retValue = Variable_getUserClassType(self);
 
 			return retValue;
 		}
@@ -1549,14 +1549,14 @@ public class Variable
 	/// Replaces this value with an external object pointer. append and manage have the same
 	/// defaults and meaning as in the matching constructor.
 	/// </summary>
-	public void SetExternClassObject(IntPtr interpreter, string type_name, IntPtr obj, bool append = (bool)false, bool manage = (bool)false)
+	public void SetExternClassObject(IntPtr interpreter, string type_name, IntPtr obj, bool append = false, bool manage = false)
 	{
-		Variable_setExternClassObject_0(self, (IntPtr)interpreter, (string)type_name, (IntPtr)obj, (bool)append, (bool)manage);
+		Variable_setExternClassObject_0(self, interpreter, type_name, obj, append, manage);
 	}
 
-	public void SetExternClassObject(IntPtr interpreter, TypeInfo type_info, IntPtr obj, bool append = (bool)false, bool manage = (bool)false)
+	public void SetExternClassObject(IntPtr interpreter, TypeInfo type_info, IntPtr obj, bool append = false, bool manage = false)
 	{
-		Variable_setExternClassObject_1(self, (IntPtr)interpreter, (HandleRef)(Dravorix.TypeInfo.GetSelf((TypeInfo)type_info)), (IntPtr)obj, (bool)append, (bool)manage);
+		Variable_setExternClassObject_1(self, interpreter, Dravorix.TypeInfo.GetSelf(type_info), obj, append, manage);
 	}
 
 	/// <summary>
@@ -1565,7 +1565,7 @@ public class Variable
 	/// </summary>
 	public IntPtr GetExternClassObject(IntPtr interpreter, TypeInfo type_info)
 	{
-		IntPtr retValue = Variable_getExternClassObject(self, (IntPtr)interpreter, (HandleRef)(Dravorix.TypeInfo.GetSelf((TypeInfo)type_info)));
+		IntPtr retValue = Variable_getExternClassObject(self, interpreter, Dravorix.TypeInfo.GetSelf(type_info));
 
 		return retValue;
 	}
@@ -1575,7 +1575,7 @@ public class Variable
 	/// </summary>
 	public TypeInfo GetExternClassType(IntPtr interpreter)
 	{
-		TypeInfo retValue = new TypeInfo(Variable_getExternClassType(self, (IntPtr)interpreter));
+		TypeInfo retValue = new TypeInfo(Variable_getExternClassType(self, interpreter));
 
 		return retValue;
 	}
@@ -1587,36 +1587,36 @@ public class Variable
 	/// </summary>
 	public void AppendExternClass(IntPtr interpreter)
 	{
-		Variable_appendExternClass(self, (IntPtr)interpreter);
+		Variable_appendExternClass(self, interpreter);
 	}
 
 	public void ManageExternClass(IntPtr interpreter)
 	{
-		Variable_manageExternClass(self, (IntPtr)interpreter);
+		Variable_manageExternClass(self, interpreter);
 	}
 
 	public void RemoveExternClass(IntPtr interpreter)
 	{
-		Variable_removeExternClass(self, (IntPtr)interpreter);
+		Variable_removeExternClass(self, interpreter);
 	}
 
 	public void ReleaseExternClass(IntPtr interpreter)
 	{
-		Variable_releaseExternClass(self, (IntPtr)interpreter);
+		Variable_releaseExternClass(self, interpreter);
 	}
 
 	/// <summary>
 	/// Engine-object setters take the interpreter, the object's native handle and the append and
 	/// manage flags. The getters wrap the returned pointer in a new managed object.
 	/// </summary>
-	public void SetXml(IntPtr interpreter, Xml xml, bool append = (bool)false, bool manage = (bool)false)
+	public void SetXml(IntPtr interpreter, Xml xml, bool append = false, bool manage = false)
 	{
-		Variable_setXml(self, (IntPtr)interpreter, (HandleRef)(Xml.GetSelf((Xml)xml)), (bool)append, (bool)manage);
+		Variable_setXml(self, interpreter, Xml.GetSelf(xml), append, manage);
 	}
 
 	public Xml GetXml(IntPtr interpreter)
 	{
-		Xml retValue = new Xml(Variable_getXml(self, (IntPtr)interpreter));
+		Xml retValue = new Xml(Variable_getXml(self, interpreter));
 
 		return retValue;
 	}
@@ -1626,457 +1626,457 @@ public class Variable
 	/// </summary>
 	public bool IsXml(IntPtr interpreter)
 	{
-		int retValue = Variable_isXml(self, (IntPtr)interpreter);
+		int retValue = Variable_isXml(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetGui(IntPtr interpreter, Gui gui, bool append = (bool)false, bool manage = (bool)false)
+	public void SetGui(IntPtr interpreter, Gui gui, bool append = false, bool manage = false)
 	{
-		Variable_setGui(self, (IntPtr)interpreter, (HandleRef)(Gui.GetSelf((Gui)gui)), (bool)append, (bool)manage);
+		Variable_setGui(self, interpreter, Gui.GetSelf(gui), append, manage);
 	}
 
 	public Gui GetGui(IntPtr interpreter)
 	{
-		Gui retValue = new Gui(Variable_getGui(self, (IntPtr)interpreter));
+		Gui retValue = new Gui(Variable_getGui(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsGui(IntPtr interpreter)
 	{
-		int retValue = Variable_isGui(self, (IntPtr)interpreter);
+		int retValue = Variable_isGui(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetPath(IntPtr interpreter, Path path, bool append = (bool)false, bool manage = (bool)false)
+	public void SetPath(IntPtr interpreter, Path path, bool append = false, bool manage = false)
 	{
-		Variable_setPath(self, (IntPtr)interpreter, (HandleRef)(Path.GetSelf((Path)path)), (bool)append, (bool)manage);
+		Variable_setPath(self, interpreter, Path.GetSelf(path), append, manage);
 	}
 
 	public Path GetPath(IntPtr interpreter)
 	{
-		Path retValue = new Path(Variable_getPath(self, (IntPtr)interpreter));
+		Path retValue = new Path(Variable_getPath(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsPath(IntPtr interpreter)
 	{
-		int retValue = Variable_isPath(self, (IntPtr)interpreter);
+		int retValue = Variable_isPath(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetMesh(IntPtr interpreter, Mesh mesh, bool append = (bool)false, bool manage = (bool)false)
+	public void SetMesh(IntPtr interpreter, Mesh mesh, bool append = false, bool manage = false)
 	{
-		Variable_setMesh(self, (IntPtr)interpreter, (HandleRef)(Mesh.GetSelf((Mesh)mesh)), (bool)append, (bool)manage);
+		Variable_setMesh(self, interpreter, Mesh.GetSelf(mesh), append, manage);
 	}
 
 	public Mesh GetMesh(IntPtr interpreter)
 	{
-		Mesh retValue = new Mesh(Variable_getMesh(self, (IntPtr)interpreter));
+		Mesh retValue = new Mesh(Variable_getMesh(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsMesh(IntPtr interpreter)
 	{
-		int retValue = Variable_isMesh(self, (IntPtr)interpreter);
+		int retValue = Variable_isMesh(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetNode(IntPtr interpreter, Node node, bool append = (bool)false, bool manage = (bool)false)
+	public void SetNode(IntPtr interpreter, Node node, bool append = false, bool manage = false)
 	{
-		Variable_setNode(self, (IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)node)), (bool)append, (bool)manage);
+		Variable_setNode(self, interpreter, Node.GetSelf(node), append, manage);
 	}
 
 	public Node GetNode(IntPtr interpreter)
 	{
-		Node retValue = new Node(Variable_getNode(self, (IntPtr)interpreter));
+		Node retValue = new Node(Variable_getNode(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsNode(IntPtr interpreter)
 	{
-		int retValue = Variable_isNode(self, (IntPtr)interpreter);
+		int retValue = Variable_isNode(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetLight(IntPtr interpreter, Light light, bool append = (bool)false, bool manage = (bool)false)
+	public void SetLight(IntPtr interpreter, Light light, bool append = false, bool manage = false)
 	{
-		Variable_setLight(self, (IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)light)), (bool)append, (bool)manage);
+		Variable_setLight(self, interpreter, Node.GetSelf((Node)light), append, manage);
 	}
 
 	public Light GetLight(IntPtr interpreter)
 	{
-		Light retValue = new Light(Variable_getLight(self, (IntPtr)interpreter));
+		Light retValue = new Light(Variable_getLight(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsLight(IntPtr interpreter)
 	{
-		int retValue = Variable_isLight(self, (IntPtr)interpreter);
+		int retValue = Variable_isLight(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetDecal(IntPtr interpreter, Decal decal, bool append = (bool)false, bool manage = (bool)false)
+	public void SetDecal(IntPtr interpreter, Decal decal, bool append = false, bool manage = false)
 	{
-		Variable_setDecal(self, (IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)decal)), (bool)append, (bool)manage);
+		Variable_setDecal(self, interpreter, Node.GetSelf((Node)decal), append, manage);
 	}
 
 	public Decal GetDecal(IntPtr interpreter)
 	{
-		Decal retValue = new Decal(Variable_getDecal(self, (IntPtr)interpreter));
+		Decal retValue = new Decal(Variable_getDecal(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsDecal(IntPtr interpreter)
 	{
-		int retValue = Variable_isDecal(self, (IntPtr)interpreter);
+		int retValue = Variable_isDecal(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetObject(IntPtr interpreter, Object obj, bool append = (bool)false, bool manage = (bool)false)
+	public void SetObject(IntPtr interpreter, Object obj, bool append = false, bool manage = false)
 	{
-		Variable_setObject(self, (IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)obj)), (bool)append, (bool)manage);
+		Variable_setObject(self, interpreter, Node.GetSelf((Node)obj), append, manage);
 	}
 
 	public Object GetObject(IntPtr interpreter)
 	{
-		Object retValue = new Object(Variable_getObject(self, (IntPtr)interpreter));
+		Object retValue = new Object(Variable_getObject(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsObject(IntPtr interpreter)
 	{
-		int retValue = Variable_isObject(self, (IntPtr)interpreter);
+		int retValue = Variable_isObject(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetPlayer(IntPtr interpreter, Player player, bool append = (bool)false, bool manage = (bool)false)
+	public void SetPlayer(IntPtr interpreter, Player player, bool append = false, bool manage = false)
 	{
-		Variable_setPlayer(self, (IntPtr)interpreter, (HandleRef)(Node.GetSelf((Node)player)), (bool)append, (bool)manage);
+		Variable_setPlayer(self, interpreter, Node.GetSelf((Node)player), append, manage);
 	}
 
 	public Player GetPlayer(IntPtr interpreter)
 	{
-		Player retValue = new Player(Variable_getPlayer(self, (IntPtr)interpreter));
+		Player retValue = new Player(Variable_getPlayer(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsPlayer(IntPtr interpreter)
 	{
-		int retValue = Variable_isPlayer(self, (IntPtr)interpreter);
+		int retValue = Variable_isPlayer(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetImage(IntPtr interpreter, Image image, bool append = (bool)false, bool manage = (bool)false)
+	public void SetImage(IntPtr interpreter, Image image, bool append = false, bool manage = false)
 	{
-		Variable_setImage(self, (IntPtr)interpreter, (HandleRef)(Image.GetSelf((Image)image)), (bool)append, (bool)manage);
+		Variable_setImage(self, interpreter, Image.GetSelf(image), append, manage);
 	}
 
 	public Image GetImage(IntPtr interpreter)
 	{
-		Image retValue = new Image(Variable_getImage(self, (IntPtr)interpreter));
+		Image retValue = new Image(Variable_getImage(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsImage(IntPtr interpreter)
 	{
-		int retValue = Variable_isImage(self, (IntPtr)interpreter);
+		int retValue = Variable_isImage(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetStream(IntPtr interpreter, Stream stream, bool append = (bool)false, bool manage = (bool)false)
+	public void SetStream(IntPtr interpreter, Stream stream, bool append = false, bool manage = false)
 	{
-		Variable_setStream(self, (IntPtr)interpreter, (HandleRef)(Stream.GetSelf((Stream)stream)), (bool)append, (bool)manage);
+		Variable_setStream(self, interpreter, Stream.GetSelf(stream), append, manage);
 	}
 
 	public Stream GetStream(IntPtr interpreter)
 	{
-		Stream retValue = new Stream(Variable_getStream(self, (IntPtr)interpreter));
+		Stream retValue = new Stream(Variable_getStream(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsStream(IntPtr interpreter)
 	{
-		int retValue = Variable_isStream(self, (IntPtr)interpreter);
+		int retValue = Variable_isStream(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetControls(IntPtr interpreter, Controls controls, bool append = (bool)false, bool manage = (bool)false)
+	public void SetControls(IntPtr interpreter, Controls controls, bool append = false, bool manage = false)
 	{
-		Variable_setControls(self, (IntPtr)interpreter, (HandleRef)(Controls.GetSelf((Controls)controls)), (bool)append, (bool)manage);
+		Variable_setControls(self, interpreter, Controls.GetSelf(controls), append, manage);
 	}
 
 	public Controls GetControls(IntPtr interpreter)
 	{
-		Controls retValue = new Controls(Variable_getControls(self, (IntPtr)interpreter));
+		Controls retValue = new Controls(Variable_getControls(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsControls(IntPtr interpreter)
 	{
-		int retValue = Variable_isControls(self, (IntPtr)interpreter);
+		int retValue = Variable_isControls(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetMaterial(IntPtr interpreter, Material material, bool append = (bool)false, bool manage = (bool)false)
+	public void SetMaterial(IntPtr interpreter, Material material, bool append = false, bool manage = false)
 	{
-		Variable_setMaterial(self, (IntPtr)interpreter, (HandleRef)(Material.GetSelf((Material)material)), (bool)append, (bool)manage);
+		Variable_setMaterial(self, interpreter, Material.GetSelf(material), append, manage);
 	}
 
 	public Material GetMaterial(IntPtr interpreter)
 	{
-		Material retValue = new Material(Variable_getMaterial(self, (IntPtr)interpreter));
+		Material retValue = new Material(Variable_getMaterial(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsMaterial(IntPtr interpreter)
 	{
-		int retValue = Variable_isMaterial(self, (IntPtr)interpreter);
+		int retValue = Variable_isMaterial(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetProperty(IntPtr interpreter, Property property, bool append = (bool)false, bool manage = (bool)false)
+	public void SetProperty(IntPtr interpreter, Property property, bool append = false, bool manage = false)
 	{
-		Variable_setProperty(self, (IntPtr)interpreter, (HandleRef)(Property.GetSelf((Property)property)), (bool)append, (bool)manage);
+		Variable_setProperty(self, interpreter, Property.GetSelf(property), append, manage);
 	}
 
 	public Property GetProperty(IntPtr interpreter)
 	{
-		Property retValue = new Property(Variable_getProperty(self, (IntPtr)interpreter));
+		Property retValue = new Property(Variable_getProperty(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsProperty(IntPtr interpreter)
 	{
-		int retValue = Variable_isProperty(self, (IntPtr)interpreter);
+		int retValue = Variable_isProperty(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetPropertyParameter(IntPtr interpreter, PropertyParameter property_parameter, bool append = (bool)false, bool manage = (bool)false)
+	public void SetPropertyParameter(IntPtr interpreter, PropertyParameter property_parameter, bool append = false, bool manage = false)
 	{
-		Variable_setPropertyParameter(self, (IntPtr)interpreter, (HandleRef)(PropertyParameter.GetSelf((PropertyParameter)property_parameter)), (bool)append, (bool)manage);
+		Variable_setPropertyParameter(self, interpreter, PropertyParameter.GetSelf(property_parameter), append, manage);
 	}
 
 	public PropertyParameter GetPropertyParameter(IntPtr interpreter)
 	{
-		PropertyParameter retValue = new PropertyParameter(Variable_getPropertyParameter(self, (IntPtr)interpreter));
+		PropertyParameter retValue = new PropertyParameter(Variable_getPropertyParameter(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsPropertyParameter(IntPtr interpreter)
 	{
-		int retValue = Variable_isPropertyParameter(self, (IntPtr)interpreter);
+		int retValue = Variable_isPropertyParameter(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetWidget(IntPtr interpreter, Widget widget, bool append = (bool)false, bool manage = (bool)false)
+	public void SetWidget(IntPtr interpreter, Widget widget, bool append = false, bool manage = false)
 	{
-		Variable_setWidget(self, (IntPtr)interpreter, (HandleRef)(Widget.GetSelf((Widget)widget)), (bool)append, (bool)manage);
+		Variable_setWidget(self, interpreter, Widget.GetSelf(widget), append, manage);
 	}
 
 	public Widget GetWidget(IntPtr interpreter)
 	{
-		Widget retValue = new Widget(Variable_getWidget(self, (IntPtr)interpreter));
+		Widget retValue = new Widget(Variable_getWidget(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsWidget(IntPtr interpreter)
 	{
-		int retValue = Variable_isWidget(self, (IntPtr)interpreter);
+		int retValue = Variable_isWidget(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetCamera(IntPtr interpreter, Camera camera, bool append = (bool)false, bool manage = (bool)false)
+	public void SetCamera(IntPtr interpreter, Camera camera, bool append = false, bool manage = false)
 	{
-		Variable_setCamera(self, (IntPtr)interpreter, (HandleRef)(Camera.GetSelf((Camera)camera)), (bool)append, (bool)manage);
+		Variable_setCamera(self, interpreter, Camera.GetSelf(camera), append, manage);
 	}
 
 	public Camera GetCamera(IntPtr interpreter)
 	{
-		Camera retValue = new Camera(Variable_getCamera(self, (IntPtr)interpreter));
+		Camera retValue = new Camera(Variable_getCamera(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsCamera(IntPtr interpreter)
 	{
-		int retValue = Variable_isCamera(self, (IntPtr)interpreter);
+		int retValue = Variable_isCamera(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetEllipsoid(IntPtr interpreter, Ellipsoid ellipsoid, bool append = (bool)false, bool manage = (bool)false)
+	public void SetEllipsoid(IntPtr interpreter, Ellipsoid ellipsoid, bool append = false, bool manage = false)
 	{
-		Variable_setEllipsoid(self, (IntPtr)interpreter, (HandleRef)(Ellipsoid.GetSelf((Ellipsoid)ellipsoid)), (bool)append, (bool)manage);
+		Variable_setEllipsoid(self, interpreter, Ellipsoid.GetSelf(ellipsoid), append, manage);
 	}
 
 	public Ellipsoid GetEllipsoid(IntPtr interpreter)
 	{
-		Ellipsoid retValue = new Ellipsoid(Variable_getEllipsoid(self, (IntPtr)interpreter));
+		Ellipsoid retValue = new Ellipsoid(Variable_getEllipsoid(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsEllipsoid(IntPtr interpreter)
 	{
-		int retValue = Variable_isEllipsoid(self, (IntPtr)interpreter);
+		int retValue = Variable_isEllipsoid(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetBody(IntPtr interpreter, Body body, bool append = (bool)false, bool manage = (bool)false)
+	public void SetBody(IntPtr interpreter, Body body, bool append = false, bool manage = false)
 	{
-		Variable_setBody(self, (IntPtr)interpreter, (HandleRef)(Body.GetSelf((Body)body)), (bool)append, (bool)manage);
+		Variable_setBody(self, interpreter, Body.GetSelf(body), append, manage);
 	}
 
 	public Body GetBody(IntPtr interpreter)
 	{
-		Body retValue = new Body(Variable_getBody(self, (IntPtr)interpreter));
+		Body retValue = new Body(Variable_getBody(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsBody(IntPtr interpreter)
 	{
-		int retValue = Variable_isBody(self, (IntPtr)interpreter);
+		int retValue = Variable_isBody(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetShape(IntPtr interpreter, Shape shape, bool append = (bool)false, bool manage = (bool)false)
+	public void SetShape(IntPtr interpreter, Shape shape, bool append = false, bool manage = false)
 	{
-		Variable_setShape(self, (IntPtr)interpreter, (HandleRef)(Shape.GetSelf((Shape)shape)), (bool)append, (bool)manage);
+		Variable_setShape(self, interpreter, Shape.GetSelf(shape), append, manage);
 	}
 
 	public Shape GetShape(IntPtr interpreter)
 	{
-		Shape retValue = new Shape(Variable_getShape(self, (IntPtr)interpreter));
+		Shape retValue = new Shape(Variable_getShape(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsShape(IntPtr interpreter)
 	{
-		int retValue = Variable_isShape(self, (IntPtr)interpreter);
+		int retValue = Variable_isShape(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetJoint(IntPtr interpreter, Joint joint, bool append = (bool)false, bool manage = (bool)false)
+	public void SetJoint(IntPtr interpreter, Joint joint, bool append = false, bool manage = false)
 	{
-		Variable_setJoint(self, (IntPtr)interpreter, (HandleRef)(Joint.GetSelf((Joint)joint)), (bool)append, (bool)manage);
+		Variable_setJoint(self, interpreter, Joint.GetSelf(joint), append, manage);
 	}
 
 	public Joint GetJoint(IntPtr interpreter)
 	{
-		Joint retValue = new Joint(Variable_getJoint(self, (IntPtr)interpreter));
+		Joint retValue = new Joint(Variable_getJoint(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsJoint(IntPtr interpreter)
 	{
-		int retValue = Variable_isJoint(self, (IntPtr)interpreter);
+		int retValue = Variable_isJoint(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetTerrainGlobalLods(IntPtr interpreter, TerrainGlobalLods lods, bool append = (bool)false, bool manage = (bool)false)
+	public void SetTerrainGlobalLods(IntPtr interpreter, TerrainGlobalLods lods, bool append = false, bool manage = false)
 	{
-		Variable_setTerrainGlobalLods(self, (IntPtr)interpreter, (HandleRef)(TerrainGlobalLods.GetSelf((TerrainGlobalLods)lods)), (bool)append, (bool)manage);
+		Variable_setTerrainGlobalLods(self, interpreter, TerrainGlobalLods.GetSelf(lods), append, manage);
 	}
 
 	public TerrainGlobalLods GetTerrainGlobalLods(IntPtr interpreter)
 	{
-		TerrainGlobalLods retValue = new TerrainGlobalLods(Variable_getTerrainGlobalLods(self, (IntPtr)interpreter));
+		TerrainGlobalLods retValue = new TerrainGlobalLods(Variable_getTerrainGlobalLods(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsTerrainGlobalLods(IntPtr interpreter)
 	{
-		int retValue = Variable_isTerrainGlobalLods(self, (IntPtr)interpreter);
+		int retValue = Variable_isTerrainGlobalLods(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetTerrainGlobalLod(IntPtr interpreter, TerrainGlobalLod lod, bool append = (bool)false, bool manage = (bool)false)
+	public void SetTerrainGlobalLod(IntPtr interpreter, TerrainGlobalLod lod, bool append = false, bool manage = false)
 	{
-		Variable_setTerrainGlobalLod(self, (IntPtr)interpreter, (HandleRef)(TerrainGlobalLod.GetSelf((TerrainGlobalLod)lod)), (bool)append, (bool)manage);
+		Variable_setTerrainGlobalLod(self, interpreter, TerrainGlobalLod.GetSelf(lod), append, manage);
 	}
 
 	public TerrainGlobalLod GetTerrainGlobalLod(IntPtr interpreter)
 	{
-		TerrainGlobalLod retValue = new TerrainGlobalLod(Variable_getTerrainGlobalLod(self, (IntPtr)interpreter));
+		TerrainGlobalLod retValue = new TerrainGlobalLod(Variable_getTerrainGlobalLod(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsTerrainGlobalLod(IntPtr interpreter)
 	{
-		int retValue = Variable_isTerrainGlobalLod(self, (IntPtr)interpreter);
+		int retValue = Variable_isTerrainGlobalLod(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetTerrainGlobalLodHeight(IntPtr interpreter, TerrainGlobalLodHeight lod_height, bool append = (bool)false, bool manage = (bool)false)
+	public void SetTerrainGlobalLodHeight(IntPtr interpreter, TerrainGlobalLodHeight lod_height, bool append = false, bool manage = false)
 	{
-		Variable_setTerrainGlobalLodHeight(self, (IntPtr)interpreter, (HandleRef)(TerrainGlobalLod.GetSelf((TerrainGlobalLodHeight)lod_height)), (bool)append, (bool)manage);
+		Variable_setTerrainGlobalLodHeight(self, interpreter, TerrainGlobalLod.GetSelf(lod_height), append, manage);
 	}
 
 	public TerrainGlobalLodHeight GetTerrainGlobalLodHeight(IntPtr interpreter)
 	{
-		TerrainGlobalLodHeight retValue = new TerrainGlobalLodHeight(Variable_getTerrainGlobalLodHeight(self, (IntPtr)interpreter));
+		TerrainGlobalLodHeight retValue = new TerrainGlobalLodHeight(Variable_getTerrainGlobalLodHeight(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsTerrainGlobalLodHeight(IntPtr interpreter)
 	{
-		int retValue = Variable_isTerrainGlobalLodHeight(self, (IntPtr)interpreter);
+		int retValue = Variable_isTerrainGlobalLodHeight(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetTerrainGlobalDetail(IntPtr interpreter, TerrainGlobalDetail detail, bool append = (bool)false, bool manage = (bool)false)
+	public void SetTerrainGlobalDetail(IntPtr interpreter, TerrainGlobalDetail detail, bool append = false, bool manage = false)
 	{
-		Variable_setTerrainGlobalDetail(self, (IntPtr)interpreter, (HandleRef)(TerrainGlobalDetail.GetSelf((TerrainGlobalDetail)detail)), (bool)append, (bool)manage);
+		Variable_setTerrainGlobalDetail(self, interpreter, TerrainGlobalDetail.GetSelf(detail), append, manage);
 	}
 
 	public TerrainGlobalDetail GetTerrainGlobalDetail(IntPtr interpreter)
 	{
-		TerrainGlobalDetail retValue = new TerrainGlobalDetail(Variable_getTerrainGlobalDetail(self, (IntPtr)interpreter));
+		TerrainGlobalDetail retValue = new TerrainGlobalDetail(Variable_getTerrainGlobalDetail(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsTerrainGlobalDetail(IntPtr interpreter)
 	{
-		int retValue = Variable_isTerrainGlobalDetail(self, (IntPtr)interpreter);
+		int retValue = Variable_isTerrainGlobalDetail(self, interpreter);
 		return retValue != 0;
 	}
 
-	public void SetRenderEnvironmentPreset(IntPtr interpreter, RenderEnvironmentPreset preset, bool append = (bool)false, bool manage = (bool)false)
+	public void SetRenderEnvironmentPreset(IntPtr interpreter, RenderEnvironmentPreset preset, bool append = false, bool manage = false)
 	{
-		Variable_setRenderEnvironmentPreset(self, (IntPtr)interpreter, (HandleRef)(RenderEnvironmentPreset.GetSelf((RenderEnvironmentPreset)preset)), (bool)append, (bool)manage);
+		Variable_setRenderEnvironmentPreset(self, interpreter, RenderEnvironmentPreset.GetSelf(preset), append, manage);
 	}
 
 	public RenderEnvironmentPreset GetRenderEnvironmentPreset(IntPtr interpreter)
 	{
-		RenderEnvironmentPreset retValue = new RenderEnvironmentPreset(Variable_getRenderEnvironmentPreset(self, (IntPtr)interpreter));
+		RenderEnvironmentPreset retValue = new RenderEnvironmentPreset(Variable_getRenderEnvironmentPreset(self, interpreter));
 
 		return retValue;
 	}
 
 	public bool IsRenderEnvironmentPreset(IntPtr interpreter)
 	{
-		int retValue = Variable_isRenderEnvironmentPreset(self, (IntPtr)interpreter);
+		int retValue = Variable_isRenderEnvironmentPreset(self, interpreter);
 		return retValue != 0;
 	}
 
@@ -2094,56 +2094,56 @@ public class Variable
 	/// </summary>
 	public static Variable operator *(Variable v0, Variable v1) 
 	{
-		Variable retValue = new Variable(Variable_mul(Variable.GetSelf((Variable)v0), Variable.GetSelf((Variable)v1)));
+		Variable retValue = new Variable(Variable_mul(Variable.GetSelf(v0), Variable.GetSelf(v1)));
 
 		return retValue;
 	}
 
 	public static Variable operator /(Variable v0, Variable v1) 
 	{
-		Variable retValue = new Variable(Variable_div(Variable.GetSelf((Variable)v0), Variable.GetSelf((Variable)v1)));
+		Variable retValue = new Variable(Variable_div(Variable.GetSelf(v0), Variable.GetSelf(v1)));
 
 		return retValue;
 	}
 
 	public static Variable operator %(Variable v0, Variable v1) 
 	{
-		Variable retValue = new Variable(Variable_mod(Variable.GetSelf((Variable)v0), Variable.GetSelf((Variable)v1)));
+		Variable retValue = new Variable(Variable_mod(Variable.GetSelf(v0), Variable.GetSelf(v1)));
 
 		return retValue;
 	}
 
 	public static Variable operator +(Variable v0, Variable v1) 
 	{
-		Variable retValue = new Variable(Variable_add(Variable.GetSelf((Variable)v0), Variable.GetSelf((Variable)v1)));
+		Variable retValue = new Variable(Variable_add(Variable.GetSelf(v0), Variable.GetSelf(v1)));
 
 		return retValue;
 	}
 
 	public static Variable operator -(Variable v0, Variable v1) 
 	{
-		Variable retValue = new Variable(Variable_sub(Variable.GetSelf((Variable)v0), Variable.GetSelf((Variable)v1)));
+		Variable retValue = new Variable(Variable_sub(Variable.GetSelf(v0), Variable.GetSelf(v1)));
 
 		return retValue;
 	}
 
 	public static Variable operator &(Variable v0, Variable v1) 
 	{
-		Variable retValue = new Variable(Variable_and(Variable.GetSelf((Variable)v0), Variable.GetSelf((Variable)v1)));
+		Variable retValue = new Variable(Variable_and(Variable.GetSelf(v0), Variable.GetSelf(v1)));
 
 		return retValue;
 	}
 
 	public static Variable operator |(Variable v0, Variable v1) 
 	{
-		Variable retValue = new Variable(Variable_or(Variable.GetSelf((Variable)v0), Variable.GetSelf((Variable)v1)));
+		Variable retValue = new Variable(Variable_or(Variable.GetSelf(v0), Variable.GetSelf(v1)));
 
 		return retValue;
 	}
 
 	public static Variable operator ^(Variable v0, Variable v1) 
 	{
-		Variable retValue = new Variable(Variable_xor(Variable.GetSelf((Variable)v0), Variable.GetSelf((Variable)v1)));
+		Variable retValue = new Variable(Variable_xor(Variable.GetSelf(v0), Variable.GetSelf(v1)));
 
 		return retValue;
 	}

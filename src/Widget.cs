@@ -1626,7 +1626,7 @@ namespace Dravorix
 
 		public void SetCallbackAccel(int callback, uint key, int ctrl, int alt, int shift)
 		{
-			Widget_setCallbackAccel(self, (int)callback, key, ctrl, alt, shift);
+			Widget_setCallbackAccel(self, callback, key, ctrl, alt, shift);
 		}
 
 		/// <summary>
@@ -1635,7 +1635,7 @@ namespace Dravorix
 		/// </summary>
 		public bool GetCallbackAccel(int callback, out uint key, out int ctrl, out int alt, out int shift)
 		{
-			return Widget_getCallbackAccel(self, (int)callback, out key, out ctrl, out alt, out shift);
+			return Widget_getCallbackAccel(self, callback, out key, out ctrl, out alt, out shift);
 		}
 
 		public int IsCallbackAccel(uint key, int ctrl, int alt, int shift)
@@ -1645,12 +1645,12 @@ namespace Dravorix
 
 		public void SetCallbackEnabled(int callback, bool enabled)
 		{
-			Widget_setCallbackEnabled(self, (int)callback, enabled);
+			Widget_setCallbackEnabled(self, callback, enabled);
 		}
 
 		public int IsCallbackEnabled(int callback)
 		{
-			return Widget_isCallbackEnabled(self, (int)callback);
+			return Widget_isCallbackEnabled(self, callback);
 		}
 
 		/// <summary>
@@ -1658,7 +1658,7 @@ namespace Dravorix
 		/// </summary>
 		public void RunCallback(int callback)
 		{
-			Widget_runCallback(self, (int)callback);
+			Widget_runCallback(self, callback);
 		}
 	
 		/// <summary>

@@ -1265,7 +1265,7 @@ public partial class Manager
 			// Native code allocates the result array and reports its element count. The array
 			// belongs to this method until it is released in the finally block.
 			bool ret = IG_Manager_getIntersection(self, in p0, in p1, mask, out ret_intersections_ptr, out ret_intersections_size);
-			for(int ret_intersections_i = 0; ret_intersections_i < (int)ret_intersections_size; ret_intersections_i++)
+			for(int ret_intersections_i = 0; ret_intersections_i < ret_intersections_size; ret_intersections_i++)
 			{
 				IntPtr el_ptr = IntPtr.Add(ret_intersections_ptr, ret_intersections_i * Marshal.SizeOf(typeof(Manager.IGIntersection)));
 				ret_intersections.Add((Manager.IGIntersection)Marshal.PtrToStructure(el_ptr, typeof(Manager.IGIntersection)));

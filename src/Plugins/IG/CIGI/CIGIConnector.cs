@@ -82,7 +82,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// </summary>
 		protected int InternalGetSymbolID()
 		{
-			return (int)CIGIConnector_CigiSymbolLineDef_getSymbolID(self);
+			return CIGIConnector_CigiSymbolLineDef_getSymbolID(self);
 		}
 
 
@@ -97,7 +97,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetPrimitiveType()
 		{
-			return (int)CIGIConnector_CigiSymbolLineDef_getPrimitiveType(self);
+			return CIGIConnector_CigiSymbolLineDef_getPrimitiveType(self);
 		}
 
 
@@ -112,7 +112,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetStipplePattern()
 		{
-			return (int)CIGIConnector_CigiSymbolLineDef_getStipplePattern(self);
+			return CIGIConnector_CigiSymbolLineDef_getStipplePattern(self);
 		}
 
 
@@ -127,7 +127,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected float InternalGetPatternLength()
 		{
-			return (float)CIGIConnector_CigiSymbolLineDef_getPatternLength(self);
+			return CIGIConnector_CigiSymbolLineDef_getPatternLength(self);
 		}
 
 
@@ -142,7 +142,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected float InternalGetLineWidth()
 		{
-			return (float)CIGIConnector_CigiSymbolLineDef_getLineWidth(self);
+			return CIGIConnector_CigiSymbolLineDef_getLineWidth(self);
 		}
 
 
@@ -157,7 +157,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetNumVertex()
 		{
-			return (int)CIGIConnector_CigiSymbolLineDef_getNumVertex(self);
+			return CIGIConnector_CigiSymbolLineDef_getNumVertex(self);
 		}
 
 
@@ -268,7 +268,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// </summary>
 		protected int InternalGetSymbolID()
 		{
-			return (int)CIGIConnector_CigiSymbolClone_getSymbolID(self);
+			return CIGIConnector_CigiSymbolClone_getSymbolID(self);
 		}
 
 
@@ -283,7 +283,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetSourceID()
 		{
-			return (int)CIGIConnector_CigiSymbolClone_getSourceID(self);
+			return CIGIConnector_CigiSymbolClone_getSourceID(self);
 		}
 
 
@@ -298,7 +298,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetSourceType()
 		{
-			return (int)CIGIConnector_CigiSymbolClone_getSourceType(self);
+			return CIGIConnector_CigiSymbolClone_getSourceType(self);
 		}
 
 
@@ -391,7 +391,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetSymbolID()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getSymbolID(self);
+			return CIGIConnector_CigiSymbolControl_getSymbolID(self);
 		}
 
 
@@ -406,7 +406,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetParentID()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getParentID(self);
+			return CIGIConnector_CigiSymbolControl_getParentID(self);
 		}
 
 
@@ -421,7 +421,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetSurfaceID()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getSurfaceID(self);
+			return CIGIConnector_CigiSymbolControl_getSurfaceID(self);
 		}
 
 
@@ -436,7 +436,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetSymbolState()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getSymbolState(self);
+			return CIGIConnector_CigiSymbolControl_getSymbolState(self);
 		}
 
 
@@ -451,7 +451,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetAttachState()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getAttachState(self);
+			return CIGIConnector_CigiSymbolControl_getAttachState(self);
 		}
 
 
@@ -466,7 +466,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetFlashControl()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getFlashControl(self);
+			return CIGIConnector_CigiSymbolControl_getFlashControl(self);
 		}
 
 
@@ -481,7 +481,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetInheritColor()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getInheritColor(self);
+			return CIGIConnector_CigiSymbolControl_getInheritColor(self);
 		}
 
 
@@ -496,7 +496,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetLayer()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getLayer(self);
+			return CIGIConnector_CigiSymbolControl_getLayer(self);
 		}
 
 
@@ -511,7 +511,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetFlashDuty()
 		{
-			return (int)CIGIConnector_CigiSymbolControl_getFlashDuty(self);
+			return CIGIConnector_CigiSymbolControl_getFlashDuty(self);
 		}
 
 
@@ -530,7 +530,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// </summary>
 		protected float InternalGetFlashPeriod()
 		{
-			return (float)CIGIConnector_CigiSymbolControl_getFlashPeriod(self);
+			return CIGIConnector_CigiSymbolControl_getFlashPeriod(self);
 		}
 
 
@@ -545,7 +545,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected float InternalGetRotation()
 		{
-			return (float)CIGIConnector_CigiSymbolControl_getRotation(self);
+			return CIGIConnector_CigiSymbolControl_getRotation(self);
 		}
 
 
@@ -692,7 +692,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetSymbolID()
 		{
-			return (int)CIGIConnector_CigiSymbolShortControl_getSymbolID(self);
+			return CIGIConnector_CigiSymbolShortControl_getSymbolID(self);
 		}
 
 
@@ -707,7 +707,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetSymbolState()
 		{
-			return (int)CIGIConnector_CigiSymbolShortControl_getSymbolState(self);
+			return CIGIConnector_CigiSymbolShortControl_getSymbolState(self);
 		}
 
 
@@ -722,7 +722,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetAttachState()
 		{
-			return (int)CIGIConnector_CigiSymbolShortControl_getAttachState(self);
+			return CIGIConnector_CigiSymbolShortControl_getAttachState(self);
 		}
 
 
@@ -737,7 +737,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetFlashControl()
 		{
-			return (int)CIGIConnector_CigiSymbolShortControl_getFlashControl(self);
+			return CIGIConnector_CigiSymbolShortControl_getFlashControl(self);
 		}
 
 
@@ -752,7 +752,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetInheritColor()
 		{
-			return (int)CIGIConnector_CigiSymbolShortControl_getInheritColor(self);
+			return CIGIConnector_CigiSymbolShortControl_getInheritColor(self);
 		}
 
 
@@ -771,7 +771,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// </summary>
 		protected int InternalGetSelect1()
 		{
-			return (int)CIGIConnector_CigiSymbolShortControl_getSelect1(self);
+			return CIGIConnector_CigiSymbolShortControl_getSelect1(self);
 		}
 
 
@@ -786,7 +786,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetSelect2()
 		{
-			return (int)CIGIConnector_CigiSymbolShortControl_getSelect2(self);
+			return CIGIConnector_CigiSymbolShortControl_getSelect2(self);
 		}
 
 
@@ -805,7 +805,7 @@ namespace Dravorix.Plugins.IG.CIGI
 		/// </summary>
 		protected uint InternalGetData1()
 		{
-			return (uint)CIGIConnector_CigiSymbolShortControl_getData1(self);
+			return CIGIConnector_CigiSymbolShortControl_getData1(self);
 		}
 
 
@@ -820,7 +820,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected uint InternalGetData2()
 		{
-			return (uint)CIGIConnector_CigiSymbolShortControl_getData2(self);
+			return CIGIConnector_CigiSymbolShortControl_getData2(self);
 		}
 
 
@@ -1009,7 +1009,7 @@ namespace Dravorix.Plugins.IG.CIGI
 
 		protected int InternalGetType()
 		{
-			return (int)CIGIConnector_CigiIGPacket_getType(self);
+			return CIGIConnector_CigiIGPacket_getType(self);
 		}
 
 

@@ -499,7 +499,7 @@ public static partial class MathLib
 		// divisor is not tiny. Vertices relative to point are then sheared along direction into
 		// 2D.
 		int direction_axis = abs_direction.Y > abs_direction.X ? 1 : 0;
-		if (abs_direction.Z > abs_direction.Y)
+		if (abs_direction.Z > System.MathF.Max(abs_direction.X, abs_direction.Y))
 			direction_axis = 2;
 
 		System.Numerics.Vector3 a = v0 - point;
@@ -970,10 +970,9 @@ public static partial class MathLib
 			return;
 		}
 		
-		// tmp_points is the caller's list, not a copy, so every clipped ear is removed from points
-		// itself. On return that list holds only the vertices left unclipped, and a caller that
-		// needs the positions for the indices must keep its own copy.
-		List<vec2> tmp_points = points;
+		// tmp_points is a copy, so clipped ears are removed from it and the caller's points stay
+		// whole for the indices to refer to.
+		List<vec2> tmp_points = new List<vec2>(points);
 		List<ushort> tmp_indices = new List<ushort> ();
 		
 		// tmp_indices keeps each vertex's original position, so emitted indices refer to the input

@@ -586,8 +586,8 @@ namespace Dravorix
 		public static bool operator>=(in quat v0, in quat v1) { return MathLib.MoreOrEqual(v0, v1); }
 		public static bool operator<=(in quat v0, in quat v1) { return MathLib.LessOrEqual(v0, v1); }
 
-		public static bool operator true(in quat v) { return !MathLib.IsNull(v) || !MathLib.IsNaN(v); }
-		public static bool operator false(in quat v) { return MathLib.IsNull(v) && MathLib.IsNaN(v); }
+		public static bool operator true(in quat v) { return !MathLib.IsNull(v) && !MathLib.IsNaN(v); }
+		public static bool operator false(in quat v) { return MathLib.IsNull(v) || MathLib.IsNaN(v); }
 
 		/// <summary>
 		/// Negation flips all four components, so the result represents the same rotation as v.

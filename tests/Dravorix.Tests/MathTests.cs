@@ -155,7 +155,8 @@ namespace Dravorix.Tests
 			Assert.NotEqual(Dravorix.Random.rands[1000].UInt(), Dravorix.Random.rands[1001].UInt());
 		}
 
-		// Worked results for Slerp, quat Max, ComposeTransform, ray-triangle, OrthoBasis, SmoothDamp and ++.
+		// Worked results for Slerp, quat Max and truth, ComposeTransform, ray-triangle, OrthoBasis,
+		// SmoothDamp, ++ and polygon triangulation.
 		[Fact]
 		public void MathFunctionsGiveTheWorkedResults()
 		{
@@ -165,6 +166,9 @@ namespace Dravorix.Tests
 			mat4 m = MathLib.ComposeTransform(q0, q1, s);
 			Near(1, 2, 3, new vec3(m.m03, m.m13, m.m23));
 			Assert.True(MathLib.RayTriangleIntersection(new vec3(0, 0, 0), new vec3(1, 0.5f, 0.1f), new vec3(4, 1.5f, 0), new vec3(4, 2.5f, 0), new vec3(4, 2, 1)));
+			Assert.True(MathLib.RayTriangleIntersection(new vec3(0, 0, 0), new vec3(1, 0, 1e-39f), new vec3(4, -1, -1), new vec3(4, 1, -1), new vec3(4, 0, 1)));
+			Assert.False(new quat(new vec4(0, 0, 0, 0)) ? true : false);
+			Assert.False(new quat(new vec4(float.NaN, 0, 0, 1)) ? true : false);
 			vec3 v = new vec3(0.6f, 0, 0.8f);
 			MathLib.OrthoBasis(v, out vec3 tangent, out vec3 binormal);
 			Near(0, -1, 0, tangent);
@@ -175,6 +179,11 @@ namespace Dravorix.Tests
 			ivec2 iv = new ivec2(3, 4);
 			iv++;
 			Assert.Equal(new ivec2(4, 5), iv);
+			var points = new System.Collections.Generic.List<vec2> { new vec2(0, 1), new vec2(1, 1), new vec2(1, 0), new vec2(0, 0) };
+			var indices = new System.Collections.Generic.List<ushort>();
+			MathLib.TriangulatePolygon(points, indices);
+			Assert.Equal(4, points.Count);
+			Assert.Equal(6, indices.Count);
 		}
 	}
 }

@@ -83,7 +83,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern void
-		FileSystemMount_setExclusiveFilters(HandleRef self, out IntPtr filters, out int filters_size);
+		FileSystemMount_setExclusiveFilters(HandleRef self, string[] filters, int filters_size);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern void
@@ -91,7 +91,7 @@ namespace Dravorix
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern void
-		FileSystemMount_setIgnoreFilters(HandleRef self, out IntPtr filters, out int filters_size);
+		FileSystemMount_setIgnoreFilters(HandleRef self, string[] filters, int filters_size);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		unsafe internal static extern void
@@ -340,24 +340,11 @@ namespace Dravorix
 		
 		public void SetExclusiveFilters(System.Collections.Generic.ICollection<string> filters)
 		{
-			// As with the getters, the collection is emptied and then filled from the native array
-			// the call returns.
-			filters.Clear();
-			IntPtr ptr = System.IntPtr.Zero;
-			Int32 ptr_size = 0;
-			try
-			{
-				FileSystemMount_setExclusiveFilters(self, out ptr, out ptr_size);
-				for (Int32 i = 0; i < ptr_size; i++)
-				{
-					IntPtr ptr_ptr = Marshal.ReadIntPtr(IntPtr.Add(ptr, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(IntPtr))));
-					filters.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(System.Runtime.InteropServices.Marshal.PtrToStringAnsi(ptr_ptr))));
-				}
-			}
-			finally
-			{
-				Dravorix.DeleteUtils.delete_string_array(ptr, ptr_size);
-			}
+			// The caller's filters are copied into an array and passed to the native call as they
+			// are; the collection itself is left unchanged.
+			string[] array = new string[filters.Count];
+			filters.CopyTo(array, 0);
+			FileSystemMount_setExclusiveFilters(self, array, array.Length);
 		}
 		
 		/// <summary>
@@ -385,27 +372,14 @@ namespace Dravorix
 		}
 		
 		/// <summary>
-		/// Follows the same pattern as SetExclusiveFilters: the collection is cleared and filled
-		/// from the native array.
+		/// Follows the same pattern as SetExclusiveFilters: the caller's filters are passed to the
+		/// native call as they are.
 		/// </summary>
 		public void SetIgnoreFilters(System.Collections.Generic.ICollection<string> filters)
 		{
-			filters.Clear();
-			IntPtr ptr = System.IntPtr.Zero;
-			Int32 ptr_size = 0;
-			try
-			{
-				FileSystemMount_setIgnoreFilters(self, out ptr, out ptr_size);
-				for (Int32 i = 0; i < ptr_size; i++)
-				{
-					IntPtr ptr_ptr = Marshal.ReadIntPtr(IntPtr.Add(ptr, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(IntPtr))));
-					filters.Add(System.Text.Encoding.UTF8.GetString(System.Text.Encoding.Default.GetBytes(System.Runtime.InteropServices.Marshal.PtrToStringAnsi(ptr_ptr))));
-				}
-			}
-			finally
-			{
-				Dravorix.DeleteUtils.delete_string_array(ptr, ptr_size);
-			}
+			string[] array = new string[filters.Count];
+			filters.CopyTo(array, 0);
+			FileSystemMount_setIgnoreFilters(self, array, array.Length);
 		}
 		
 		/// <summary>

@@ -110,10 +110,10 @@ namespace Dravorix {
 		public InputEventSystem() : this(InputEventSystem_create()) { }
 
 		/// <exclude/>
-		public InputEventSystem(uint timestamp, ivec2 mouse_pos) : this(InputEventSystem_create_1(timestamp, in mouse_pos)) { }
+		public InputEventSystem(ulong timestamp, ivec2 mouse_pos) : this(InputEventSystem_create_1(timestamp, in mouse_pos)) { }
 
 		/// <exclude/>
-		public InputEventSystem(uint timestamp, ivec2 mouse_pos, Dravorix.InputEventSystem.ACTION action) : this(InputEventSystem_create_2(timestamp, in mouse_pos, action)) { }
+		public InputEventSystem(ulong timestamp, ivec2 mouse_pos, Dravorix.InputEventSystem.ACTION action) : this(InputEventSystem_create_2(timestamp, in mouse_pos, action)) { }
 
 		/// <exclude/>
 		public enum ACTION : int {
@@ -128,14 +128,14 @@ namespace Dravorix {
 		internal static extern IntPtr InputEventSystem_create();
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern IntPtr InputEventSystem_create_1(uint timestamp, in ivec2 mouse_pos);
+		internal static extern IntPtr InputEventSystem_create_1(ulong timestamp, in ivec2 mouse_pos);
 
 		/// <summary>
 		/// The action is sent as its int value, because ACTION is declared with an int underlying
 		/// type.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
-		internal static extern IntPtr InputEventSystem_create_2(uint timestamp, in ivec2 mouse_pos, Dravorix.InputEventSystem.ACTION action);
+		internal static extern IntPtr InputEventSystem_create_2(ulong timestamp, in ivec2 mouse_pos, Dravorix.InputEventSystem.ACTION action);
 
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void InputEventSystem_setAction(HandleRef self, Dravorix.InputEventSystem.ACTION action);

@@ -2756,7 +2756,7 @@ namespace Dravorix
 
 		[SuppressUnmanagedCodeSecurity]
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]
-		private static extern void Render_convertColorSpecularToMetalness(out vec4 diffuse, out vec4 specular, out vec4 albedo, out vec4 shading);
+		private static extern void Render_convertColorSpecularToMetalness(in vec4 diffuse, in vec4 specular, out vec4 albedo, out vec4 shading);
 
 		[SuppressUnmanagedCodeSecurity]
 		[DllImport(Wrapper.DllName, CallingConvention=CallingConvention.Cdecl)]

@@ -78,10 +78,10 @@ namespace Dravorix
 		public static void RenderTAA(Texture color_texture, Texture color_old_texture) { Render_renderTAA(Texture.GetSelf(color_texture), Texture.GetSelf(color_old_texture)); }
 
 		/// <summary>
-		/// All four colors are out parameters. Nothing is passed in, and each is written by the
-		/// native call before this returns.
+		/// diffuse and specular are passed in, and albedo and shading are written by the native
+		/// call before this returns.
 		/// </summary>
-		public static void ConvertColorSpecularToMetalness(out vec4 diffuse, out vec4 specular, out vec4 albedo, out vec4 shading) { Render_convertColorSpecularToMetalness(out diffuse, out specular, out albedo, out shading); }
+		public static void ConvertColorSpecularToMetalness(in vec4 diffuse, in vec4 specular, out vec4 albedo, out vec4 shading) { Render_convertColorSpecularToMetalness(in diffuse, in specular, out albedo, out shading); }
 
 		/// <summary>
 		/// All four images are forwarded as handles in the order diffuse, specular, albedo,

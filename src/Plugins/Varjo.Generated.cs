@@ -199,15 +199,14 @@ namespace Dravorix.Plugins
 		[return: MarshalAs(UnmanagedType.U1, SizeConst=1)]
 		internal static extern bool Varjo_Varjo_isBlendMaskingDebugEnabled(IntPtr self);
 		/// <summary>
-		/// The out IntPtr receives an array allocated natively. It must be freed with
-		/// DeleteUtils.delete_ulong_array, as the managed overloads below do.
+		/// The ids go in as an array beside its length.
 		/// </summary>
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-		internal static extern void Varjo_Varjo_setMarkerLifetime(IntPtr self, float lifetime, out IntPtr marker_ids, out int marker_ids_size);
+		internal static extern void Varjo_Varjo_setMarkerLifetime(IntPtr self, float lifetime, ulong[] marker_ids, int marker_ids_size);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 		internal static extern void Varjo_Varjo_setMarkerLifetime_1(IntPtr self, float lifetime, ulong marker_id);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-		internal static extern void Varjo_Varjo_setMarkerFlags(IntPtr self, Varjo.MARKER_FLAGS flags, out IntPtr marker_ids, out int marker_ids_size);
+		internal static extern void Varjo_Varjo_setMarkerFlags(IntPtr self, Varjo.MARKER_FLAGS flags, ulong[] marker_ids, int marker_ids_size);
 		[DllImport("DravorixWrapper_double_x64", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
 		internal static extern void Varjo_Varjo_setMarkerFlags_1(IntPtr self, Varjo.MARKER_FLAGS flags, ulong marker_id);
 		/// <summary>
@@ -995,31 +994,15 @@ namespace Dravorix.Plugins
 		} }
 		
 		/// <summary>
-		/// Applies a marker lifetime and reports the marker ids the plugin returns. marker_ids is
-		/// cleared first, so afterwards it holds only the ids from this call, in native order. If
-		/// the plugin reports a count of zero, the collection ends up empty.
+		/// Applies a marker lifetime to the markers whose ids marker_ids holds; the collection is
+		/// left unchanged.
 		/// </summary>
 		public static void SetMarkerLifetime(float lifetime, ICollection<ulong> marker_ids) {
 			Varjo.GetPlugin();
-			marker_ids.Clear();
-			// The handle starts at zero, so if the native call throws before assigning it, the
-			// finally block releases a zero handle rather than an unset one.
-			IntPtr marker_ids_handle = IntPtr.Zero;
-			int marker_ids_count = 0;
-			try {
-				Varjo.Varjo_Varjo_setMarkerLifetime(self, lifetime, out marker_ids_handle, out marker_ids_count);
-				for(int i = 0; i < marker_ids_count; i++) {
-					// Each id is 8 bytes wide, so element i sits at i * 8 from the start of the
-					// array; for example, element 3 starts at byte 24. The count comes from native
-					// code and is trusted as the array's length.
-					IntPtr _ptr_0 = IntPtr.Add(marker_ids_handle, i * Marshal.SizeOf(typeof(ulong)));
-					ulong _element_0 = (ulong)Marshal.PtrToStructure(_ptr_0, typeof(ulong));
-					marker_ids.Add(_element_0);
-				}
-			}
-			finally {
-				DeleteUtils.delete_ulong_array(marker_ids_handle);
-			}
+			// The caller's ids are copied into an array and passed to the plugin as they are.
+			ulong[] marker_ids_array = new ulong[marker_ids.Count];
+			marker_ids.CopyTo(marker_ids_array, 0);
+			Varjo.Varjo_Varjo_setMarkerLifetime(self, lifetime, marker_ids_array, marker_ids_array.Length);
 		}
 		
 		/// <summary>
@@ -1032,26 +1015,14 @@ namespace Dravorix.Plugins
 		}
 		
 		/// <summary>
-		/// Same pattern as the list form of SetMarkerLifetime: the caller's collection is cleared,
-		/// filled with the ids the plugin returns, and the native array is always released
-		/// afterwards.
+		/// Same pattern as the list form of SetMarkerLifetime: the caller's ids are passed to the
+		/// plugin as they are.
 		/// </summary>
 		public static void SetMarkerFlags(Varjo.MARKER_FLAGS flags, ICollection<ulong> marker_ids) {
 			Varjo.GetPlugin();
-			marker_ids.Clear();
-			IntPtr marker_ids_handle = IntPtr.Zero;
-			int marker_ids_count = 0;
-			try {
-				Varjo.Varjo_Varjo_setMarkerFlags(self, flags, out marker_ids_handle, out marker_ids_count);
-				for(int i = 0; i < marker_ids_count; i++) {
-					IntPtr _ptr_0 = IntPtr.Add(marker_ids_handle, i * Marshal.SizeOf(typeof(ulong)));
-					ulong _element_0 = (ulong)Marshal.PtrToStructure(_ptr_0, typeof(ulong));
-					marker_ids.Add(_element_0);
-				}
-			}
-			finally {
-				DeleteUtils.delete_ulong_array(marker_ids_handle);
-			}
+			ulong[] marker_ids_array = new ulong[marker_ids.Count];
+			marker_ids.CopyTo(marker_ids_array, 0);
+			Varjo.Varjo_Varjo_setMarkerFlags(self, flags, marker_ids_array, marker_ids_array.Length);
 		}
 		
 		/// <summary>
@@ -1731,34 +1702,34 @@ namespace Dravorix.Plugins
 			/// <summary>
 			/// Check HAS_CONFIDENCE and the other HAS_ flags before relying on the motion fields.
 			/// </summary>
-			[FieldOffset(64)]
-			public dvec3 size;
-			[FieldOffset(80)]
-			public dvec3 velocity;
 			[FieldOffset(96)]
+			public dvec3 size;
+			[FieldOffset(120)]
+			public dvec3 velocity;
+			[FieldOffset(144)]
 			public dvec3 angular_velocity;
-			[FieldOffset(112)]
+			[FieldOffset(168)]
 			public dvec3 acceleration;
 			/// <summary>
 			/// A raw tick value copied from native code, with no unit conversion.
 			/// </summary>
-			[FieldOffset(128)]
+			[FieldOffset(192)]
 			public ulong timestamp;
-			[FieldOffset(136)]
+			[FieldOffset(200)]
 			public double confidence;
 			/// <summary>
 			/// Holds MARKER_POSE_FLAGS bits. Test HAS_POSITION, HAS_ROTATION and the other flags
 			/// before reading the matching fields.
 			/// </summary>
-			[FieldOffset(144)]
+			[FieldOffset(208)]
 			public Varjo.MARKER_POSE_FLAGS pose_flags;
-			[FieldOffset(148)]
+			[FieldOffset(212)]
 			public Varjo.MARKER_FLAGS flags;
 			/// <summary>
 			/// id is an int here, while the marker-id APIs take ulong. Widen it when passing it to
 			/// SetMarkerLifetime or SetMarkerFlags.
 			/// </summary>
-			[FieldOffset(152)]
+			[FieldOffset(216)]
 			public int id;
 			
 			/// <summary>

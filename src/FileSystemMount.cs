@@ -340,11 +340,9 @@ namespace Dravorix
 		
 		public void SetExclusiveFilters(System.Collections.Generic.ICollection<string> filters)
 		{
-			// The caller's filters are copied into an array and passed to the native call as they
-			// are; the collection itself is left unchanged.
-			string[] array = new string[filters.Count];
-			filters.CopyTo(array, 0);
-			FileSystemMount_setExclusiveFilters(self, array, array.Length);
+			// The caller's filters are passed to the native call as they are; the collection itself
+			// is left unchanged.
+			FileSystemMount_setExclusiveFilters(self, System.Linq.Enumerable.ToArray(filters), filters.Count);
 		}
 		
 		/// <summary>
@@ -377,9 +375,7 @@ namespace Dravorix
 		/// </summary>
 		public void SetIgnoreFilters(System.Collections.Generic.ICollection<string> filters)
 		{
-			string[] array = new string[filters.Count];
-			filters.CopyTo(array, 0);
-			FileSystemMount_setIgnoreFilters(self, array, array.Length);
+			FileSystemMount_setIgnoreFilters(self, System.Linq.Enumerable.ToArray(filters), filters.Count);
 		}
 		
 		/// <summary>

@@ -999,10 +999,7 @@ namespace Dravorix.Plugins
 		/// </summary>
 		public static void SetMarkerLifetime(float lifetime, ICollection<ulong> marker_ids) {
 			Varjo.GetPlugin();
-			// The caller's ids are copied into an array and passed to the plugin as they are.
-			ulong[] marker_ids_array = new ulong[marker_ids.Count];
-			marker_ids.CopyTo(marker_ids_array, 0);
-			Varjo.Varjo_Varjo_setMarkerLifetime(self, lifetime, marker_ids_array, marker_ids_array.Length);
+			Varjo.Varjo_Varjo_setMarkerLifetime(self, lifetime, System.Linq.Enumerable.ToArray(marker_ids), marker_ids.Count);
 		}
 		
 		/// <summary>
@@ -1020,9 +1017,7 @@ namespace Dravorix.Plugins
 		/// </summary>
 		public static void SetMarkerFlags(Varjo.MARKER_FLAGS flags, ICollection<ulong> marker_ids) {
 			Varjo.GetPlugin();
-			ulong[] marker_ids_array = new ulong[marker_ids.Count];
-			marker_ids.CopyTo(marker_ids_array, 0);
-			Varjo.Varjo_Varjo_setMarkerFlags(self, flags, marker_ids_array, marker_ids_array.Length);
+			Varjo.Varjo_Varjo_setMarkerFlags(self, flags, System.Linq.Enumerable.ToArray(marker_ids), marker_ids.Count);
 		}
 		
 		/// <summary>
